@@ -1,0 +1,138 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+namespace AccountingMaterial
+{
+    public partial class EditSvtProd : Form
+    {
+        object svtprod;
+        private Template temp = new Template();
+
+        public EditSvtProd(object svtprod)
+        {
+            InitializeComponent();
+            this.svtprod = svtprod;
+        }
+
+        private void EditSvtProd_Load(object sender, EventArgs e)
+        {
+            this.eDIZMTableAdapter.Fill(this.materialDataSet.EDIZM);
+            this.cOLORTableAdapter.Fill(this.materialDataSet.COLOR);
+            this.mATERIALTableAdapter.Fill(this.materialDataSet.MATERIAL);
+            this.pRODUCTTableAdapter.Fill(this.materialDataSet.PRODUCT);
+            sVOISTVAPRODUCTTableAdapter.Fill(materialDataSet.SVOISTVAPRODUCT);
+            if (svtprod != null)
+            {
+                sVOISTVAPRODUCTBindingSource.Position = sVOISTVAPRODUCTBindingSource.Find("SVOISTVAPRODUCT_ID", svtprod);
+            }
+            else
+            {
+                // A new row starts with all required ids empty, so it cannot be saved until each
+                // is chosen.
+                materialDataSet.SVOISTVAPRODUCT.AddSVOISTVAPRODUCTRow(materialDataSet.SVOISTVAPRODUCT.NewSVOISTVAPRODUCTRow());
+                sVOISTVAPRODUCTBindingSource.MoveLast();
+            }
+        }
+
+        private void butOk_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Validate();
+                // Commits the pending edit so the filter and save see the current values.
+                sVOISTVAPRODUCTBindingSource.EndEdit();
+                // The filter leaves only rows missing a material, material type, colour or unit,
+                // so a non-zero count blocks the save and the user sees just those rows to fill in
+                // or delete.
+                sVOISTVAPRODUCTBindingSource.Filter = "PRODUCT_ID IS NULL OR MATERIAL_ID IS NULL OR COLOR_ID IS NULL OR EDIZM_ID IS NULL";
+                if (sVOISTVAPRODUCTBindingSource.Count != 0)
+                {
+                    // butOk closes the dialog with OK by default; None keeps it open after a
+                    // blocked save.
+                    this.DialogResult = DialogResult.None;
+                    MessageBox.Show("Материал, тип материала, цвет и единица измерения не могут быть пустыми, заполните для отобранных записей эти поля или удалите эти записи!", "Внимание!");
+                }
+                else
+                {
+                    sVOISTVAPRODUCTTableAdapter.Adapter.RowUpdated +=
+                        new System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(OnRowUpdated);
+                    // Only the unit, material and property tables are saved here, with inserts
+                    // first, then updates, then deletes.
+                    _ = this.tableAdapterManager.UpdateAll(this.materialDataSet);
+                }
+            }
+            catch (Exception exc)
+            {
+                if (MessageBox.Show("Ошибка в программе, сообщить разрабочикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK)
+                {
+                    temp.SendSupport(exc.Message,exc.StackTrace);
+                }
+            }
+        }
+
+        private void OnRowUpdated(object sender, System.Data.SqlServerCe.SqlCeRowUpdatedEventArgs e)
+        {
+            if (e.StatementType == StatementType.Insert)
+            {
+                // After an insert the row gets the id the database assigned, so later updates and
+                // template links use it.
+                e.Row["SVOISTVAPRODUCT_ID"] = sVOISTVAPRODUCTTableAdapter.GetIDSvoistvaproduct();
+            }
+            if (e.StatementType == StatementType.Update) //Если обновилось
+            {
+                // After an update, the row's waste percentage is passed on to the template rows
+                // for this property id.
+                tEMPLATEPRODUCTTableAdapter.ChangeOthod(Convert.ToDecimal(e.Row["OTHOD"]), Convert.ToInt32(e.Row["SVOISTVAPRODUCT_ID"]));
+            }
+        }
+
+        private void butAddProd_Click(object sender, EventArgs e)
+        {
+            using (EditProduct addTxD = new EditProduct(null))
+            {
+                if (addTxD.ShowDialog() == DialogResult.OK)
+                {
+                    pRODUCTTableAdapter.Fill(materialDataSet.PRODUCT);
+                    cbxProduct.SelectedIndex = -1;
+                }
+            }
+        }
+
+        private void butAddMaterial_Click(object sender, EventArgs e)
+        {
+            using (EditMaterial addTxD = new EditMaterial(null))
+            {
+                if (addTxD.ShowDialog() == DialogResult.OK)
+                {
+                    mATERIALTableAdapter.Fill(materialDataSet.MATERIAL);
+                   cbxMaterial.SelectedIndex = -1;
+                }
+            }
+        }
+
+        private void butAddColor_Click(object sender, EventArgs e)
+        {
+            using (EditColor addTxD = new EditColor(null))
+            {
+                if (addTxD.ShowDialog() == DialogResult.OK)
+                {
+                    cOLORTableAdapter.Fill(materialDataSet.COLOR);
+                    cbxColor.SelectedIndex = -1;
+                }
+            }
+        }
+
+        private void butAddEdizm_Click(object sender, EventArgs e)
+        {
+            using (EditEdizm addTxD = new EditEdizm(null))
+            {
+                if (addTxD.ShowDialog() == DialogResult.OK)
+                {
+                    eDIZMTableAdapter.Fill(materialDataSet.EDIZM);
+                    UnitComboBox.SelectedIndex = -1;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace AccountingMaterial
+{
+    public partial class MaterialDataSet
+    {
+    }
+}

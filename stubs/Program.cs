@@ -1,0 +1,1 @@
+namespace Stubs { static class Program { static void Main() { } } }

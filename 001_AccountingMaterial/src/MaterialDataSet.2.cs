@@ -1,6 +1,0 @@
-namespace AccountingMaterial
-{
-    public partial class MaterialDataSet
-    {
-    }
-}

@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ServiceModel;
+using System.Threading;
 
 namespace Stubs
 {
@@ -66,7 +67,13 @@ namespace Stubs
         {
             host = new ServiceHost(new VendorService(), new Uri(Address));
             host.AddServiceEndpoint(typeof(IProgramWS), new BasicHttpBinding(), "");
-            host.Open();
+            // Mono's ServiceHost.Open leaves a transaction scope on the thread that opens it (which breaks the
+            // caller's later database work), so the host is opened on a thread of its own.
+            Exception error = null;
+            Thread thread = new Thread(() => { try { host.Open(); } catch (Exception e) { error = e; } });
+            thread.Start();
+            thread.Join();
+            if (error != null) throw error;
         }
 
         public static void Stop()

@@ -1,4 +1,3 @@
-using Reports.ReportsClasses;
 using System;
 using System.Text;
 using System.Windows.Forms;

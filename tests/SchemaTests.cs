@@ -2,6 +2,7 @@ using Xunit;
 
 namespace AccountingMaterial.Tests
 {
+    [Collection("UI")]
     public class SchemaTests
     {
         [Fact]

@@ -3,7 +3,8 @@
 // connection, command, parameters, transaction and a data adapter with the RowUpdated event.
 // The SQL Server Compact dialect of the program's SQL is translated to SQLite before it runs
 // (nested JOIN ... JOIN ... ON ... ON, '+' between strings, the day of a date, @@IDENTITY, SUM kept fractional);
-// DateTime values are stored as text "yyyy-MM-dd HH:mm:ss" so that =, <, BETWEEN compare them rightly.
+// DateTime values are stored as text "yyyy-MM-dd HH:mm:ss" so that =, <, BETWEEN compare them rightly;
+// DATETIME columns read back as DateTime, NUMERIC as decimal, BIT as bool (computed columns are typed alike).
 using System.Collections;
 using System.Collections.Generic;
 using System.Data.Common;
@@ -280,7 +281,21 @@ namespace System.Data.SqlServerCe
                     if (j[1] == 1) { Put(before, j[0], "("); Put(before, i, ") "); }
                 }
             }
-            var sb = new StringBuilder();
+            // Computed columns of the SELECT list carry no declared type; name it (Mono.Data.Sqlite's "TYPES ...;")
+            // so that the day of a date reads back as DateTime and sums and roundings as decimal, as in SQL Server Compact.
+            var types = new List<string> { "" };
+            int first = t.FindIndex(x => !string.IsNullOrWhiteSpace(x));
+            for (int i = first + 1, d = 0; At(t, first).ToUpperInvariant() == "SELECT" && i < t.Count; i++)
+            {
+                string s = t[i].ToUpperInvariant();
+                if (s == "(") d++;
+                else if (s == ")") d--;
+                else if (d == 0 && s == "FROM") break;
+                else if (d == 0 && s == ",") types.Add("");
+                else if (s == "DATETIME" && At(t, i + 1) == "(") types[types.Count - 1] = "DATETIME";
+                else if ((s == "SUM" || s == "ROUND") && types[types.Count - 1] == "") types[types.Count - 1] = "NUMERIC";
+            }
+            var sb = new StringBuilder(types.Any(x => x != "") ? "TYPES " + string.Join(", ", types) + "; " : "");
             for (int i = 0; i <= t.Count; i++) sb.Append(before.TryGetValue(i, out string s) ? s : "").Append(At(t, i));
             return sb.ToString();
         }

@@ -25,6 +25,7 @@ namespace AccountingMaterial.Tests
         {
             MaterialDataSet ds = new MaterialDataSet();
             new ORGTableAdapter().Fill(ds.ORG);
+            new POSTAVSHIKTableAdapter().Fill(ds.POSTAVSHIK);
             new PRODUCTTableAdapter().Fill(ds.PRODUCT);
             new MATERIALTableAdapter().Fill(ds.MATERIAL);
             new COLORTableAdapter().Fill(ds.COLOR);
@@ -128,7 +129,7 @@ namespace AccountingMaterial.Tests
         public void ReceiptOnAContractLocksItsLinesAndRecalculatesThePrice()
         {
             Item();
-            TestDatabase.Execute("INSERT INTO KONTRACT (DT, ORG_ID, NUMKONTR, SUMMA) VALUES (@p0, 1, 'K-1', 120);"
+            TestDatabase.Execute("INSERT INTO POSTAVSHIK (TITLE) VALUES ('Mill'); INSERT INTO KONTRACT (DT, ORG_ID, POSTAVSHIK_ID, NUMKONTR, SUMMA) VALUES (@p0, 1, 1, 'K-1', 120);"
                 + " INSERT INTO KONTRACTPRODUCT (KONTRACT_ID, SVOISTVAPRODUCT_ID, KOL, CEN, SUMMA) VALUES (1, 1, 10, 12, 120)", Jan5);
             Receipt(Jan5, null, 6, 7);
             MaterialDataSet ds = Parents();
@@ -156,7 +157,7 @@ namespace AccountingMaterial.Tests
             Assert.Equal(10m, ds.SVOISTVAPRODUCT.Rows[0]["KOL"]);
             MaterialDataSet.KONTRACTDataTable contracts = new MaterialDataSet.KONTRACTDataTable();
             kontract.Fill(contracts);
-            Assert.Equal(new object[] { 40m, DBNull.Value }, Values(contracts.Rows[0], "PROCENT", "TITLE"));
+            Assert.Equal(new object[] { 40m, "K-1, Mill" }, Values(contracts.Rows[0], "PROCENT", "TITLE"));
         }
 
         [Fact]

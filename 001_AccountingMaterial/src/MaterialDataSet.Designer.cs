@@ -418,6 +418,7 @@ namespace AccountingMaterial {
             this.DataSetName = "MaterialDataSet";
             this.Prefix = "";
             this.Namespace = "http://tempuri.org/MaterialDataSet.xsd";
+            this.Locale = new global::System.Globalization.CultureInfo("ru-RU");
             this.EnforceConstraints = true;
             this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
             this.tableEDIZM = new EDIZMDataTable();

@@ -1,6 +1,10 @@
 using System;
 using System.IO;
 using Mono.Data.Sqlite;
+using Xunit;
+
+// The tests share the connection string setting and the display: they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace AccountingMaterial.Tests
 {

@@ -124,7 +124,7 @@ namespace AccountingMaterial.Services
         public bool issms { get; set; }
     }
 
-    [DebuggerStepThrough, GeneratedCode("System.Runtime.Serialization", "4.0.0.0"), DataContract(Name = "param", Namespace = "http://client.ishop.mw.ru/")]
+    [DebuggerStepThrough, GeneratedCode("System.Runtime.Serialization", "4.0.0.0"), DataContract(Name = "Param", Namespace = "http://client.ishop.mw.ru/")]
     public partial class Param
     {
     }

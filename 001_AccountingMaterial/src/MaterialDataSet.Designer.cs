@@ -1329,6 +1329,8 @@ namespace AccountingMaterial {
                 this.columnKONTRACTPRODUCT_ID.AutoIncrement = true;
                 this.columnKONTRACTPRODUCT_ID.AutoIncrementSeed = -1;
                 this.columnKONTRACTPRODUCT_ID.AutoIncrementStep = -1;
+                this.columnCEN.DefaultValue = ((decimal)(0m));
+                this.columnSUMMA.DefaultValue = ((decimal)(0m));
             }
 
             public KONTRACTPRODUCTRow NewKONTRACTPRODUCTRow() {
@@ -1943,6 +1945,8 @@ namespace AccountingMaterial {
                 this.columnPRIHODPRODUCT_ID.AutoIncrement = true;
                 this.columnPRIHODPRODUCT_ID.AutoIncrementSeed = -1;
                 this.columnPRIHODPRODUCT_ID.AutoIncrementStep = -1;
+                this.columnCEN.DefaultValue = ((decimal)(0m));
+                this.columnSUMMA.DefaultValue = ((decimal)(0m));
             }
 
             public PRIHODPRODUCTRow NewPRIHODPRODUCTRow() {

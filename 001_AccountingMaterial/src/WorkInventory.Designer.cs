@@ -372,8 +372,8 @@ namespace AccountingMaterial
             // 
             // fKINVENTORYPRODUCTINVENTORYBindingSource
             // 
-            this.fKINVENTORYPRODUCTINVENTORYBindingSource.DataMember = "FK_INVENTORYPRODUCT_INVENTORY";
             this.fKINVENTORYPRODUCTINVENTORYBindingSource.DataSource = this.iNVENTORYBindingSource;
+            this.fKINVENTORYPRODUCTINVENTORYBindingSource.DataMember = "FK_INVENTORYPRODUCT_INVENTORY";
             // 
             // iNVENTORYBindingSource
             // 

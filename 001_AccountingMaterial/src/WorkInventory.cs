@@ -54,7 +54,6 @@ namespace AccountingMaterial
                 pRODUCTTableAdapter.Fill(materialDataSet.PRODUCT);
                 sVOISTVAPRODUCTTableAdapter.Fill(materialDataSet.SVOISTVAPRODUCT);
                 iNVENTORYTableAdapter.FillByDate(materialDataSet.INVENTORY, dtBeg, dtEnd);
-                iNVENTORYPRODUCTTableAdapter.FillByDate(materialDataSet.INVENTORYPRODUCT, dtBeg, dtEnd);
                 // A null id means a new stock-take. Otherwise the id must fall in the dtBeg..dtEnd
                 // range loaded above for Find to locate it.
                 if (invetory != null)
@@ -67,7 +66,13 @@ namespace AccountingMaterial
                     // Making the new row current raises CurrentChanged, which fills its date,
                     // editor and change time.
                     iNVENTORYBindingSource.MoveLast();
+                    // Mono neither raises CurrentChanged nor shows the row when it is the first one.
+                    iNVENTORYBindingSource_CurrentChanged(sender, e);
+                    iNVENTORYBindingSource.ResetBindings(false);
                 }
+                // Lines come last: this Fill clears those that oRG_IDComboBox_SelectedIndexChanged loaded
+                // while Mono bound the fields, passing the combo through the first organisation.
+                iNVENTORYPRODUCTTableAdapter.FillByDate(materialDataSet.INVENTORYPRODUCT, dtBeg, dtEnd);
             }
             catch (Exception ex)
             {
@@ -100,9 +105,9 @@ namespace AccountingMaterial
                 newRowView["KOL"] = materialDataSet.SALDO.Rows[i]["SALDO"];
                 newRowView["CEN"] = materialDataSet.SALDO.Rows[i]["CEN"];
                 newRowView["SUMMA"] = materialDataSet.SALDO.Rows[i]["SUMMA"];
+                // Commits the line itself: Mono's AddNew leaves it not current, out of EndEdit's reach.
+                newRowView.EndEdit();
             }
-            // Commits the last added line; each earlier one is committed by the next AddNew.
-            iNVENTORYPRODUCTBindingSource.EndEdit();
         }
         //сохранить инвент-ции
         private void butOk_Click(object sender, EventArgs e)
@@ -198,7 +203,6 @@ namespace AccountingMaterial
                 butAddOrg.Enabled = false;
                 dgInventory.BackgroundColor = Color.AliceBlue;
                 dgInventory.Enabled = true;
-                iNVENTORYBindingSource.ResetBindings(true);
                 // Lines are loaded only when the inventory has none, so reopening a stock-take
                 // does not duplicate them.
                 if (iNVENTORYPRODUCTBindingSource.Current == null)

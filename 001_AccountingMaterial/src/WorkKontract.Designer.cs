@@ -394,15 +394,14 @@ namespace AccountingMaterial
             // 
             // kONTRACTPRODUCTBindingSource
             // 
-            this.kONTRACTPRODUCTBindingSource.DataMember = "FK_KONTRACTPRODUCT_KONTRACT";
             this.kONTRACTPRODUCTBindingSource.DataSource = this.kONTRACTBindingSource;
+            this.kONTRACTPRODUCTBindingSource.DataMember = "FK_KONTRACTPRODUCT_KONTRACT";
             // 
             // dgKontract
             // 
             this.dgKontract.AllowUserToResizeColumns = false;
             this.dgKontract.AllowUserToResizeRows = false;
             this.dgKontract.AutoGenerateColumns = false;
-            this.dgKontract.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgKontract.BackgroundColor = System.Drawing.Color.LightGray;
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.White;
@@ -420,6 +419,7 @@ namespace AccountingMaterial
             this.kOLDataGridViewTextBoxColumn,
             this.cENDataGridViewTextBoxColumn,
             this.sUMMADataGridViewTextBoxColumn});
+            this.dgKontract.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgKontract.DataSource = this.kONTRACTPRODUCTBindingSource;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle2.BackColor = System.Drawing.Color.Azure;

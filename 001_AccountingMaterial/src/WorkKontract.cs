@@ -37,10 +37,6 @@ namespace AccountingMaterial
                 
                 this.kONTRACTTableAdapter.Fill(this.materialDataSet.KONTRACT);
 
-                // Only product rows within dtBeg..dtEnd are loaded, while every contract is
-                // loaded.
-                kONTRACTPRODUCTTableAdapter.FillByDate(this.materialDataSet.KONTRACTPRODUCT, dtBeg, dtEnd);
-
                 if (kontract != null)
                 {
                     kONTRACTBindingSource.Position = kONTRACTBindingSource.Find("KONTRACT_ID", kontract);
@@ -51,7 +47,14 @@ namespace AccountingMaterial
                     // fills in its defaults.
                     this.materialDataSet.KONTRACT.AddKONTRACTRow(materialDataSet.KONTRACT.NewKONTRACTRow());
                     kONTRACTBindingSource.MoveLast();
+                    // Mono neither raises CurrentChanged nor shows the row when it is the first one.
+                    kONTRACTBindingSource_CurrentChanged(sender, e);
+                    kONTRACTBindingSource.ResetBindings(false);
                 }
+                // Only product rows within dtBeg..dtEnd are loaded, while every contract is
+                // loaded. They come once the contract is current: Mono's grid fails when the lines
+                // it shows shrink to none.
+                kONTRACTPRODUCTTableAdapter.FillByDate(this.materialDataSet.KONTRACTPRODUCT, dtBeg, dtEnd);
             }
             catch (Exception ex)
             {
@@ -219,6 +222,8 @@ namespace AccountingMaterial
                 }
                 // Restores the row the user was on.
                 kONTRACTPRODUCTBindingSource.Position = pos;
+                // Mono writes a binding only when its field is left, not on EndEdit.
+                sUMMANumericUpDown.DataBindings[0].WriteValue();
             }
         }
 
@@ -318,6 +323,8 @@ namespace AccountingMaterial
 
         private void WorkKontract_Shown(object sender, EventArgs e)
         {
+            // Mono raises Shown before any field has the focus these handlers wait for.
+            dTDateTimePicker.Focus();
             // SelectChange does nothing during Load because the form has no focus yet, so the lock
             // state is set here.
             SelectChange(sender, e);

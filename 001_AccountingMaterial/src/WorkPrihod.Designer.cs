@@ -422,8 +422,8 @@ namespace AccountingMaterial
             // 
             // pRIHODPRODUCTBindingSource
             // 
-            this.pRIHODPRODUCTBindingSource.DataMember = "FK_PRIHODPRODUCT_PRIHOD";
             this.pRIHODPRODUCTBindingSource.DataSource = this.pRIHODBindingSource;
+            this.pRIHODPRODUCTBindingSource.DataMember = "FK_PRIHODPRODUCT_PRIHOD";
             this.pRIHODPRODUCTBindingSource.CurrentChanged += new System.EventHandler(this.pRIHODPRODUCTBindingSource_CurrentChanged);
             // 
             // dgPrihod
@@ -431,7 +431,6 @@ namespace AccountingMaterial
             this.dgPrihod.AllowUserToResizeColumns = false;
             this.dgPrihod.AllowUserToResizeRows = false;
             this.dgPrihod.AutoGenerateColumns = false;
-            this.dgPrihod.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgPrihod.BackgroundColor = System.Drawing.Color.LightGray;
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.White;
@@ -449,6 +448,7 @@ namespace AccountingMaterial
             this.kOLDataGridViewTextBoxColumn,
             this.cENDataGridViewTextBoxColumn,
             this.sUMMADataGridViewTextBoxColumn});
+            this.dgPrihod.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgPrihod.DataSource = this.pRIHODPRODUCTBindingSource;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle2.BackColor = System.Drawing.Color.Azure;

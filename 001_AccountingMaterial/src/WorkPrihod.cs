@@ -52,18 +52,23 @@ namespace AccountingMaterial
                 // Only receipts and lines dated between dtBeg and dtEnd are loaded, so an existing
                 // prihod must fall in that range to be found.
                 this.pRIHODTableAdapter.FillByDate(this.materialDataSet.PRIHOD, dtBeg, dtEnd);
-                this.pRIHODPRODUCTTableAdapter.FillByDate(this.materialDataSet.PRIHODPRODUCT, dtBeg, dtEnd);
 
-                if (prihod != null)
-                {
-                    pRIHODBindingSource.Position = pRIHODBindingSource.Find("PRIHOD_ID", prihod);
-                }
-                else
+                if (prihod == null)
                 {
                     // The new row has no DT, which makes pRIHODBindingSource_CurrentChanged fill
                     // its defaults once MoveLast makes it current.
                     materialDataSet.PRIHOD.AddPRIHODRow(materialDataSet.PRIHOD.NewPRIHODRow());
                     pRIHODBindingSource.MoveLast();
+                    // Mono neither raises CurrentChanged nor shows the row when it is the first one.
+                    pRIHODBindingSource_CurrentChanged(sender, e);
+                    pRIHODBindingSource.ResetBindings(false);
+                }
+                // Lines come after a new receipt is current but before an existing one is: Mono's grid
+                // fails when the lines it shows shrink to none and adds a blank one when they grow from none.
+                this.pRIHODPRODUCTTableAdapter.FillByDate(this.materialDataSet.PRIHODPRODUCT, dtBeg, dtEnd);
+                if (prihod != null)
+                {
+                    pRIHODBindingSource.Position = pRIHODBindingSource.Find("PRIHOD_ID", prihod);
                 }
             }
             catch (Exception ex)
@@ -241,6 +246,8 @@ namespace AccountingMaterial
                     }
                 }
                 pRIHODPRODUCTBindingSource.Position = position;
+                // Mono writes a binding only when its field is left, not on EndEdit.
+                sUMMANumericUpDown.DataBindings[0].WriteValue();
             }
         }
 
@@ -318,6 +325,9 @@ namespace AccountingMaterial
                 DataRowView prihodRow = (DataRowView)pRIHODBindingSource.Current;
                 cbxOrg.SelectedValue = kontract["ORG_ID"];
                 cbxPostavshik.SelectedValue = kontract["POSTAVSHIK_ID"];
+                // Mono writes a binding only when its field is left, not on EndEdit.
+                cbxOrg.DataBindings[0].WriteValue();
+                cbxPostavshik.DataBindings[0].WriteValue();
                 // ClearBeforeFill is true, so the material list is replaced by this contract's
                 // items for the current receipt.
                 sVOISTVAPRODUCTTableAdapter.FillByKontract(materialDataSet.SVOISTVAPRODUCT, Convert.ToInt32(prihodRow["PRIHOD_ID"]), Convert.ToInt32(kontract["KONTRACT_ID"]));
@@ -455,6 +465,8 @@ namespace AccountingMaterial
         /// </summary>
         private void WorkPrihod_Shown(object sender, EventArgs e)
         {
+            // Mono raises Shown before any field has the focus these handlers wait for.
+            dTDateTimePicker.Focus();
             KONTRACTComboBox_SelectedIndexChanged(sender, e);
             pRIHODPRODUCTBindingSource_CurrentChanged(sender, e);
             chkKontract_CheckedChanged(sender, e);

@@ -166,8 +166,8 @@ namespace AccountingMaterial
             // 
             // tEMPLATEPERBindingSource
             // 
-            this.tEMPLATEPERBindingSource.DataMember = "FK_TEMPLATEPER_ORDERPER";
-            this.tEMPLATEPERBindingSource.DataSource = this.oRDERPERBindingSource;
+            this.tEMPLATEPERBindingSource.DataMember = "TEMPLATEPER";
+            this.tEMPLATEPERBindingSource.DataSource = this.materialDataSet;
             // 
             // oRGBindingSource
             // 

@@ -37,6 +37,10 @@ namespace AccountingMaterial
                 materialDataSet.ORDERPER.AddORDERPERRow(materialDataSet.ORDERPER.NewORDERPERRow());
                 oRDERPERBindingSource.MoveLast();
             }
+            // Показываются услуги этого готового заказа, новые строки получают его ключ
+            object id = ((DataRowView)oRDERPERBindingSource.Current)["ORDERPER_ID"];
+            tEMPLATEPERBindingSource.Filter = "ORDERPER_ID = " + id;
+            materialDataSet.TEMPLATEPER.ORDERPER_IDColumn.DefaultValue = id;
         }
 
         private void butOk_Click(object sender, EventArgs e)
@@ -48,10 +52,11 @@ namespace AccountingMaterial
                 tEMPLATEPERBindingSource.EndEdit();
                 if (Check(true))
                 {
-                    // Строки без макета не сохраняются
+                    // Строки без макета не сохраняются; сетка больше не добавляет новых строк
+                    dgTemplateper.AllowUserToAddRows = false;
                     foreach (DataRow row in materialDataSet.TEMPLATEPER.Select("TEMPLATE_ID IS NULL"))
                         row.Delete();
-                    oRDERPERTableAdapter.Adapter.RowUpdated += new System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(OnRowUpdated);
+                        oRDERPERTableAdapter.Adapter.RowUpdated += new System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(OnRowUpdated);
                     tableAdapterManager.UpdateAll(materialDataSet);
                 }
             }

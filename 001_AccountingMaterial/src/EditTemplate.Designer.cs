@@ -54,6 +54,10 @@ namespace AccountingMaterial
             this.pODRAZDTableAdapter = new AccountingMaterial.MaterialDataSetTableAdapters.PODRAZDTableAdapter();
             this.sVOISTVAPRODUCTTableAdapter = new AccountingMaterial.MaterialDataSetTableAdapters.SVOISTVAPRODUCTTableAdapter();
             this.wORKTableAdapter = new AccountingMaterial.MaterialDataSetTableAdapters.WORKTableAdapter();
+            this.pRODUCTTableAdapter = new AccountingMaterial.MaterialDataSetTableAdapters.PRODUCTTableAdapter();
+            this.mATERIALTableAdapter = new AccountingMaterial.MaterialDataSetTableAdapters.MATERIALTableAdapter();
+            this.cOLORTableAdapter = new AccountingMaterial.MaterialDataSetTableAdapters.COLORTableAdapter();
+            this.eDIZMTableAdapter = new AccountingMaterial.MaterialDataSetTableAdapters.EDIZMTableAdapter();
             this.tableAdapterManager = new AccountingMaterial.MaterialDataSetTableAdapters.TableAdapterManager();
             this.pnlTitle = new System.Windows.Forms.Panel();
             this.gbWork = new System.Windows.Forms.GroupBox();
@@ -187,13 +191,13 @@ namespace AccountingMaterial
             // 
             // tEMPLATEPRODUCTBindingSource
             // 
-            this.tEMPLATEPRODUCTBindingSource.DataMember = "FK_TEMPLATEPRODUCT_TEMPLATE";
-            this.tEMPLATEPRODUCTBindingSource.DataSource = this.tEMPLATEBindingSource;
+            this.tEMPLATEPRODUCTBindingSource.DataMember = "TEMPLATEPRODUCT";
+            this.tEMPLATEPRODUCTBindingSource.DataSource = this.materialDataSet;
             // 
             // tEMPLATEWORKBindingSource
             // 
-            this.tEMPLATEWORKBindingSource.DataMember = "FK_TEMPLATEWORK_TEMPLATES";
-            this.tEMPLATEWORKBindingSource.DataSource = this.tEMPLATEBindingSource;
+            this.tEMPLATEWORKBindingSource.DataMember = "TEMPLATEWORK";
+            this.tEMPLATEWORKBindingSource.DataSource = this.materialDataSet;
             // 
             // pODRAZDBindingSource
             // 
@@ -233,6 +237,22 @@ namespace AccountingMaterial
             // wORKTableAdapter
             // 
             this.wORKTableAdapter.ClearBeforeFill = true;
+            // 
+            // pRODUCTTableAdapter
+            // 
+            this.pRODUCTTableAdapter.ClearBeforeFill = true;
+            // 
+            // mATERIALTableAdapter
+            // 
+            this.mATERIALTableAdapter.ClearBeforeFill = true;
+            // 
+            // cOLORTableAdapter
+            // 
+            this.cOLORTableAdapter.ClearBeforeFill = true;
+            // 
+            // eDIZMTableAdapter
+            // 
+            this.eDIZMTableAdapter.ClearBeforeFill = true;
             // 
             // tableAdapterManager
             // 
@@ -301,7 +321,7 @@ namespace AccountingMaterial
             this.dgWork.RowTemplate.ErrorText = "Ошибка ввода значения!";
             this.dgWork.Size = new System.Drawing.Size(724, 169);
             this.dgWork.TabIndex = 0;
-            this.dgWork.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgWork_CellValidated);
+            this.dgWork.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgWork_CellEndEdit);
             this.dgWork.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgWork_DataError);
             // 
             // tEMPLATEWORKIDDataGridViewTextBoxColumn
@@ -409,7 +429,7 @@ namespace AccountingMaterial
             this.dgTemplateproduct.RowTemplate.ErrorText = "Ошибка ввода значения!";
             this.dgTemplateproduct.Size = new System.Drawing.Size(724, 189);
             this.dgTemplateproduct.TabIndex = 0;
-            this.dgTemplateproduct.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgTemplateproduct_CellValidated);
+            this.dgTemplateproduct.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgTemplateproduct_CellEndEdit);
             this.dgTemplateproduct.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dgTemplateproduct_CellValidating);
             this.dgTemplateproduct.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgTemplateproduct_DataError);
             // 
@@ -585,6 +605,10 @@ namespace AccountingMaterial
         private AccountingMaterial.MaterialDataSetTableAdapters.PODRAZDTableAdapter pODRAZDTableAdapter;
         private AccountingMaterial.MaterialDataSetTableAdapters.SVOISTVAPRODUCTTableAdapter sVOISTVAPRODUCTTableAdapter;
         private AccountingMaterial.MaterialDataSetTableAdapters.WORKTableAdapter wORKTableAdapter;
+        private AccountingMaterial.MaterialDataSetTableAdapters.PRODUCTTableAdapter pRODUCTTableAdapter;
+        private AccountingMaterial.MaterialDataSetTableAdapters.MATERIALTableAdapter mATERIALTableAdapter;
+        private AccountingMaterial.MaterialDataSetTableAdapters.COLORTableAdapter cOLORTableAdapter;
+        private AccountingMaterial.MaterialDataSetTableAdapters.EDIZMTableAdapter eDIZMTableAdapter;
         private AccountingMaterial.MaterialDataSetTableAdapters.TableAdapterManager tableAdapterManager;
         private System.Windows.Forms.Panel pnlTitle;
         private System.Windows.Forms.Panel pnlUp;

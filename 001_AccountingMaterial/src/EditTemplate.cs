@@ -23,6 +23,10 @@ namespace AccountingMaterial
         {
             // Справочники заполняются раньше макета, их ключи нужны связям набора
             pODRAZDTableAdapter.Fill(materialDataSet.PODRAZD);
+            pRODUCTTableAdapter.Fill(materialDataSet.PRODUCT);
+            mATERIALTableAdapter.Fill(materialDataSet.MATERIAL);
+            cOLORTableAdapter.Fill(materialDataSet.COLOR);
+            eDIZMTableAdapter.Fill(materialDataSet.EDIZM);
             sVOISTVAPRODUCTTableAdapter.Fill(materialDataSet.SVOISTVAPRODUCT);
             wORKTableAdapter.Fill(materialDataSet.WORK);
             tEMPLATETableAdapter.Fill(materialDataSet.TEMPLATE);
@@ -37,6 +41,10 @@ namespace AccountingMaterial
                 materialDataSet.TEMPLATE.AddTEMPLATERow(materialDataSet.TEMPLATE.NewTEMPLATERow());
                 tEMPLATEBindingSource.MoveLast();
             }
+            // В таблицах только строки этого макета, новые строки получают его ключ
+            object id = ((DataRowView)tEMPLATEBindingSource.Current)["TEMPLATE_ID"];
+            materialDataSet.TEMPLATEPRODUCT.TEMPLATE_IDColumn.DefaultValue = id;
+            materialDataSet.TEMPLATEWORK.TEMPLATE_IDColumn.DefaultValue = id;
         }
 
         private void butOk_Click(object sender, EventArgs e)
@@ -49,6 +57,9 @@ namespace AccountingMaterial
                 tEMPLATEWORKBindingSource.EndEdit();
                 if (Check(true))
                 {
+                    // Сетки больше не добавляют новых строк
+                    dgTemplateproduct.AllowUserToAddRows = false;
+                    dgWork.AllowUserToAddRows = false;
                     CheckChanges();
                     tEMPLATETableAdapter.Adapter.RowUpdated += new System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(OnRowUpdated);
                     tableAdapterManager.UpdateAll(materialDataSet);
@@ -112,9 +123,9 @@ namespace AccountingMaterial
         }
 
         /// <summary>
-        /// Расчет фактического количества материала с учетом отхода
+        /// Расчет фактического количества материала с учетом отхода (после записи значения в строку)
         /// </summary>
-        private void dgTemplateproduct_CellValidated(object sender, DataGridViewCellEventArgs e)
+        private void dgTemplateproduct_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             DataRowView rowProduct = (DataRowView)tEMPLATEPRODUCTBindingSource.Current;
             if (rowProduct != null && !Convert.IsDBNull(rowProduct["KOL"]) && !Convert.IsDBNull(rowProduct["SVOISTVAPRODUCT_ID"]))
@@ -160,11 +171,11 @@ namespace AccountingMaterial
         }
 
         /// <summary>
-        /// Цена работы из справочника, сумма = количество * цена
+        /// Цена работы из справочника, сумма = количество * цена (после записи значения в строку)
         /// </summary>
-        private void dgWork_CellValidated(object sender, DataGridViewCellEventArgs e)
+        private void dgWork_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
-            if (this.ContainsFocus && tEMPLATEWORKBindingSource.Current != null)
+            if (tEMPLATEWORKBindingSource.Current != null)
             {
                 DataRowView rowWork = (DataRowView)tEMPLATEWORKBindingSource.Current;
                 if (!Convert.IsDBNull(rowWork["WORK_ID"]) && !Convert.IsDBNull(rowWork["KOL"]))

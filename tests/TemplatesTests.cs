@@ -1,0 +1,152 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Stubs;
+using Xunit;
+
+namespace AccountingMaterial.Tests
+{
+    [Collection("UI")]
+    public class TemplatesTests
+    {
+        /// <summary>Closes every modal window (message box) the code opens while the timer runs, counting them.</summary>
+        static int boxes;
+        static Timer CloseBoxes()
+        {
+            boxes = 0;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) { boxes++; f.Close(); } };
+            timer.Start();
+            return timer;
+        }
+
+        static T Get<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>Types into a bound control and leaves it, as a user would.</summary>
+        static void Enter(Form form, string name, string property, object value)
+        {
+            Control c = Get<Control>(form, name);
+            c.GetType().GetProperty(property).SetValue(c, value);
+            c.DataBindings[0].WriteValue();
+        }
+
+        /// <summary>Types a number into a grid cell and leaves it.</summary>
+        static void EnterCell(DataGridView dg, int row, int column, decimal value)
+        {
+            dg.CurrentCell = dg.Rows[row].Cells[column];
+            dg.BeginEdit(true);
+            ((NumericUpDown)dg.EditingControl).Value = value;
+            dg.CurrentCell = dg.Rows[row].Cells[2];
+        }
+
+        [Fact]
+        public void TemplateWithMaterialsAndWorkIsSavedAndReloaded()
+        {
+            TestDatabase.Create();
+            TestDatabase.Execute(@"INSERT INTO PODRAZD (TITLE) VALUES ('Печать'); INSERT INTO PRODUCT (TITLE) VALUES ('Бумага');
+                INSERT INTO MATERIAL (TITLE) VALUES ('Мелованная'); INSERT INTO COLOR (TITLE) VALUES ('Белый'); INSERT INTO EDIZM (TITLE, OKR) VALUES ('лист', 0);
+                INSERT INTO SVOISTVAPRODUCT (PRODUCT_ID, MATERIAL_ID, COLOR_ID, EDIZM_ID, CEN, OTHOD) VALUES (1, 1, 1, 1, 2, 5);
+                INSERT INTO WORK (TITLE, CEN) VALUES ('Резка', 150)");
+            using (CloseBoxes())
+            {
+                using (EditTemplate form = new EditTemplate(null))
+                {
+                    form.Show();
+                    Enter(form, "tITLETextBox", "Text", "Визитка");
+                    Enter(form, "cbxPodrazd", "SelectedValue", 1);
+                    // a material and a work chosen in new rows, their quantities not yet given
+                    MaterialDataSet ds = Get<MaterialDataSet>(form, "materialDataSet");
+                    ds.TEMPLATEPRODUCT.Rows.Add(null, null, 1);
+                    ds.TEMPLATEWORK.Rows.Add(null, null, 1);
+                    ds.TEMPLATEWORK.Rows.Add(); // no work chosen: not saved
+                    Get<Button>(form, "butOk").PerformClick();
+                }
+                long id = (long)TestDatabase.Execute("SELECT TEMPLATE_ID FROM TEMPLATE WHERE TITLE = 'Визитка' AND PODRAZD_ID = 1");
+                Assert.Equal(2L, TestDatabase.Execute("SELECT (SELECT COUNT(*) FROM TEMPLATEPRODUCT WHERE TEMPLATE_ID = @p0) + (SELECT COUNT(*) FROM TEMPLATEWORK)", id));
+
+                using (EditTemplate form = new EditTemplate(id))
+                {
+                    form.Show();
+                    form.Activate();
+                    Assert.Equal("Визитка", Get<TextBox>(form, "tITLETextBox").Text);
+                    EnterCell(Get<DataGridView>(form, "dgTemplateproduct"), 0, 3, 10m);
+                    EnterCell(Get<DataGridView>(form, "dgWork"), 0, 3, 2m);
+                    Get<Button>(form, "butOk").PerformClick();
+                }
+                Assert.Equal(0, boxes);
+                Assert.Equal(10.5, Convert.ToDouble(TestDatabase.Execute("SELECT KOLF FROM TEMPLATEPRODUCT WHERE TEMPLATE_ID = @p0 AND KOL = 10", id)));
+                Assert.Equal(300.0, Convert.ToDouble(TestDatabase.Execute("SELECT SUMMA FROM TEMPLATEWORK WHERE TEMPLATE_ID = @p0 AND CEN = 150", id)));
+            }
+        }
+
+        [Fact]
+        public void SetWithTwoTemplatesIsSavedAndReloaded()
+        {
+            TestDatabase.Create();
+            TestDatabase.Execute(@"INSERT INTO ORG (TITLE) VALUES ('Орг'); INSERT INTO PODRAZD (TITLE) VALUES ('Печать'); INSERT INTO PODRAZD (TITLE) VALUES ('Цех');
+                INSERT INTO TYPE (TITLE) VALUES ('Полиграфия');
+                INSERT INTO TEMPLATE (TITLE, PODRAZD_ID, NUM) VALUES ('Визитка', 1, '1'); INSERT INTO TEMPLATE (TITLE, PODRAZD_ID, NUM) VALUES ('Буклет', 1, '2');
+                INSERT INTO TEMPLATE (TITLE, PODRAZD_ID, NUM) VALUES ('Визитка', 2, '1')");
+            using (CloseBoxes())
+            {
+                using (EditOrderper form = new EditOrderper(null))
+                {
+                    form.Show();
+                    Enter(form, "tITLETextBox", "Text", "Набор");
+                    Enter(form, "cbxOrg", "SelectedValue", 1);
+                    Enter(form, "cbxPodrazd", "SelectedValue", 1);
+                    // only the set's department's templates are offered
+                    Assert.Equal(2, Get<BindingSource>(form, "tEMPLATEBindingSource").Count);
+                    MaterialDataSet ds = Get<MaterialDataSet>(form, "materialDataSet");
+                    ds.TEMPLATEPER.Rows.Add(null, null, 1, 1, 100, "А", 1);
+                    ds.TEMPLATEPER.Rows.Add(null, null, 1, 2, 50, "Б", 2);
+                    ds.TEMPLATEPER.Rows.Add(); // no template chosen: not saved
+                    Get<Button>(form, "butOk").PerformClick();
+                }
+                Assert.Equal(0, boxes);
+                long id = (long)TestDatabase.Execute("SELECT ORDERPER_ID FROM ORDERPER WHERE TITLE = 'Набор' AND ORG_ID = 1 AND PODRAZD_ID = 1");
+                Assert.Equal("1:100:А:1 2:50:Б:2", TestDatabase.Execute(
+                    "SELECT GROUP_CONCAT(TEMPLATE_ID || ':' || COUNT || ':' || NUM || ':' || NOMER, ' ') FROM (SELECT * FROM TEMPLATEPER WHERE ORDERPER_ID = @p0 ORDER BY NOMER)", id));
+
+                using (EditOrderper form = new EditOrderper(id))
+                {
+                    form.Show();
+                    Assert.Equal("Набор", Get<TextBox>(form, "tITLETextBox").Text);
+                    Assert.Equal(2, Get<BindingSource>(form, "tEMPLATEPERBindingSource").Cast<DataRowView>().Count(r => r["TEMPLATE_ID"] != DBNull.Value));
+                }
+                Assert.Equal(2L, TestDatabase.Execute("SELECT COUNT(*) FROM TEMPLATEPER"));
+            }
+        }
+
+        [Fact]
+        public void TaskMarkedForMailGetsTheVendorsId()
+        {
+            TestDatabase.Create();
+            long user = (long)TestDatabase.Execute("INSERT INTO USERS (TITLE, LOGIN, EMAIL) VALUES ('Иванов', 'ivanov', 'ivanov@example.com'); SELECT last_insert_rowid()");
+            long task = (long)TestDatabase.Execute("INSERT INTO TASKS (DATE_BEG, DATE_END, COMMENT, USER_ID) VALUES (@p0, @p1, 'Звонок', @p2); SELECT last_insert_rowid()",
+                new DateTime(2030, 1, 5, 10, 0, 0), new DateTime(2030, 1, 5, 11, 0, 0), user);
+            VendorService.Start();
+            try
+            {
+                using (CloseBoxes())
+                using (EditTask form = new EditTask(task, user))
+                {
+                    form.Show();
+                    Enter(form, "txtComment", "Text", "Позвонить клиенту");
+                    Enter(form, "chkMail", "Checked", true);
+                    Get<Button>(form, "butOk").PerformClick();
+                    Assert.Equal(0, boxes);
+                }
+                string import = Convert.ToString(TestDatabase.Execute("SELECT IMPORT_ID FROM TASKS WHERE TASK_ID = @p0 AND IS_MAIL = 1", task));
+                Assert.Equal("Позвонить клиенту", VendorService.Tasks[import].message);
+                Assert.Equal("ivanov@example.com", VendorService.Tasks[import].email);
+            }
+            finally { VendorService.Stop(); }
+        }
+    }
+}

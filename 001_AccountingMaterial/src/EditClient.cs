@@ -1,0 +1,65 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace AccountingMaterial
+{
+    /// <summary>
+    /// карточка справочника: заказчик
+    /// </summary>
+    public partial class EditClient : Form
+    {
+        Template temp = new Template();
+        /// <summary>
+        /// идентификатор редактируемой записи, null для новой
+        /// </summary>
+        object id;
+
+        public EditClient(object id)
+        {
+            InitializeComponent();
+            this.id = id;
+        }
+
+        private void EditClient_Load(object sender, EventArgs e)
+        {
+            cLIENTTableAdapter.Fill(materialDataSet.CLIENT);
+            if (id != null) {
+                cLIENTBindingSource.Position = cLIENTBindingSource.Find("CLIENT_ID", id);
+            } else {
+                materialDataSet.CLIENT.AddCLIENTRow(materialDataSet.CLIENT.NewCLIENTRow());
+                cLIENTBindingSource.MoveLast();
+            }
+        }
+
+        private void butOk_Click(object sender, EventArgs e)
+        {
+            try {
+                if (Check(true)) {
+                    Validate();
+                    cLIENTBindingSource.EndEdit();
+                    cLIENTTableAdapter.Update(materialDataSet.CLIENT);
+                }
+            } catch (Exception ex) {
+                if (MessageBox.Show("Ошибка в программе, сообщить разрабочикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK) {
+                    temp.SendSupport(ex.Message, ex.StackTrace);
+                }
+            }
+        }
+
+        private bool Check(bool show)
+        {
+            bool flag = tITLETextBox.Text.Trim() != "";
+            tITLETextBox.BackColor = flag ? Color.White : Color.Yellow;
+            if (!flag && show) {
+                MessageBox.Show("Поле 'Наименование' не может быть пустым!", "Возникли следующие ошибки!");
+            }
+            return flag;
+        }
+
+        private void EditClient_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (this.DialogResult == DialogResult.OK && !Check(false)) { e.Cancel = true; }
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace AccountingMaterial
+{
+    /// <summary>
+    /// карточка справочника: цвет
+    /// </summary>
+    public partial class EditColor : Form
+    {
+        Template temp = new Template();
+        /// <summary>
+        /// идентификатор редактируемой записи, null для новой
+        /// </summary>
+        object id;
+
+        public EditColor(object id)
+        {
+            InitializeComponent();
+            this.id = id;
+        }
+
+        private void EditColor_Load(object sender, EventArgs e)
+        {
+            cOLORTableAdapter.Fill(materialDataSet.COLOR);
+            if (id != null) {
+                cOLORBindingSource.Position = cOLORBindingSource.Find("COLOR_ID", id);
+            } else {
+                materialDataSet.COLOR.AddCOLORRow(materialDataSet.COLOR.NewCOLORRow());
+                cOLORBindingSource.MoveLast();
+            }
+        }
+
+        private void butOk_Click(object sender, EventArgs e)
+        {
+            try {
+                if (Check(true)) {
+                    Validate();
+                    cOLORBindingSource.EndEdit();
+                    cOLORTableAdapter.Update(materialDataSet.COLOR);
+                }
+            } catch (Exception ex) {
+                if (MessageBox.Show("Ошибка в программе, сообщить разрабочикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK) {
+                    temp.SendSupport(ex.Message, ex.StackTrace);
+                }
+            }
+        }
+
+        private bool Check(bool show)
+        {
+            bool flag = tITLETextBox.Text.Trim() != "";
+            tITLETextBox.BackColor = flag ? Color.White : Color.Yellow;
+            if (!flag && show) {
+                MessageBox.Show("Поле 'Наименование' не может быть пустым!", "Возникли следующие ошибки!");
+            }
+            return flag;
+        }
+
+        private void EditColor_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (this.DialogResult == DialogResult.OK && !Check(false)) { e.Cancel = true; }
+        }
+    }
+}

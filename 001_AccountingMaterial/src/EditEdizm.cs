@@ -1,0 +1,65 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace AccountingMaterial
+{
+    /// <summary>
+    /// карточка справочника: единица измерения
+    /// </summary>
+    public partial class EditEdizm : Form
+    {
+        Template temp = new Template();
+        /// <summary>
+        /// идентификатор редактируемой записи, null для новой
+        /// </summary>
+        object id;
+
+        public EditEdizm(object id)
+        {
+            InitializeComponent();
+            this.id = id;
+        }
+
+        private void EditEdizm_Load(object sender, EventArgs e)
+        {
+            eDIZMTableAdapter.Fill(materialDataSet.EDIZM);
+            if (id != null) {
+                eDIZMBindingSource.Position = eDIZMBindingSource.Find("EDIZM_ID", id);
+            } else {
+                materialDataSet.EDIZM.AddEDIZMRow(materialDataSet.EDIZM.NewEDIZMRow());
+                eDIZMBindingSource.MoveLast();
+            }
+        }
+
+        private void butOk_Click(object sender, EventArgs e)
+        {
+            try {
+                if (Check(true)) {
+                    Validate();
+                    eDIZMBindingSource.EndEdit();
+                    eDIZMTableAdapter.Update(materialDataSet.EDIZM);
+                }
+            } catch (Exception ex) {
+                if (MessageBox.Show("Ошибка в программе, сообщить разрабочикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK) {
+                    temp.SendSupport(ex.Message, ex.StackTrace);
+                }
+            }
+        }
+
+        private bool Check(bool show)
+        {
+            bool flag = tITLETextBox.Text.Trim() != "";
+            tITLETextBox.BackColor = flag ? Color.White : Color.Yellow;
+            if (!flag && show) {
+                MessageBox.Show("Поле 'Наименование' не может быть пустым!", "Возникли следующие ошибки!");
+            }
+            return flag;
+        }
+
+        private void EditEdizm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (this.DialogResult == DialogResult.OK && !Check(false)) { e.Cancel = true; }
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace AccountingMaterial
+{
+    /// <summary>
+    /// карточка справочника: тип материала
+    /// </summary>
+    public partial class EditMaterial : Form
+    {
+        Template temp = new Template();
+        /// <summary>
+        /// идентификатор редактируемой записи, null для новой
+        /// </summary>
+        object id;
+
+        public EditMaterial(object id)
+        {
+            InitializeComponent();
+            this.id = id;
+        }
+
+        private void EditMaterial_Load(object sender, EventArgs e)
+        {
+            mATERIALTableAdapter.Fill(materialDataSet.MATERIAL);
+            if (id != null) {
+                mATERIALBindingSource.Position = mATERIALBindingSource.Find("MATERIAL_ID", id);
+            } else {
+                materialDataSet.MATERIAL.AddMATERIALRow(materialDataSet.MATERIAL.NewMATERIALRow());
+                mATERIALBindingSource.MoveLast();
+            }
+        }
+
+        private void butOk_Click(object sender, EventArgs e)
+        {
+            try {
+                if (Check(true)) {
+                    Validate();
+                    mATERIALBindingSource.EndEdit();
+                    mATERIALTableAdapter.Update(materialDataSet.MATERIAL);
+                }
+            } catch (Exception ex) {
+                if (MessageBox.Show("Ошибка в программе, сообщить разрабочикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK) {
+                    temp.SendSupport(ex.Message, ex.StackTrace);
+                }
+            }
+        }
+
+        private bool Check(bool show)
+        {
+            bool flag = tITLETextBox.Text.Trim() != "";
+            tITLETextBox.BackColor = flag ? Color.White : Color.Yellow;
+            if (!flag && show) {
+                MessageBox.Show("Поле 'Наименование' не может быть пустым!", "Возникли следующие ошибки!");
+            }
+            return flag;
+        }
+
+        private void EditMaterial_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (this.DialogResult == DialogResult.OK && !Check(false)) { e.Cancel = true; }
+        }
+    }
+}

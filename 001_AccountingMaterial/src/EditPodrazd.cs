@@ -1,0 +1,65 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace AccountingMaterial
+{
+    /// <summary>
+    /// карточка справочника: подразделение
+    /// </summary>
+    public partial class EditPodrazd : Form
+    {
+        Template temp = new Template();
+        /// <summary>
+        /// идентификатор редактируемой записи, null для новой
+        /// </summary>
+        object id;
+
+        public EditPodrazd(object id)
+        {
+            InitializeComponent();
+            this.id = id;
+        }
+
+        private void EditPodrazd_Load(object sender, EventArgs e)
+        {
+            pODRAZDTableAdapter.Fill(materialDataSet.PODRAZD);
+            if (id != null) {
+                pODRAZDBindingSource.Position = pODRAZDBindingSource.Find("PODRAZD_ID", id);
+            } else {
+                materialDataSet.PODRAZD.AddPODRAZDRow(materialDataSet.PODRAZD.NewPODRAZDRow());
+                pODRAZDBindingSource.MoveLast();
+            }
+        }
+
+        private void butOk_Click(object sender, EventArgs e)
+        {
+            try {
+                if (Check(true)) {
+                    Validate();
+                    pODRAZDBindingSource.EndEdit();
+                    pODRAZDTableAdapter.Update(materialDataSet.PODRAZD);
+                }
+            } catch (Exception ex) {
+                if (MessageBox.Show("Ошибка в программе, сообщить разрабочикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK) {
+                    temp.SendSupport(ex.Message, ex.StackTrace);
+                }
+            }
+        }
+
+        private bool Check(bool show)
+        {
+            bool flag = tITLETextBox.Text.Trim() != "";
+            tITLETextBox.BackColor = flag ? Color.White : Color.Yellow;
+            if (!flag && show) {
+                MessageBox.Show("Поле 'Наименование' не может быть пустым!", "Возникли следующие ошибки!");
+            }
+            return flag;
+        }
+
+        private void EditPodrazd_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (this.DialogResult == DialogResult.OK && !Check(false)) { e.Cancel = true; }
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace AccountingMaterial
+{
+    /// <summary>
+    /// карточка справочника: поставщик
+    /// </summary>
+    public partial class EditPostavshik : Form
+    {
+        Template temp = new Template();
+        /// <summary>
+        /// идентификатор редактируемой записи, null для новой
+        /// </summary>
+        object id;
+
+        public EditPostavshik(object id)
+        {
+            InitializeComponent();
+            this.id = id;
+        }
+
+        private void EditPostavshik_Load(object sender, EventArgs e)
+        {
+            pOSTAVSHIKTableAdapter.Fill(materialDataSet.POSTAVSHIK);
+            if (id != null) {
+                pOSTAVSHIKBindingSource.Position = pOSTAVSHIKBindingSource.Find("POSTAVSHIK_ID", id);
+            } else {
+                materialDataSet.POSTAVSHIK.AddPOSTAVSHIKRow(materialDataSet.POSTAVSHIK.NewPOSTAVSHIKRow());
+                pOSTAVSHIKBindingSource.MoveLast();
+            }
+        }
+
+        private void butOk_Click(object sender, EventArgs e)
+        {
+            try {
+                if (Check(true)) {
+                    Validate();
+                    pOSTAVSHIKBindingSource.EndEdit();
+                    pOSTAVSHIKTableAdapter.Update(materialDataSet.POSTAVSHIK);
+                }
+            } catch (Exception ex) {
+                if (MessageBox.Show("Ошибка в программе, сообщить разрабочикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK) {
+                    temp.SendSupport(ex.Message, ex.StackTrace);
+                }
+            }
+        }
+
+        private bool Check(bool show)
+        {
+            bool flag = tITLETextBox.Text.Trim() != "";
+            tITLETextBox.BackColor = flag ? Color.White : Color.Yellow;
+            if (!flag && show) {
+                MessageBox.Show("Поле 'Наименование' не может быть пустым!", "Возникли следующие ошибки!");
+            }
+            return flag;
+        }
+
+        private void EditPostavshik_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (this.DialogResult == DialogResult.OK && !Check(false)) { e.Cancel = true; }
+        }
+    }
+}

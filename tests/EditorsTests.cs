@@ -1,0 +1,125 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace AccountingMaterial.Tests
+{
+    [Collection("UI")]
+    public class EditorsTests
+    {
+        /// <summary>Shows the dialog modally and works it from a timer, one step per tick; message boxes are closed.</summary>
+        static DialogResult Run(Form dialog, params Action[] steps)
+        {
+            int next = 0, idle = 0;
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().DeclaringType == typeof(MessageBox));
+                    if (box != null) box.Close();
+                    else if (next < steps.Length) { Action step = steps[next++]; dialog.BeginInvoke(step); }
+                    else if (++idle > 40) dialog.Close();
+                };
+                timer.Start();
+                return dialog.ShowDialog();
+            }
+        }
+
+        static T Get<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        static object Scalar(string sql, params object[] values)
+        {
+            return TestDatabase.Execute(sql, values);
+        }
+
+        [Fact]
+        public void EditorAddsThenEditsItsRecord()
+        {
+            TestDatabase.Create();
+            using (EditEdizm f = new EditEdizm(null))
+                Assert.Equal(DialogResult.OK, Run(f,
+                    () => { Get<TextBox>(f, "tITLETextBox").Text = "шт"; Get<NumericUpDown>(f, "oKRNumericUpDown").Value = 3; },
+                    () => Get<Button>(f, "butOk").PerformClick()));
+            object id = Scalar("SELECT EDIZM_ID FROM EDIZM WHERE TITLE = 'шт' AND OKR = 3");
+            Assert.NotNull(id);
+            using (EditEdizm f = new EditEdizm(Convert.ToInt32(id)))
+                Assert.Equal(DialogResult.OK, Run(f,
+                    () => Get<TextBox>(f, "tITLETextBox").Text = "кг",
+                    () => Get<Button>(f, "butOk").PerformClick()));
+            Assert.Equal("кг 3 1", Scalar("SELECT TITLE || ' ' || OKR || ' ' || COUNT(*) FROM EDIZM"));
+        }
+
+        [Fact]
+        public void EditorRefusesAnEmptyTitleAndCancelSavesNothing()
+        {
+            TestDatabase.Create();
+            using (EditOrg f = new EditOrg(null))
+            {
+                bool open = false;
+                Assert.Equal(DialogResult.Cancel, Run(f,
+                    () => Get<TextBox>(f, "aDRESTextBox").Text = "ул. Мира, 1",
+                    () => Get<Button>(f, "butOk").PerformClick(),
+                    () => open = f.Visible && Get<TextBox>(f, "tITLETextBox").BackColor == System.Drawing.Color.Yellow,
+                    () => Get<Button>(f, "Cancel").PerformClick()));
+                Assert.True(open);
+            }
+            Assert.Equal(0L, Scalar("SELECT COUNT(*) FROM ORG"));
+        }
+
+        static void Lookups()
+        {
+            TestDatabase.Create();
+            Scalar("INSERT INTO PRODUCT (TITLE, KOD) VALUES ('Плёнка', '01'); INSERT INTO MATERIAL (TITLE) VALUES ('ПВХ');" +
+                   "INSERT INTO COLOR (TITLE) VALUES ('Белый'); INSERT INTO EDIZM (TITLE, OKR) VALUES ('м', 2);");
+        }
+
+        [Fact]
+        public void PropertiesRefuseARowWithoutProductMaterialColourOrUnit()
+        {
+            Lookups();
+            using (EditSvtProd f = new EditSvtProd(null))
+            {
+                bool open = false;
+                Assert.Equal(DialogResult.Cancel, Run(f,
+                    () => Get<Button>(f, "butOk").PerformClick(),
+                    () => open = f.Visible,
+                    () => Get<Button>(f, "Cancel").PerformClick()));
+                Assert.True(open);
+            }
+            Assert.Equal(0L, Scalar("SELECT COUNT(*) FROM SVOISTVAPRODUCT"));
+        }
+
+        [Fact]
+        public void ChangedWasteReachesTemplateProducts()
+        {
+            Lookups();
+            Scalar("INSERT INTO SVOISTVAPRODUCT (PRODUCT_ID, MATERIAL_ID, COLOR_ID, EDIZM_ID, CEN, OTHOD) VALUES (1, 1, 1, 1, 5, 0);" +
+                   "INSERT INTO TEMPLATE (TITLE) VALUES ('Баннер'); INSERT INTO TEMPLATEPRODUCT (TEMPLATE_ID, SVOISTVAPRODUCT_ID, KOL, KOLF) VALUES (1, 1, 10, 10);");
+            using (EditSvtProd f = new EditSvtProd(1))
+                Assert.Equal(DialogResult.OK, Run(f,
+                    () => Get<NumericUpDown>(f, "numOthod").Value = 20,
+                    () => Get<Button>(f, "butOk").PerformClick()));
+            Assert.Equal(12m, Convert.ToDecimal(Scalar("SELECT KOLF FROM TEMPLATEPRODUCT")));
+        }
+
+        [Fact]
+        public void CopyFormWaitsForBothDepartments()
+        {
+            TestDatabase.Create();
+            Scalar("INSERT INTO PODRAZD (TITLE) VALUES ('Цех 1'); INSERT INTO PODRAZD (TITLE) VALUES ('Цех 2');");
+            using (CopyForm f = new CopyForm(2))
+            {
+                bool blocked = false;
+                Assert.Equal(DialogResult.OK, Run(f,
+                    () => { f.cbxPodrazdS.SelectedIndex = 0; blocked = !Get<Button>(f, "butOk").Enabled; f.cbxPodrazdNa.SelectedIndex = 1; },
+                    () => Get<Button>(f, "butOk").PerformClick()));
+                Assert.True(blocked);
+                Assert.Equal(2, f.cbxPodrazdNa.SelectedValue);
+            }
+        }
+    }
+}

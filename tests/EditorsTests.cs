@@ -31,11 +31,21 @@ namespace AccountingMaterial.Tests
             return (T)form.Controls.Find(name, true)[0];
         }
 
+        /// <summary>Presses a button as the mouse does: focus first (which writes the edited field to its row), then click.</summary>
+        static void Click(Form form, string name)
+        {
+            Button button = Get<Button>(form, name);
+            button.Focus();
+            button.PerformClick();
+        }
+
         static object Scalar(string sql, params object[] values)
         {
             return TestDatabase.Execute(sql, values);
         }
 
+        // The editors' fields write to their row as they change, so OK by the Enter key (no focus
+        // move, which Mono's Validate() would need) saves them too: the clicks below move no focus.
         [Fact]
         public void EditorAddsThenEditsItsRecord()
         {
@@ -62,9 +72,9 @@ namespace AccountingMaterial.Tests
                 bool open = false;
                 Assert.Equal(DialogResult.Cancel, Run(f,
                     () => Get<TextBox>(f, "aDRESTextBox").Text = "ул. Мира, 1",
-                    () => Get<Button>(f, "butOk").PerformClick(),
+                    () => Click(f, "butOk"),
                     () => open = f.Visible && Get<TextBox>(f, "tITLETextBox").BackColor == System.Drawing.Color.Yellow,
-                    () => Get<Button>(f, "Cancel").PerformClick()));
+                    () => Click(f, "Cancel")));
                 Assert.True(open);
             }
             Assert.Equal(0L, Scalar("SELECT COUNT(*) FROM ORG"));
@@ -85,12 +95,23 @@ namespace AccountingMaterial.Tests
             {
                 bool open = false;
                 Assert.Equal(DialogResult.Cancel, Run(f,
-                    () => Get<Button>(f, "butOk").PerformClick(),
+                    () => Click(f, "butOk"),
                     () => open = f.Visible,
-                    () => Get<Button>(f, "Cancel").PerformClick()));
+                    () => Click(f, "Cancel")));
                 Assert.True(open);
             }
             Assert.Equal(0L, Scalar("SELECT COUNT(*) FROM SVOISTVAPRODUCT"));
+        }
+
+        [Fact]
+        public void NewPropertyHoldsTheZeroWasteItsFieldShows()
+        {
+            Lookups();
+            using (EditSvtProd f = new EditSvtProd(null))
+                Assert.Equal(DialogResult.OK, Run(f,
+                    () => { foreach (ComboBox c in new[] { f.cbxProduct, f.cbxMaterial, f.cbxColor, f.UnitComboBox }) { c.Focus(); c.SelectedIndex = 0; } },
+                    () => Click(f, "butOk")));
+            Assert.Equal("1 1 1 1 0", Scalar("SELECT PRODUCT_ID || ' ' || MATERIAL_ID || ' ' || COLOR_ID || ' ' || EDIZM_ID || ' ' || OTHOD FROM SVOISTVAPRODUCT"));
         }
 
         [Fact]
@@ -101,8 +122,8 @@ namespace AccountingMaterial.Tests
                    "INSERT INTO TEMPLATE (TITLE) VALUES ('Баннер'); INSERT INTO TEMPLATEPRODUCT (TEMPLATE_ID, SVOISTVAPRODUCT_ID, KOL, KOLF) VALUES (1, 1, 10, 10);");
             using (EditSvtProd f = new EditSvtProd(1))
                 Assert.Equal(DialogResult.OK, Run(f,
-                    () => Get<NumericUpDown>(f, "numOthod").Value = 20,
-                    () => Get<Button>(f, "butOk").PerformClick()));
+                    () => { Get<NumericUpDown>(f, "numOthod").Focus(); Get<NumericUpDown>(f, "numOthod").Value = 20; },
+                    () => Click(f, "butOk")));
             Assert.Equal(12m, Convert.ToDecimal(Scalar("SELECT KOLF FROM TEMPLATEPRODUCT")));
         }
 
@@ -116,7 +137,7 @@ namespace AccountingMaterial.Tests
                 bool blocked = false;
                 Assert.Equal(DialogResult.OK, Run(f,
                     () => { f.cbxPodrazdS.SelectedIndex = 0; blocked = !Get<Button>(f, "butOk").Enabled; f.cbxPodrazdNa.SelectedIndex = 1; },
-                    () => Get<Button>(f, "butOk").PerformClick()));
+                    () => Click(f, "butOk")));
                 Assert.True(blocked);
                 Assert.Equal(2, f.cbxPodrazdNa.SelectedValue);
             }

@@ -111,7 +111,7 @@ namespace AccountingMaterial
             // 
             // tITLETextBox
             // 
-            this.tITLETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.eDIZMBindingSource, "TITLE", true));
+            this.tITLETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.eDIZMBindingSource, "TITLE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.tITLETextBox.Location = new System.Drawing.Point(120, 26);
             this.tITLETextBox.MaxLength = 50;
             this.tITLETextBox.Name = "tITLETextBox";
@@ -120,7 +120,7 @@ namespace AccountingMaterial
             // 
             // oKRNumericUpDown
             // 
-            this.oKRNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.eDIZMBindingSource, "OKR", true));
+            this.oKRNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.eDIZMBindingSource, "OKR", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.oKRNumericUpDown.Location = new System.Drawing.Point(120, 54);
             this.oKRNumericUpDown.Name = "oKRNumericUpDown";
             this.oKRNumericUpDown.Size = new System.Drawing.Size(132, 22);

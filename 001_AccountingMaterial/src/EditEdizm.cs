@@ -27,6 +27,8 @@ namespace AccountingMaterial
             if (id != null) {
                 eDIZMBindingSource.Position = eDIZMBindingSource.Find("EDIZM_ID", id);
             } else {
+                // a new record holds the 0 its field shows (the reports round by OKR; an empty one empties their sums)
+                materialDataSet.EDIZM.Columns["OKR"].DefaultValue = 0;
                 materialDataSet.EDIZM.AddEDIZMRow(materialDataSet.EDIZM.NewEDIZMRow());
                 eDIZMBindingSource.MoveLast();
             }

@@ -124,7 +124,7 @@ namespace AccountingMaterial
             // 
             // tITLETextBox
             // 
-            this.tITLETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.oRGBindingSource, "TITLE", true));
+            this.tITLETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.oRGBindingSource, "TITLE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.tITLETextBox.Location = new System.Drawing.Point(120, 26);
             this.tITLETextBox.MaxLength = 100;
             this.tITLETextBox.Name = "tITLETextBox";
@@ -133,7 +133,7 @@ namespace AccountingMaterial
             // 
             // aDRESTextBox
             // 
-            this.aDRESTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.oRGBindingSource, "ADRES", true));
+            this.aDRESTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.oRGBindingSource, "ADRES", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.aDRESTextBox.Location = new System.Drawing.Point(120, 54);
             this.aDRESTextBox.MaxLength = 200;
             this.aDRESTextBox.Name = "aDRESTextBox";
@@ -142,7 +142,7 @@ namespace AccountingMaterial
             // 
             // pHONETextBox
             // 
-            this.pHONETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.oRGBindingSource, "PHONE", true));
+            this.pHONETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.oRGBindingSource, "PHONE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.pHONETextBox.Location = new System.Drawing.Point(120, 82);
             this.pHONETextBox.MaxLength = 50;
             this.pHONETextBox.Name = "pHONETextBox";

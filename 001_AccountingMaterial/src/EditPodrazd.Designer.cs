@@ -96,7 +96,7 @@ namespace AccountingMaterial
             // 
             // tITLETextBox
             // 
-            this.tITLETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.pODRAZDBindingSource, "TITLE", true));
+            this.tITLETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.pODRAZDBindingSource, "TITLE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.tITLETextBox.Location = new System.Drawing.Point(120, 26);
             this.tITLETextBox.MaxLength = 100;
             this.tITLETextBox.Name = "tITLETextBox";

@@ -110,7 +110,7 @@ namespace AccountingMaterial
             // 
             // tITLETextBox
             // 
-            this.tITLETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.pRODUCTBindingSource, "TITLE", true));
+            this.tITLETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.pRODUCTBindingSource, "TITLE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.tITLETextBox.Location = new System.Drawing.Point(120, 26);
             this.tITLETextBox.MaxLength = 100;
             this.tITLETextBox.Name = "tITLETextBox";
@@ -119,7 +119,7 @@ namespace AccountingMaterial
             // 
             // kODTextBox
             // 
-            this.kODTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.pRODUCTBindingSource, "KOD", true));
+            this.kODTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.pRODUCTBindingSource, "KOD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.kODTextBox.Location = new System.Drawing.Point(120, 54);
             this.kODTextBox.MaxLength = 50;
             this.kODTextBox.Name = "kODTextBox";

@@ -22,6 +22,10 @@ namespace AccountingMaterial
             this.mATERIALTableAdapter.Fill(this.materialDataSet.MATERIAL);
             this.pRODUCTTableAdapter.Fill(this.materialDataSet.PRODUCT);
             sVOISTVAPRODUCTTableAdapter.Fill(materialDataSet.SVOISTVAPRODUCT);
+            // New rows (here or from the navigator) hold the 0 their price and waste fields show:
+            // the KOLF formulas read OTHOD and fail on an empty one.
+            materialDataSet.SVOISTVAPRODUCT.Columns["CEN"].DefaultValue = 0m;
+            materialDataSet.SVOISTVAPRODUCT.Columns["OTHOD"].DefaultValue = 0m;
             if (svtprod != null)
             {
                 sVOISTVAPRODUCTBindingSource.Position = sVOISTVAPRODUCTBindingSource.Find("SVOISTVAPRODUCT_ID", svtprod);
@@ -48,8 +52,7 @@ namespace AccountingMaterial
                 sVOISTVAPRODUCTBindingSource.Filter = "PRODUCT_ID IS NULL OR MATERIAL_ID IS NULL OR COLOR_ID IS NULL OR EDIZM_ID IS NULL";
                 if (sVOISTVAPRODUCTBindingSource.Count != 0)
                 {
-                    // butOk closes the dialog with OK by default; None keeps it open after a
-                    // blocked save.
+                    // None keeps the dialog open after a blocked save.
                     this.DialogResult = DialogResult.None;
                     MessageBox.Show("Материал, тип материала, цвет и единица измерения не могут быть пустыми, заполните для отобранных записей эти поля или удалите эти записи!", "Внимание!");
                 }
@@ -60,6 +63,9 @@ namespace AccountingMaterial
                     // Only the unit, material and property tables are saved here, with inserts
                     // first, then updates, then deletes.
                     _ = this.tableAdapterManager.UpdateAll(this.materialDataSet);
+                    // OK is set here, once saved, not on the button: Mono closes the dialog as
+                    // soon as the button sets it, before this handler runs.
+                    this.DialogResult = DialogResult.OK;
                 }
             }
             catch (Exception exc)

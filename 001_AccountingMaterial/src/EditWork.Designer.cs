@@ -111,7 +111,7 @@ namespace AccountingMaterial
             // 
             // tITLETextBox
             // 
-            this.tITLETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.wORKBindingSource, "TITLE", true));
+            this.tITLETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.wORKBindingSource, "TITLE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.tITLETextBox.Location = new System.Drawing.Point(120, 26);
             this.tITLETextBox.MaxLength = 100;
             this.tITLETextBox.Name = "tITLETextBox";
@@ -120,7 +120,7 @@ namespace AccountingMaterial
             // 
             // cENNumericUpDown
             // 
-            this.cENNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.wORKBindingSource, "CEN", true));
+            this.cENNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.wORKBindingSource, "CEN", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cENNumericUpDown.DecimalPlaces = 2;
             this.cENNumericUpDown.Location = new System.Drawing.Point(120, 54);
             this.cENNumericUpDown.Maximum = new decimal(new int[] {

@@ -27,6 +27,8 @@ namespace AccountingMaterial
             if (id != null) {
                 wORKBindingSource.Position = wORKBindingSource.Find("WORK_ID", id);
             } else {
+                // a new record holds the 0 its field shows (the work sums read CEN and fail on an empty one)
+                materialDataSet.WORK.Columns["CEN"].DefaultValue = 0m;
                 materialDataSet.WORK.AddWORKRow(materialDataSet.WORK.NewWORKRow());
                 wORKBindingSource.MoveLast();
             }

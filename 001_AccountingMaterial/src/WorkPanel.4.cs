@@ -525,11 +525,11 @@ namespace AccountingMaterial
                                         DataRowView drv_sp=(DataRowView)sVOISTVAPRODUCTBindingSource.Current;
                                         if (!Convert.IsDBNull(drv_rp["SVOISTVAPRODUCT_ID"])) { mrp.SVOISTVAPRODUCT_ID = Convert.ToInt32(drv_rp["SVOISTVAPRODUCT_ID"]); }
                                         if (!Convert.IsDBNull(drv_rp["KOL"])) { mrp.KOL = Convert.ToDecimal(drv_rp["KOL"]); 
-                                        // The actual quantity is the planned quantity less the
-                                        // waste percentage. For example, a quantity of 10 with a
-                                        // waste of 5 gives 10 - 10*5/100 = 9.5. It is set only
-                                        // when the quantity is not null.
-                                        mrp.KOLF=Convert.ToDecimal(drv_rp["KOL"])-(Convert.ToDecimal(drv_rp["KOL"])*Convert.ToDecimal(drv_sp["OTHOD"])/100);
+                                        // The actual quantity is the planned quantity plus the
+                                        // waste percentage, as in the line editor. For example, a
+                                        // quantity of 10 with a waste of 5 gives 10 + 10*5/100 = 10.5.
+                                        // It is set only when the quantity is not null.
+                                        mrp.KOLF=Convert.ToDecimal(drv_rp["KOL"])+(Convert.ToDecimal(drv_rp["KOL"])*Convert.ToDecimal(drv_sp["OTHOD"])/100);
                                         }
                                         materialDataSet.RASHODPRODUCT.AddRASHODPRODUCTRow(mrp);
                                     }

@@ -32,9 +32,10 @@ namespace DataGridViewNumericUpDownElements
             control.EditingControlDataGridView = DataGridView;
             control.ApplyCellStyleToEditingControl(dataGridViewCellStyle);
             control.DecimalPlaces = column.DecimalPlaces;
-            control.Minimum = column.Minimum;
-            control.Maximum = column.Maximum;
-            control.Value = Math.Max(column.Minimum, Math.Min(column.Maximum, number));
+            // A stored value outside the column's range is shown as it is, not cut to the range.
+            control.Minimum = Math.Min(column.Minimum, number);
+            control.Maximum = Math.Max(column.Maximum, number);
+            control.Value = number;
             control.loading = false;
         }
     }

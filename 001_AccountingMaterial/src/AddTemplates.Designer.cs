@@ -225,7 +225,6 @@ namespace AccountingMaterial
             // 
             this.tEMPLATEBindingSource.DataMember = "TEMPLATE";
             this.tEMPLATEBindingSource.DataSource = this.materialDataSet;
-            this.tEMPLATEBindingSource.Sort = "TITLE";
             // 
             // AddTemplates
             // 

@@ -221,8 +221,8 @@ namespace AccountingMaterial
             // 
             // rASHODBindingSource
             // 
-            this.rASHODBindingSource.DataMember = "FK_RASHOD_ORDER";
             this.rASHODBindingSource.DataSource = this.oRDERBindingSource;
+            this.rASHODBindingSource.DataMember = "FK_RASHOD_ORDER";
             // 
             // oRDERBindingSource
             // 
@@ -390,8 +390,8 @@ namespace AccountingMaterial
             // 
             // rASHODPRODUCTBindingSource
             // 
-            this.rASHODPRODUCTBindingSource.DataMember = "FK_RASHODPRODUCT_RASHOD";
             this.rASHODPRODUCTBindingSource.DataSource = this.rASHODBindingSource;
+            this.rASHODPRODUCTBindingSource.DataMember = "FK_RASHODPRODUCT_RASHOD";
             // 
             // sVOISTVAPRODUCTBindingSource
             // 
@@ -447,7 +447,6 @@ namespace AccountingMaterial
             this.dgWork.AllowUserToResizeColumns = false;
             this.dgWork.AllowUserToResizeRows = false;
             this.dgWork.AutoGenerateColumns = false;
-            this.dgWork.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgWork.BackgroundColor = System.Drawing.Color.AliceBlue;
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.White;
@@ -465,6 +464,7 @@ namespace AccountingMaterial
             this.kOLDataGridViewNumericBoxColumn,
             this.cENDataGridViewNumericBoxColumn,
             this.sUMMADataGridViewNumericBoxColumn});
+            this.dgWork.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgWork.DataSource = this.rASHODWORKBindingSource;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle2.BackColor = System.Drawing.Color.Azure;
@@ -484,6 +484,7 @@ namespace AccountingMaterial
             this.dgWork.Size = new System.Drawing.Size(724, 129);
             this.dgWork.TabIndex = 2;
             this.dgWork.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgWork_CellValidated);
+            this.dgWork.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgWork_CellValidated);
             this.dgWork.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgWork_DataError);
             // 
             // rASHODWORKIDDataGridViewTextBoxColumn
@@ -582,8 +583,8 @@ namespace AccountingMaterial
             // 
             // rASHODWORKBindingSource
             // 
-            this.rASHODWORKBindingSource.DataMember = "FK_RASHODWORK_RASHOD";
             this.rASHODWORKBindingSource.DataSource = this.rASHODBindingSource;
+            this.rASHODWORKBindingSource.DataMember = "FK_RASHODWORK_RASHOD";
             // 
             // gbProduct
             // 
@@ -603,7 +604,6 @@ namespace AccountingMaterial
             this.dgRashodproduct.AllowUserToResizeColumns = false;
             this.dgRashodproduct.AllowUserToResizeRows = false;
             this.dgRashodproduct.AutoGenerateColumns = false;
-            this.dgRashodproduct.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgRashodproduct.BackgroundColor = System.Drawing.Color.AliceBlue;
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle7.BackColor = System.Drawing.Color.White;
@@ -620,6 +620,7 @@ namespace AccountingMaterial
             this.sVOISTVAPRODUCTIDDataGridViewComboBoxColumn,
             this.kOLDataGridViewTextBoxColumn,
             this.kOLFDataGridViewTextBoxColumn});
+            this.dgRashodproduct.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgRashodproduct.DataSource = this.rASHODPRODUCTBindingSource;
             dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle8.BackColor = System.Drawing.Color.AliceBlue;
@@ -639,6 +640,7 @@ namespace AccountingMaterial
             this.dgRashodproduct.Size = new System.Drawing.Size(724, 189);
             this.dgRashodproduct.TabIndex = 2;
             this.dgRashodproduct.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgRashodproduct_CellValidated);
+            this.dgRashodproduct.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgRashodproduct_CellValidated);
             this.dgRashodproduct.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dgRashodproduct_CellValidating);
             this.dgRashodproduct.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgRashodproduct_DataError);
             // 

@@ -12,6 +12,14 @@ namespace AccountingMaterial
         {
             // The caller's dataset is used, so edits land in the caller's data.
             InitializeComponent(materialDataSet);
+            MonoBinding.Relate(rASHODBindingSource, "FK_RASHOD_ORDER", null);
+            MonoBinding.Relate(rASHODPRODUCTBindingSource, "FK_RASHODPRODUCT_RASHOD", null);
+            MonoBinding.Relate(rASHODWORKBindingSource, "FK_RASHODWORK_RASHOD", null);
+            // A new work line holds the zeros its number cells start from, as dgWork_CellValidated
+            // reads them (an empty one ended it with a cast error).
+            materialDataSet.RASHODWORK.Columns["KOL"].DefaultValue = 0m;
+            materialDataSet.RASHODWORK.Columns["CEN"].DefaultValue = 0m;
+            materialDataSet.RASHODWORK.Columns["SUMMA"].DefaultValue = 0m;
             this.order = order;
             this.rashod = rashod; 
         }

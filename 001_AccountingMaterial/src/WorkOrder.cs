@@ -66,7 +66,22 @@ namespace AccountingMaterial
                     // CurrentChanged then fills its dates and user.
                     materialDataSet.ORDER.AddORDERRow(materialDataSet.ORDER.NewORDERRow());
                     oRDERBindingSource.MoveLast();
+                    // Mono raises no CurrentChanged when the first row of an empty list appears,
+                    // and may leave a list's first item shown for an empty id.
+                    oRDERBindingSource_CurrentChanged(oRDERBindingSource, EventArgs.Empty);
+                    cbxOrg.SelectedIndex = -1;
+                    cbxPodrazd.SelectedIndex = -1;
+                    cbxClient.SelectedIndex = -1;
                 }
+                // Each child source follows its parent's current row; the lines are sorted by type
+                // and number (see MonoBinding).
+                MonoBinding.FollowAddNew(oRDERBindingSource);
+                MonoBinding.Relate(rASHODBindingSource, "FK_RASHOD_ORDER", "TYPE_ID, NOMER");
+                MonoBinding.Relate(rASHODPRODUCTBindingSource, "FK_RASHODPRODUCT_RASHOD", null);
+                MonoBinding.Relate(rASHODWORKBindingSource, "FK_RASHODWORK_RASHOD", null);
+                MonoBinding.Relate(tEMPLATEPERBindingSource, "FK_TEMPLATEPER_ORDERPER", null);
+                MonoBinding.Relate(tEMPLATEPRODUCTBindingSource, "FK_TEMPLATEPRODUCT_TEMPLATE", null);
+                MonoBinding.Relate(tEMPLATEWORKBindingSource, "FK_TEMPLATEWORK_TEMPLATES", null);
                 // No ready-made set is selected until the user picks one.
                 cbxOrderper.SelectedIndex = -1;
             }
@@ -426,8 +441,7 @@ namespace AccountingMaterial
                     // tEMPLATEWORKBindingSource list only this template's rows.
                     tEMPLATEBindingSource.Position = tEMPLATEBindingSource.Find("TEMPLATE_ID", dataRowView["TEMPLATE_ID"]);
                     DataRowView dataRowView3 = (DataRowView)tEMPLATEBindingSource.Current;
-                    // Work rows are copied only inside this branch, so a template with no material
-                    // rows brings no work rows either.
+                    // Work rows are copied whether or not the template has material rows.
                     if (tEMPLATEPRODUCTBindingSource.Current != null)
                     {
                         for (int j = 0; j < tEMPLATEPRODUCTBindingSource.Count; j++)
@@ -447,6 +461,7 @@ namespace AccountingMaterial
                             dataRowView7["KOLF"] = dataRowView4["KOLF"];
                             rASHODPRODUCTBindingSource.EndEdit();
                         }
+                    }
                         for (int k = 0; k < tEMPLATEWORKBindingSource.Count; k++)
                         {
                             tEMPLATEWORKBindingSource.Position = k;
@@ -459,7 +474,6 @@ namespace AccountingMaterial
                             dataRowView9["SUMMA"] = dataRowView8["SUMMA"];
                             rASHODWORKBindingSource.EndEdit();
                         }
-                    }
                 }
             }
         }
@@ -1508,7 +1522,6 @@ namespace AccountingMaterial
             // 
             this.rASHODBindingSource.DataMember = "FK_RASHOD_ORDER";
             this.rASHODBindingSource.DataSource = this.oRDERBindingSource;
-            this.rASHODBindingSource.Sort = "TYPE_ID, NOMER";
             this.rASHODBindingSource.CurrentChanged += new System.EventHandler(this.rASHODBindingSource_CurrentChanged);
             // 
             // pnlUp
@@ -1547,7 +1560,7 @@ namespace AccountingMaterial
             // 
             // sUMMANumericUpDown
             // 
-            this.sUMMANumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.oRDERBindingSource, "SUMMA", true));
+            this.sUMMANumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.oRDERBindingSource, "SUMMA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, 0m));
             this.sUMMANumericUpDown.DecimalPlaces = 2;
             this.sUMMANumericUpDown.Font = new System.Drawing.Font("Tahoma", 12F);
             this.sUMMANumericUpDown.Location = new System.Drawing.Point(242, 149);
@@ -1563,7 +1576,7 @@ namespace AccountingMaterial
             // 
             // txtComment
             // 
-            this.txtComment.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.oRDERBindingSource, "COMMENT", true));
+            this.txtComment.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.oRDERBindingSource, "COMMENT", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.txtComment.Font = new System.Drawing.Font("Trebuchet MS", 10F, System.Drawing.FontStyle.Bold);
             this.txtComment.Location = new System.Drawing.Point(128, 65);
             this.txtComment.MaxLength = 200;
@@ -1585,7 +1598,7 @@ namespace AccountingMaterial
             // 
             // dT_CLOSEDateTimePicker
             // 
-            this.dT_CLOSEDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.oRDERBindingSource, "DT_CLOSE", true));
+            this.dT_CLOSEDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.oRDERBindingSource, "DT_CLOSE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dT_CLOSEDateTimePicker.Font = new System.Drawing.Font("Tahoma", 10F);
             this.dT_CLOSEDateTimePicker.Location = new System.Drawing.Point(128, 35);
             this.dT_CLOSEDateTimePicker.Name = "dT_CLOSEDateTimePicker";
@@ -1594,7 +1607,7 @@ namespace AccountingMaterial
             // 
             // cbxClient
             // 
-            this.cbxClient.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.oRDERBindingSource, "CLIENT_ID", true));
+            this.cbxClient.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.oRDERBindingSource, "CLIENT_ID", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cbxClient.DataSource = this.cLIENTBindingSource;
             this.cbxClient.DisplayMember = "TITLE";
             this.cbxClient.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1644,7 +1657,7 @@ namespace AccountingMaterial
             // 
             // dTDateTimePicker
             // 
-            this.dTDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.oRDERBindingSource, "DT", true));
+            this.dTDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.oRDERBindingSource, "DT", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dTDateTimePicker.Font = new System.Drawing.Font("Tahoma", 10F);
             this.dTDateTimePicker.Location = new System.Drawing.Point(128, 5);
             this.dTDateTimePicker.Name = "dTDateTimePicker";
@@ -1663,7 +1676,7 @@ namespace AccountingMaterial
             // 
             // cbxPodrazd
             // 
-            this.cbxPodrazd.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.oRDERBindingSource, "PODRAZD_ID", true));
+            this.cbxPodrazd.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.oRDERBindingSource, "PODRAZD_ID", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cbxPodrazd.DataSource = this.pODRAZDBindingSource;
             this.cbxPodrazd.DisplayMember = "TITLE";
             this.cbxPodrazd.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1701,7 +1714,7 @@ namespace AccountingMaterial
             // 
             // cbxOrg
             // 
-            this.cbxOrg.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.oRDERBindingSource, "ORG_ID", true));
+            this.cbxOrg.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.oRDERBindingSource, "ORG_ID", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cbxOrg.DataSource = this.oRGBindingSource;
             this.cbxOrg.DisplayMember = "TITLE";
             this.cbxOrg.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;

@@ -27,12 +27,10 @@ namespace AccountingMaterial.Tests
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
-        /// <summary>Types into a bound control and leaves it, as a user would.</summary>
         static void Enter(Form form, string name, string property, object value)
         {
             Control c = Get<Control>(form, name);
             c.GetType().GetProperty(property).SetValue(c, value);
-            c.DataBindings[0].WriteValue();
         }
 
         /// <summary>Types a number into a grid cell and leaves it.</summary>

@@ -263,7 +263,6 @@ namespace AccountingMaterial
             this.tEMPLATEIDDataGridViewComboBoxColumn,
             this.cOUNTDataGridViewNumericBoxColumn,
             this.nUMDataGridViewTextBoxColumn});
-            this.dgTemplateper.DataSource = this.tEMPLATEPERBindingSource;
             dataGridViewCellStyle2.BackColor = System.Drawing.Color.Azure;
             dataGridViewCellStyle2.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             dataGridViewCellStyle2.ForeColor = System.Drawing.Color.DarkBlue;
@@ -368,7 +367,7 @@ namespace AccountingMaterial
             // 
             // tITLETextBox
             // 
-            this.tITLETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.oRDERPERBindingSource, "TITLE", true));
+            this.tITLETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.oRDERPERBindingSource, "TITLE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.tITLETextBox.Location = new System.Drawing.Point(126, 8);
             this.tITLETextBox.MaxLength = 200;
             this.tITLETextBox.Name = "tITLETextBox";
@@ -377,7 +376,7 @@ namespace AccountingMaterial
             // 
             // cbxOrg
             // 
-            this.cbxOrg.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.oRDERPERBindingSource, "ORG_ID", true));
+            this.cbxOrg.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.oRDERPERBindingSource, "ORG_ID", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cbxOrg.DataSource = this.oRGBindingSource;
             this.cbxOrg.DisplayMember = "TITLE";
             this.cbxOrg.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -402,7 +401,7 @@ namespace AccountingMaterial
             // 
             // cbxPodrazd
             // 
-            this.cbxPodrazd.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.oRDERPERBindingSource, "PODRAZD_ID", true));
+            this.cbxPodrazd.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.oRDERPERBindingSource, "PODRAZD_ID", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cbxPodrazd.DataSource = this.pODRAZDBindingSource;
             this.cbxPodrazd.DisplayMember = "TITLE";
             this.cbxPodrazd.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;

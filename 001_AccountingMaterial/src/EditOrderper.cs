@@ -41,6 +41,8 @@ namespace AccountingMaterial
             object id = ((DataRowView)oRDERPERBindingSource.Current)["ORDERPER_ID"];
             tEMPLATEPERBindingSource.Filter = "ORDERPER_ID = " + id;
             materialDataSet.TEMPLATEPER.ORDERPER_IDColumn.DefaultValue = id;
+            // Сетка связывается со строками после заполнения (сетка Mono не видит строк, пришедших позже)
+            dgTemplateper.DataSource = tEMPLATEPERBindingSource;
         }
 
         private void butOk_Click(object sender, EventArgs e)

@@ -182,7 +182,7 @@ namespace AccountingMaterial
             // dtBeg
             // 
             this.dtBeg.CustomFormat = "dd.MM.yyyy HH:mm";
-            this.dtBeg.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tASKSBindingSource, "DATE_BEG", true));
+            this.dtBeg.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tASKSBindingSource, "DATE_BEG", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dtBeg.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtBeg.Location = new System.Drawing.Point(130, 10);
             this.dtBeg.Name = "dtBeg";
@@ -192,7 +192,7 @@ namespace AccountingMaterial
             // dtEnd
             // 
             this.dtEnd.CustomFormat = "dd.MM.yyyy HH:mm";
-            this.dtEnd.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tASKSBindingSource, "DATE_END", true));
+            this.dtEnd.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tASKSBindingSource, "DATE_END", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtEnd.Location = new System.Drawing.Point(130, 38);
             this.dtEnd.Name = "dtEnd";
@@ -201,7 +201,7 @@ namespace AccountingMaterial
             // 
             // txtComment
             // 
-            this.txtComment.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tASKSBindingSource, "COMMENT", true));
+            this.txtComment.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tASKSBindingSource, "COMMENT", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.txtComment.Location = new System.Drawing.Point(130, 66);
             this.txtComment.MaxLength = 500;
             this.txtComment.Multiline = true;
@@ -212,7 +212,7 @@ namespace AccountingMaterial
             // 
             // numAlarm
             // 
-            this.numAlarm.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tASKSBindingSource, "ALARM", true));
+            this.numAlarm.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.tASKSBindingSource, "ALARM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.numAlarm.Location = new System.Drawing.Point(130, 156);
             this.numAlarm.Maximum = new decimal(new int[] {
             10080,
@@ -227,7 +227,7 @@ namespace AccountingMaterial
             // chkMail
             // 
             this.chkMail.AutoSize = true;
-            this.chkMail.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tASKSBindingSource, "IS_MAIL", true));
+            this.chkMail.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.tASKSBindingSource, "IS_MAIL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.chkMail.Location = new System.Drawing.Point(130, 188);
             this.chkMail.Name = "chkMail";
             this.chkMail.Size = new System.Drawing.Size(226, 18);

@@ -30,6 +30,8 @@ namespace AccountingMaterial
             DataRowView row = (DataRowView)tASKSBindingSource.Current;
             if (Convert.IsDBNull(row["ALARM"])) row["ALARM"] = 0;
             if (Convert.IsDBNull(row["IS_MAIL"])) row["IS_MAIL"] = false;
+            // Mono shows the row only when told again
+            tASKSBindingSource.ResetBindings(false);
         }
 
         private void butOk_Click(object sender, EventArgs e)

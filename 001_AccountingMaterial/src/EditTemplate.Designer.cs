@@ -305,7 +305,6 @@ namespace AccountingMaterial
             this.kOLDataGridViewNumericBoxColumn,
             this.cENDataGridViewNumericBoxColumn,
             this.sUMMADataGridViewNumericBoxColumn});
-            this.dgWork.DataSource = this.tEMPLATEWORKBindingSource;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle2.BackColor = System.Drawing.Color.Azure;
             dataGridViewCellStyle2.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
@@ -419,7 +418,6 @@ namespace AccountingMaterial
             this.sVOISTVAPRODUCTIDDataGridViewComboBoxColumn,
             this.kOLDataGridViewTextBoxColumn,
             this.kOLFDataGridViewTextBoxColumn});
-            this.dgTemplateproduct.DataSource = this.tEMPLATEPRODUCTBindingSource;
             this.dgTemplateproduct.DefaultCellStyle = dataGridViewCellStyle2;
             this.dgTemplateproduct.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgTemplateproduct.Location = new System.Drawing.Point(3, 18);
@@ -502,7 +500,7 @@ namespace AccountingMaterial
             // 
             // tITLETextBox
             // 
-            this.tITLETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tEMPLATEBindingSource, "TITLE", true));
+            this.tITLETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tEMPLATEBindingSource, "TITLE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.tITLETextBox.Location = new System.Drawing.Point(154, 8);
             this.tITLETextBox.MaxLength = 200;
             this.tITLETextBox.Name = "tITLETextBox";
@@ -511,7 +509,7 @@ namespace AccountingMaterial
             // 
             // nUMTextBox
             // 
-            this.nUMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tEMPLATEBindingSource, "NUM", true));
+            this.nUMTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tEMPLATEBindingSource, "NUM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nUMTextBox.Location = new System.Drawing.Point(607, 8);
             this.nUMTextBox.MaxLength = 50;
             this.nUMTextBox.Name = "nUMTextBox";
@@ -520,7 +518,7 @@ namespace AccountingMaterial
             // 
             // cbxPodrazd
             // 
-            this.cbxPodrazd.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.tEMPLATEBindingSource, "PODRAZD_ID", true));
+            this.cbxPodrazd.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.tEMPLATEBindingSource, "PODRAZD_ID", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cbxPodrazd.DataSource = this.pODRAZDBindingSource;
             this.cbxPodrazd.DisplayMember = "TITLE";
             this.cbxPodrazd.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -545,7 +543,7 @@ namespace AccountingMaterial
             // 
             // tEHKARTATextBox
             // 
-            this.tEHKARTATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tEMPLATEBindingSource, "TEHKARTA", true));
+            this.tEHKARTATextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.tEMPLATEBindingSource, "TEHKARTA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.tEHKARTATextBox.Location = new System.Drawing.Point(154, 66);
             this.tEHKARTATextBox.Multiline = true;
             this.tEHKARTATextBox.Name = "tEHKARTATextBox";

@@ -45,6 +45,9 @@ namespace AccountingMaterial
             object id = ((DataRowView)tEMPLATEBindingSource.Current)["TEMPLATE_ID"];
             materialDataSet.TEMPLATEPRODUCT.TEMPLATE_IDColumn.DefaultValue = id;
             materialDataSet.TEMPLATEWORK.TEMPLATE_IDColumn.DefaultValue = id;
+            // Сетки связываются со строками после заполнения (сетка Mono не видит строк, пришедших позже)
+            dgTemplateproduct.DataSource = tEMPLATEPRODUCTBindingSource;
+            dgWork.DataSource = tEMPLATEWORKBindingSource;
         }
 
         private void butOk_Click(object sender, EventArgs e)

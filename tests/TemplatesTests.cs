@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -33,13 +32,23 @@ namespace AccountingMaterial.Tests
             c.GetType().GetProperty(property).SetValue(c, value);
         }
 
-        /// <summary>Types a number into a grid cell and leaves it.</summary>
-        static void EnterCell(DataGridView dg, int row, int column, decimal value)
+        /// <summary>Adds a row with the grid's navigator and types the values into its cells from the third column on.</summary>
+        static void AddLine(Form form, string navigator, string grid, params object[] values)
         {
-            dg.CurrentCell = dg.Rows[row].Cells[column];
-            dg.BeginEdit(true);
-            ((NumericUpDown)dg.EditingControl).Value = value;
-            dg.CurrentCell = dg.Rows[row].Cells[2];
+            Get<BindingNavigator>(form, navigator).AddNewItem.PerformClick();
+            DataGridView dg = Get<DataGridView>(form, grid);
+            int row = ((BindingSource)dg.DataSource).Position;
+            for (int i = 0; i < values.Length; i++)
+            {
+                dg.CurrentCell = dg.Rows[row].Cells[i + 2];
+                dg.BeginEdit(true);
+                Control c = dg.EditingControl;
+                if (c is ComboBox) ((ComboBox)c).SelectedValue = values[i];
+                else if (c is NumericUpDown) ((NumericUpDown)c).Value = Convert.ToDecimal(values[i]);
+                else c.Text = Convert.ToString(values[i]);
+                dg.NotifyCurrentCellDirty(true);
+                dg.EndEdit();
+            }
         }
 
         [Fact]
@@ -57,28 +66,25 @@ namespace AccountingMaterial.Tests
                     form.Show();
                     Enter(form, "tITLETextBox", "Text", "Визитка");
                     Enter(form, "cbxPodrazd", "SelectedValue", 1);
-                    // a material and a work chosen in new rows, their quantities not yet given
-                    MaterialDataSet ds = Get<MaterialDataSet>(form, "materialDataSet");
-                    ds.TEMPLATEPRODUCT.Rows.Add(null, null, 1);
-                    ds.TEMPLATEWORK.Rows.Add(null, null, 1);
-                    ds.TEMPLATEWORK.Rows.Add(); // no work chosen: not saved
+                    AddLine(form, "bnProduct", "dgTemplateproduct", 1, 10m);
+                    AddLine(form, "bnWork", "dgWork", 1, 2m);
+                    AddLine(form, "bnWork", "dgWork"); // no work chosen: not saved
                     Get<Button>(form, "butOk").PerformClick();
                 }
+                Assert.Equal(0, boxes);
                 long id = (long)TestDatabase.Execute("SELECT TEMPLATE_ID FROM TEMPLATE WHERE TITLE = 'Визитка' AND PODRAZD_ID = 1");
-                Assert.Equal(2L, TestDatabase.Execute("SELECT (SELECT COUNT(*) FROM TEMPLATEPRODUCT WHERE TEMPLATE_ID = @p0) + (SELECT COUNT(*) FROM TEMPLATEWORK)", id));
+                Assert.Equal(10.5, Convert.ToDouble(TestDatabase.Execute("SELECT KOLF FROM TEMPLATEPRODUCT WHERE TEMPLATE_ID = @p0 AND KOL = 10", id)));
+                Assert.Equal(300.0, Convert.ToDouble(TestDatabase.Execute("SELECT SUMMA FROM TEMPLATEWORK WHERE TEMPLATE_ID = @p0 AND CEN = 150", id)));
+                Assert.Equal(1L, TestDatabase.Execute("SELECT COUNT(*) FROM TEMPLATEWORK"));
 
                 using (EditTemplate form = new EditTemplate(id))
                 {
                     form.Show();
-                    form.Activate();
                     Assert.Equal("Визитка", Get<TextBox>(form, "tITLETextBox").Text);
-                    EnterCell(Get<DataGridView>(form, "dgTemplateproduct"), 0, 3, 10m);
-                    EnterCell(Get<DataGridView>(form, "dgWork"), 0, 3, 2m);
-                    Get<Button>(form, "butOk").PerformClick();
+                    DataGridView dg = Get<DataGridView>(form, "dgTemplateproduct");
+                    Assert.Equal("Бумага, Мелованная, Белый", dg.Rows.Cast<DataGridViewRow>().Single().Cells[2].FormattedValue);
+                    Assert.Equal("Резка", Get<DataGridView>(form, "dgWork").Rows.Cast<DataGridViewRow>().Single().Cells[2].FormattedValue);
                 }
-                Assert.Equal(0, boxes);
-                Assert.Equal(10.5, Convert.ToDouble(TestDatabase.Execute("SELECT KOLF FROM TEMPLATEPRODUCT WHERE TEMPLATE_ID = @p0 AND KOL = 10", id)));
-                Assert.Equal(300.0, Convert.ToDouble(TestDatabase.Execute("SELECT SUMMA FROM TEMPLATEWORK WHERE TEMPLATE_ID = @p0 AND CEN = 150", id)));
             }
         }
 
@@ -100,24 +106,22 @@ namespace AccountingMaterial.Tests
                     Enter(form, "cbxPodrazd", "SelectedValue", 1);
                     // only the set's department's templates are offered
                     Assert.Equal(2, Get<BindingSource>(form, "tEMPLATEBindingSource").Count);
-                    MaterialDataSet ds = Get<MaterialDataSet>(form, "materialDataSet");
-                    ds.TEMPLATEPER.Rows.Add(null, null, 1, 1, 100, "А", 1);
-                    ds.TEMPLATEPER.Rows.Add(null, null, 1, 2, 50, "Б", 2);
-                    ds.TEMPLATEPER.Rows.Add(); // no template chosen: not saved
+                    AddLine(form, "bnTemplateper", "dgTemplateper", 1, 1, 1, 100, "А");
+                    AddLine(form, "bnTemplateper", "dgTemplateper", 2, 1, 2, 50, "Б");
+                    AddLine(form, "bnTemplateper", "dgTemplateper"); // no template chosen: not saved
                     Get<Button>(form, "butOk").PerformClick();
                 }
                 Assert.Equal(0, boxes);
                 long id = (long)TestDatabase.Execute("SELECT ORDERPER_ID FROM ORDERPER WHERE TITLE = 'Набор' AND ORG_ID = 1 AND PODRAZD_ID = 1");
                 Assert.Equal("1:100:А:1 2:50:Б:2", TestDatabase.Execute(
-                    "SELECT GROUP_CONCAT(TEMPLATE_ID || ':' || COUNT || ':' || NUM || ':' || NOMER, ' ') FROM (SELECT * FROM TEMPLATEPER WHERE ORDERPER_ID = @p0 ORDER BY NOMER)", id));
+                    "SELECT GROUP_CONCAT(TEMPLATE_ID || ':' || COUNT || ':' || NUM || ':' || NOMER, ' ') FROM (SELECT * FROM TEMPLATEPER ORDER BY NOMER)"));
 
                 using (EditOrderper form = new EditOrderper(id))
                 {
                     form.Show();
                     Assert.Equal("Набор", Get<TextBox>(form, "tITLETextBox").Text);
-                    Assert.Equal(2, Get<BindingSource>(form, "tEMPLATEPERBindingSource").Cast<DataRowView>().Count(r => r["TEMPLATE_ID"] != DBNull.Value));
+                    Assert.Equal(new[] { "Визитка", "Буклет" }, Get<DataGridView>(form, "dgTemplateper").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[4].FormattedValue));
                 }
-                Assert.Equal(2L, TestDatabase.Execute("SELECT COUNT(*) FROM TEMPLATEPER"));
             }
         }
 

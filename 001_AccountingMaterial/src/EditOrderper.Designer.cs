@@ -35,6 +35,9 @@ namespace AccountingMaterial
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(EditOrderper));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.bnTemplateper = new System.Windows.Forms.BindingNavigator(this.components);
+            this.bnTemplateperAddNewItem = new System.Windows.Forms.ToolStripButton();
+            this.bnTemplateperDeleteItem = new System.Windows.Forms.ToolStripButton();
             this.pnlDown = new System.Windows.Forms.Panel();
             this.Cancel = new System.Windows.Forms.Button();
             this.butOk = new System.Windows.Forms.Button();
@@ -71,6 +74,8 @@ namespace AccountingMaterial
             tITLELabel = new System.Windows.Forms.Label();
             oRG_IDLabel = new System.Windows.Forms.Label();
             pODRAZD_IDLabel = new System.Windows.Forms.Label();
+            ((System.ComponentModel.ISupportInitialize)(this.bnTemplateper)).BeginInit();
+            this.bnTemplateper.SuspendLayout();
             this.pnlDown.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.materialDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.oRDERPERBindingSource)).BeginInit();
@@ -111,6 +116,41 @@ namespace AccountingMaterial
             pODRAZD_IDLabel.Size = new System.Drawing.Size(93, 14);
             pODRAZD_IDLabel.TabIndex = 5;
             pODRAZD_IDLabel.Text = "Подразделение:";
+            // 
+            // bnTemplateper
+            // 
+            this.bnTemplateper.AddNewItem = this.bnTemplateperAddNewItem;
+            this.bnTemplateper.BindingSource = this.tEMPLATEPERBindingSource;
+            this.bnTemplateper.CountItem = null;
+            this.bnTemplateper.DeleteItem = this.bnTemplateperDeleteItem;
+            this.bnTemplateper.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.bnTemplateperAddNewItem,
+            this.bnTemplateperDeleteItem});
+            this.bnTemplateper.Location = new System.Drawing.Point(3, 18);
+            this.bnTemplateper.MoveFirstItem = null;
+            this.bnTemplateper.MoveLastItem = null;
+            this.bnTemplateper.MoveNextItem = null;
+            this.bnTemplateper.MovePreviousItem = null;
+            this.bnTemplateper.Name = "bnTemplateper";
+            this.bnTemplateper.PositionItem = null;
+            this.bnTemplateper.Size = new System.Drawing.Size(632, 25);
+            this.bnTemplateper.TabIndex = 1;
+            // 
+            // bnTemplateperAddNewItem
+            // 
+            this.bnTemplateperAddNewItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.bnTemplateperAddNewItem.Image = global::AccountingMaterial.Properties.Resources.add;
+            this.bnTemplateperAddNewItem.Name = "bnTemplateperAddNewItem";
+            this.bnTemplateperAddNewItem.Size = new System.Drawing.Size(79, 22);
+            this.bnTemplateperAddNewItem.Text = "Добавить";
+            // 
+            // bnTemplateperDeleteItem
+            // 
+            this.bnTemplateperDeleteItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.bnTemplateperDeleteItem.Image = global::AccountingMaterial.Properties.Resources.delete;
+            this.bnTemplateperDeleteItem.Name = "bnTemplateperDeleteItem";
+            this.bnTemplateperDeleteItem.Size = new System.Drawing.Size(79, 22);
+            this.bnTemplateperDeleteItem.Text = "Удалить";
             // 
             // pnlDown
             // 
@@ -234,6 +274,7 @@ namespace AccountingMaterial
             // gbTemplateper
             // 
             this.gbTemplateper.Controls.Add(this.dgTemplateper);
+            this.gbTemplateper.Controls.Add(this.bnTemplateper);
             this.gbTemplateper.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gbTemplateper.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.gbTemplateper.ForeColor = System.Drawing.Color.DarkBlue;
@@ -246,6 +287,7 @@ namespace AccountingMaterial
             // 
             // dgTemplateper
             // 
+            this.dgTemplateper.AllowUserToAddRows = false;
             this.dgTemplateper.AllowUserToResizeRows = false;
             this.dgTemplateper.AutoGenerateColumns = false;
             this.dgTemplateper.BackgroundColor = System.Drawing.Color.AliceBlue;
@@ -441,6 +483,9 @@ namespace AccountingMaterial
             this.Text = "Готовый заказ";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.EditOrderper_FormClosing);
             this.Load += new System.EventHandler(this.EditOrderper_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.bnTemplateper)).EndInit();
+            this.bnTemplateper.ResumeLayout(false);
+            this.bnTemplateper.PerformLayout();
             this.pnlDown.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.materialDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.oRDERPERBindingSource)).EndInit();
@@ -459,6 +504,9 @@ namespace AccountingMaterial
 
         #endregion
 
+        private System.Windows.Forms.BindingNavigator bnTemplateper;
+        private System.Windows.Forms.ToolStripButton bnTemplateperAddNewItem;
+        private System.Windows.Forms.ToolStripButton bnTemplateperDeleteItem;
         private System.Windows.Forms.Panel pnlDown;
         private System.Windows.Forms.Button Cancel;
         private System.Windows.Forms.Button butOk;

@@ -42,6 +42,8 @@ namespace AccountingMaterial
             tEMPLATEPERBindingSource.Filter = "ORDERPER_ID = " + id;
             materialDataSet.TEMPLATEPER.ORDERPER_IDColumn.DefaultValue = id;
             // Сетка связывается со строками после заполнения (сетка Mono не видит строк, пришедших позже)
+            MonoComboCell.Use(dgTemplateper);
+            MonoBinding.FollowAddNew(tEMPLATEPERBindingSource);
             dgTemplateper.DataSource = tEMPLATEPERBindingSource;
         }
 
@@ -54,11 +56,10 @@ namespace AccountingMaterial
                 tEMPLATEPERBindingSource.EndEdit();
                 if (Check(true))
                 {
-                    // Строки без макета не сохраняются; сетка больше не добавляет новых строк
-                    dgTemplateper.AllowUserToAddRows = false;
-                    foreach (DataRow row in materialDataSet.TEMPLATEPER.Select("TEMPLATE_ID IS NULL"))
+                    // Строки этого готового заказа без макета не сохраняются
+                    foreach (DataRow row in materialDataSet.TEMPLATEPER.Select(tEMPLATEPERBindingSource.Filter + " AND TEMPLATE_ID IS NULL"))
                         row.Delete();
-                        oRDERPERTableAdapter.Adapter.RowUpdated += new System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(OnRowUpdated);
+                    oRDERPERTableAdapter.Adapter.RowUpdated += new System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(OnRowUpdated);
                     tableAdapterManager.UpdateAll(materialDataSet);
                 }
             }

@@ -38,6 +38,12 @@ namespace AccountingMaterial
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.bnProduct = new System.Windows.Forms.BindingNavigator(this.components);
+            this.bnProductAddNewItem = new System.Windows.Forms.ToolStripButton();
+            this.bnProductDeleteItem = new System.Windows.Forms.ToolStripButton();
+            this.bnWork = new System.Windows.Forms.BindingNavigator(this.components);
+            this.bnWorkAddNewItem = new System.Windows.Forms.ToolStripButton();
+            this.bnWorkDeleteItem = new System.Windows.Forms.ToolStripButton();
             this.pnlDown = new System.Windows.Forms.Panel();
             this.Cancel = new System.Windows.Forms.Button();
             this.butOk = new System.Windows.Forms.Button();
@@ -85,6 +91,10 @@ namespace AccountingMaterial
             nUMLabel = new System.Windows.Forms.Label();
             pODRAZD_IDLabel = new System.Windows.Forms.Label();
             tEHKARTALabel = new System.Windows.Forms.Label();
+            ((System.ComponentModel.ISupportInitialize)(this.bnProduct)).BeginInit();
+            this.bnProduct.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.bnWork)).BeginInit();
+            this.bnWork.SuspendLayout();
             this.pnlDown.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.materialDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tEMPLATEBindingSource)).BeginInit();
@@ -136,6 +146,76 @@ namespace AccountingMaterial
             tEHKARTALabel.Size = new System.Drawing.Size(138, 14);
             tEHKARTALabel.TabIndex = 7;
             tEHKARTALabel.Text = "Технологическая карта:";
+            // 
+            // bnProduct
+            // 
+            this.bnProduct.AddNewItem = this.bnProductAddNewItem;
+            this.bnProduct.BindingSource = this.tEMPLATEPRODUCTBindingSource;
+            this.bnProduct.CountItem = null;
+            this.bnProduct.DeleteItem = this.bnProductDeleteItem;
+            this.bnProduct.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.bnProductAddNewItem,
+            this.bnProductDeleteItem});
+            this.bnProduct.Location = new System.Drawing.Point(3, 18);
+            this.bnProduct.MoveFirstItem = null;
+            this.bnProduct.MoveLastItem = null;
+            this.bnProduct.MoveNextItem = null;
+            this.bnProduct.MovePreviousItem = null;
+            this.bnProduct.Name = "bnProduct";
+            this.bnProduct.PositionItem = null;
+            this.bnProduct.Size = new System.Drawing.Size(724, 25);
+            this.bnProduct.TabIndex = 1;
+            // 
+            // bnProductAddNewItem
+            // 
+            this.bnProductAddNewItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.bnProductAddNewItem.Image = global::AccountingMaterial.Properties.Resources.add;
+            this.bnProductAddNewItem.Name = "bnProductAddNewItem";
+            this.bnProductAddNewItem.Size = new System.Drawing.Size(79, 22);
+            this.bnProductAddNewItem.Text = "Добавить";
+            // 
+            // bnProductDeleteItem
+            // 
+            this.bnProductDeleteItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.bnProductDeleteItem.Image = global::AccountingMaterial.Properties.Resources.delete;
+            this.bnProductDeleteItem.Name = "bnProductDeleteItem";
+            this.bnProductDeleteItem.Size = new System.Drawing.Size(79, 22);
+            this.bnProductDeleteItem.Text = "Удалить";
+            // 
+            // bnWork
+            // 
+            this.bnWork.AddNewItem = this.bnWorkAddNewItem;
+            this.bnWork.BindingSource = this.tEMPLATEWORKBindingSource;
+            this.bnWork.CountItem = null;
+            this.bnWork.DeleteItem = this.bnWorkDeleteItem;
+            this.bnWork.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.bnWorkAddNewItem,
+            this.bnWorkDeleteItem});
+            this.bnWork.Location = new System.Drawing.Point(3, 18);
+            this.bnWork.MoveFirstItem = null;
+            this.bnWork.MoveLastItem = null;
+            this.bnWork.MoveNextItem = null;
+            this.bnWork.MovePreviousItem = null;
+            this.bnWork.Name = "bnWork";
+            this.bnWork.PositionItem = null;
+            this.bnWork.Size = new System.Drawing.Size(724, 25);
+            this.bnWork.TabIndex = 1;
+            // 
+            // bnWorkAddNewItem
+            // 
+            this.bnWorkAddNewItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.bnWorkAddNewItem.Image = global::AccountingMaterial.Properties.Resources.add;
+            this.bnWorkAddNewItem.Name = "bnWorkAddNewItem";
+            this.bnWorkAddNewItem.Size = new System.Drawing.Size(79, 22);
+            this.bnWorkAddNewItem.Text = "Добавить";
+            // 
+            // bnWorkDeleteItem
+            // 
+            this.bnWorkDeleteItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.bnWorkDeleteItem.Image = global::AccountingMaterial.Properties.Resources.delete;
+            this.bnWorkDeleteItem.Name = "bnWorkDeleteItem";
+            this.bnWorkDeleteItem.Size = new System.Drawing.Size(79, 22);
+            this.bnWorkDeleteItem.Text = "Удалить";
             // 
             // pnlDown
             // 
@@ -277,6 +357,7 @@ namespace AccountingMaterial
             // gbWork
             // 
             this.gbWork.Controls.Add(this.dgWork);
+            this.gbWork.Controls.Add(this.bnWork);
             this.gbWork.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gbWork.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.gbWork.ForeColor = System.Drawing.Color.DarkBlue;
@@ -289,6 +370,7 @@ namespace AccountingMaterial
             // 
             // dgWork
             // 
+            this.dgWork.AllowUserToAddRows = false;
             this.dgWork.AllowUserToResizeRows = false;
             this.dgWork.AutoGenerateColumns = false;
             this.dgWork.BackgroundColor = System.Drawing.Color.AliceBlue;
@@ -396,6 +478,7 @@ namespace AccountingMaterial
             // gbProduct
             // 
             this.gbProduct.Controls.Add(this.dgTemplateproduct);
+            this.gbProduct.Controls.Add(this.bnProduct);
             this.gbProduct.Dock = System.Windows.Forms.DockStyle.Top;
             this.gbProduct.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.gbProduct.ForeColor = System.Drawing.Color.DarkBlue;
@@ -408,6 +491,7 @@ namespace AccountingMaterial
             // 
             // dgTemplateproduct
             // 
+            this.dgTemplateproduct.AllowUserToAddRows = false;
             this.dgTemplateproduct.AllowUserToResizeRows = false;
             this.dgTemplateproduct.AutoGenerateColumns = false;
             this.dgTemplateproduct.BackgroundColor = System.Drawing.Color.AliceBlue;
@@ -567,6 +651,12 @@ namespace AccountingMaterial
             this.Text = "Макет";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.EditTemplate_FormClosing);
             this.Load += new System.EventHandler(this.EditTemplate_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.bnProduct)).EndInit();
+            this.bnProduct.ResumeLayout(false);
+            this.bnProduct.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.bnWork)).EndInit();
+            this.bnWork.ResumeLayout(false);
+            this.bnWork.PerformLayout();
             this.pnlDown.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.materialDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tEMPLATEBindingSource)).EndInit();
@@ -587,6 +677,12 @@ namespace AccountingMaterial
 
         #endregion
 
+        private System.Windows.Forms.BindingNavigator bnProduct;
+        private System.Windows.Forms.ToolStripButton bnProductAddNewItem;
+        private System.Windows.Forms.ToolStripButton bnProductDeleteItem;
+        private System.Windows.Forms.BindingNavigator bnWork;
+        private System.Windows.Forms.ToolStripButton bnWorkAddNewItem;
+        private System.Windows.Forms.ToolStripButton bnWorkDeleteItem;
         private System.Windows.Forms.Panel pnlDown;
         private System.Windows.Forms.Button Cancel;
         private System.Windows.Forms.Button butOk;

@@ -46,6 +46,10 @@ namespace AccountingMaterial
             materialDataSet.TEMPLATEPRODUCT.TEMPLATE_IDColumn.DefaultValue = id;
             materialDataSet.TEMPLATEWORK.TEMPLATE_IDColumn.DefaultValue = id;
             // Сетки связываются со строками после заполнения (сетка Mono не видит строк, пришедших позже)
+            MonoComboCell.Use(dgTemplateproduct);
+            MonoComboCell.Use(dgWork);
+            MonoBinding.FollowAddNew(tEMPLATEPRODUCTBindingSource);
+            MonoBinding.FollowAddNew(tEMPLATEWORKBindingSource);
             dgTemplateproduct.DataSource = tEMPLATEPRODUCTBindingSource;
             dgWork.DataSource = tEMPLATEWORKBindingSource;
         }
@@ -60,9 +64,6 @@ namespace AccountingMaterial
                 tEMPLATEWORKBindingSource.EndEdit();
                 if (Check(true))
                 {
-                    // Сетки больше не добавляют новых строк
-                    dgTemplateproduct.AllowUserToAddRows = false;
-                    dgWork.AllowUserToAddRows = false;
                     CheckChanges();
                     tEMPLATETableAdapter.Adapter.RowUpdated += new System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(OnRowUpdated);
                     tableAdapterManager.UpdateAll(materialDataSet);

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using AccountingMaterial.materialDataSetTableAdapters;
+using AccountingMaterial.MaterialDataSetTableAdapters;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using Microsoft.Win32;

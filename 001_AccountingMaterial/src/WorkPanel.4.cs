@@ -260,13 +260,13 @@ namespace AccountingMaterial
                         tEMPLATETableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowCopyTemplates);
                         // Only templates of the source department are walked.
                         tEMPLATEBindingSource.Filter = "PODRAZD_ID = " + c.cbxPodrazdS.SelectedValue;
-                        pb.Maximum = tEMPLATEBindingSource.Count;
-                        pb.Value = 0;
+                        ProgressBarMain.Maximum = tEMPLATEBindingSource.Count;
+                        ProgressBarMain.Value = 0;
                         // The progress bar value doubles as the loop index, so the bar moves one
                         // step per template.
-                        while (pb.Value < tEMPLATEBindingSource.Count)
+                        while (ProgressBarMain.Value < tEMPLATEBindingSource.Count)
                         {
-                            tEMPLATEBindingSource.Position = pb.Value;
+                            tEMPLATEBindingSource.Position = ProgressBarMain.Value;
                             DataRowView drv = (DataRowView)tEMPLATEBindingSource.Current;
                             MaterialDataSet.TEMPLATERow tr = materialDataSet.TEMPLATE.NewTEMPLATERow();
                             tr.TITLE = Convert.ToString(drv["TITLE"]);
@@ -303,7 +303,7 @@ namespace AccountingMaterial
                                 if (!Convert.IsDBNull(drv_c["SUMMA"])) { tp.SUMMA = Convert.ToDecimal(drv_c["SUMMA"]); }
                                 materialDataSet.TEMPLATEWORK.AddTEMPLATEWORKRow(tp);
                             }
-                            pb.Value+=1;
+                            ProgressBarMain.Value+=1;
                         }
                         this.Validate();
                         tEMPLATEBindingSource.EndEdit();
@@ -367,11 +367,11 @@ namespace AccountingMaterial
                         tEMPLATEPERTableAdapter.Fill(materialDataSet.TEMPLATEPER);
                         oRDERPERTableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowCopyOrderper);
                         oRDERPERBindingSource.Filter = "PODRAZD_ID = " + c.cbxPodrazdS.SelectedValue;
-                        pb.Maximum = oRDERPERBindingSource.Count;
-                        pb.Value = 0;
-                        while (pb.Value < oRDERPERBindingSource.Count)
+                        ProgressBarMain.Maximum = oRDERPERBindingSource.Count;
+                        ProgressBarMain.Value = 0;
+                        while (ProgressBarMain.Value < oRDERPERBindingSource.Count)
                         {
-                            oRDERPERBindingSource.Position = pb.Value;
+                            oRDERPERBindingSource.Position = ProgressBarMain.Value;
                             DataRowView drv = (DataRowView)oRDERPERBindingSource.Current;
                             MaterialDataSet.ORDERPERRow tr = materialDataSet.ORDERPER.NewORDERPERRow();
                             if (!Convert.IsDBNull(drv["ORG_ID"])) { tr.ORG_ID = Convert.ToInt32(drv["ORG_ID"]); }
@@ -406,7 +406,7 @@ namespace AccountingMaterial
                                     s += " - Наименование готового заказа:" + drv["TITLE"] + " Изделие:" + ((DataRowView)tEMPLATEBindingSource.Current)["TITLE"] + "\r\n";
                                 }
                             }
-                            pb.Value+=1;
+                            ProgressBarMain.Value+=1;
                         }
                         this.Validate();
                         oRDERPERBindingSource.EndEdit();
@@ -474,7 +474,7 @@ namespace AccountingMaterial
                             oRDERTableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowCopyOrder);
                             rASHODTableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowCopyRashod);
 
-                            pb.Maximum = rASHODBindingSource.Count;
+                            ProgressBarMain.Maximum = rASHODBindingSource.Count;
                             //вставка таблицы заказа
                             DataRowView drv = (DataRowView)oRDERBindingSource.Current;
                             MaterialDataSet.ORDERRow mo = materialDataSet.ORDER.NewORDERRow();
@@ -494,12 +494,12 @@ namespace AccountingMaterial
                             // order is expected to have one.
                             mo.DT_CLOSE = Convert.ToDateTime(drv["DT_CLOSE"]);
                             materialDataSet.ORDER.AddORDERRow(mo);
-                            pb.Value = 0;
+                            ProgressBarMain.Value = 0;
 
                                 //вставка таблицы услуги
-                                while (pb.Value < rASHODBindingSource.Count)
+                                while (ProgressBarMain.Value < rASHODBindingSource.Count)
                                 {
-                                    rASHODBindingSource.Position = pb.Value;
+                                    rASHODBindingSource.Position = ProgressBarMain.Value;
                                     DataRowView drv_r = (DataRowView)rASHODBindingSource.Current;
                                     MaterialDataSet.RASHODRow mr = materialDataSet.RASHOD.NewRASHODRow();
                                     // The new service rows take the key the new order row has
@@ -547,7 +547,7 @@ namespace AccountingMaterial
                                         if (!Convert.IsDBNull(drv_rw["SUMMA"])) { mrw.SUMMA = Convert.ToDecimal(drv_rw["SUMMA"]); }
                                         materialDataSet.RASHODWORK.AddRASHODWORKRow(mrw);
                                     }
-                                    pb.Value+=1;
+                                    ProgressBarMain.Value+=1;
                                  }
                             this.Validate();
                             oRDERBindingSource.EndEdit();

@@ -2,7 +2,7 @@
 // showing items as boxes, with the members the program calls. Plain user actions raise the item events:
 // double-click a free hour, type the text and press Enter (ItemCreated); drag an item to another hour or day
 // (ItemDatesChanged); select an item and press Delete (ItemDeleting, then ItemDeleted); double-click an item
-// (ItemDoubleClick). MonthView is a month calendar that raises SelectionChanged.
+// (ItemDoubleClick). MonthView shows a month of days; clicking a day raises SelectionChanged.
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
@@ -208,15 +208,69 @@ namespace System.Windows.Forms.Calendar
         }
     }
 
-    /// <summary>A month calendar whose chosen day is SelectionStart; choosing a day raises SelectionChanged.</summary>
-    public class MonthView : MonthCalendar
+    /// <summary>
+    /// A month of days under a header with the month's name; the arrows in the header turn the month, a click on a day
+    /// makes it SelectionStart and raises SelectionChanged.
+    /// </summary>
+    public class MonthView : Control
     {
+        private const int HeaderHeight = 24;
+        private DateTime selectionStart = DateTime.Today, month = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+
+        public MonthView()
+        {
+            DoubleBuffered = true;
+            BackColor = Color.White;
+            Size = new Size(220, 170);
+        }
+
         public event EventHandler SelectionChanged;
 
-        protected override void OnDateChanged(DateRangeEventArgs drevent)
+        public DateTime SelectionStart
         {
-            base.OnDateChanged(drevent);
-            if (SelectionChanged != null) SelectionChanged(this, EventArgs.Empty);
+            get { return selectionStart; }
+            set
+            {
+                selectionStart = value.Date;
+                month = new DateTime(value.Year, value.Month, 1);
+                Invalidate();
+                if (SelectionChanged != null) SelectionChanged(this, EventArgs.Empty);
+            }
+        }
+
+        private DateTime FirstShown { get { return month.AddDays(-(((int)month.DayOfWeek + 6) % 7)); } }
+        private SizeF Cell { get { return new SizeF(ClientSize.Width / 7f, (ClientSize.Height - HeaderHeight) / 7f); } }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            Graphics g = e.Graphics;
+            SizeF cell = Cell;
+            g.FillRectangle(Brushes.SteelBlue, 0, 0, ClientSize.Width, HeaderHeight);
+            g.DrawString("<   " + month.ToString("MMMM yyyy") + "   >", Font, Brushes.White, new RectangleF(0, 0, ClientSize.Width, HeaderHeight),
+                new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center });
+            for (int i = 0; i < 7; i++)
+                g.DrawString(FirstShown.AddDays(i).ToString("ddd"), Font, Brushes.Gray, i * cell.Width + 2, HeaderHeight + 2);
+            for (int i = 0; i < 42; i++)
+            {
+                DateTime day = FirstShown.AddDays(i);
+                RectangleF r = new RectangleF(i % 7 * cell.Width, HeaderHeight + (i / 7 + 1) * cell.Height, cell.Width, cell.Height);
+                if (day == selectionStart) g.FillRectangle(Brushes.Gold, r);
+                g.DrawString(day.Day.ToString(), Font, day.Month == month.Month ? Brushes.Black : Brushes.LightGray, r.X + 2, r.Y + 1);
+            }
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            SizeF cell = Cell;
+            if (e.Y < HeaderHeight)
+            {
+                month = month.AddMonths(e.X < ClientSize.Width / 2 ? -1 : 1);
+                Invalidate();
+            }
+            else if (e.Y >= HeaderHeight + cell.Height)
+                SelectionStart = FirstShown.AddDays((int)((e.Y - HeaderHeight) / cell.Height - 1) * 7 + (int)(e.X / cell.Width));
         }
     }
 }

@@ -327,7 +327,8 @@ namespace AccountingMaterial
                 currow["DATE_END"] = item.EndDate;
                 currow["COMMENT"] = item.Text;
                 currow["USER_ID"] = user;
-                tasks.EndEdit();
+                // the new row ends its own edit: Mono's AddNew leaves Position on the old row
+                currow.EndEdit();
             }
         }
 
@@ -366,6 +367,8 @@ namespace AccountingMaterial
         {
             info.Text = "";
             tasks.Filter = "DATE_BEG >= '" + DateTime.Now + "'";
+            // the first row is the nearest task only when sorted by its start
+            tasks.Sort = "DATE_BEG";
             if (tasks.Current != null)
             {
                 tasks.MoveFirst();

@@ -20,7 +20,7 @@ namespace AccountingMaterial {
             // The grid is detached from its binding source before the filter and sort are reset
             // and the columns rebuilt, so these steps run on an unbound grid. Rebinding comes
             // after the columns are added, so the bound data lands in the predefined columns.
-            dgSvt.DataSource = "";
+            dgSvt.DataSource = null;
 
             tEMPLATEBindingSource.RemoveFilter();
             tEMPLATEBindingSource.RemoveSort();
@@ -62,7 +62,7 @@ namespace AccountingMaterial {
         private void loadbutOrderper() {
             // As with templates, the grid is unbound while the filter, sort and columns are reset,
             // and rebound once the columns exist.
-            dgSvt.DataSource = "";
+            dgSvt.DataSource = null;
 
             oRDERPERBindingSource.RemoveFilter();
             oRDERPERBindingSource.RemoveSort();
@@ -101,7 +101,7 @@ namespace AccountingMaterial {
         private void loadbutOrg() {
             // The reference lists share one grid, dgSpr. Each loader unbinds it and clears its
             // columns so columns from the previously shown list do not carry over.
-            dgSpr.DataSource = "";
+            dgSpr.DataSource = null;
 
             // The filter is removed here, so an empty search box below leaves the list unfiltered.
             // Unlike the templates and memos grid, no LIKE '%%' filter is set when the text is
@@ -135,7 +135,7 @@ namespace AccountingMaterial {
         /// </summary>
         private void loadbutPostavshik() {
             // The grid is unbound and its columns cleared before switching dgSpr to suppliers.
-            dgSpr.DataSource = "";
+            dgSpr.DataSource = null;
 
             pOSTAVSHIKBindingSource.RemoveFilter();
             pOSTAVSHIKBindingSource.RemoveSort();
@@ -166,7 +166,7 @@ namespace AccountingMaterial {
         /// </summary>
         private void loadbutClient() {
             // The grid is unbound and its columns cleared before switching dgSpr to customers.
-            dgSpr.DataSource = "";
+            dgSpr.DataSource = null;
 
             cLIENTBindingSource.RemoveFilter();
             cLIENTBindingSource.RemoveSort();
@@ -195,7 +195,7 @@ namespace AccountingMaterial {
         /// </summary>
         private void loadbutPodrazd() {
             // The grid is unbound and its columns cleared before switching dgSpr to departments.
-            dgSpr.DataSource = "";
+            dgSpr.DataSource = null;
 
             pODRAZDBindingSource.RemoveFilter();
             pODRAZDBindingSource.RemoveSort();
@@ -223,7 +223,7 @@ namespace AccountingMaterial {
         private void loadbutType() {
             // The grid is unbound and its columns cleared before switching dgSpr to transport
             // types.
-            dgSpr.DataSource = "";
+            dgSpr.DataSource = null;
 
             tYPEBindingSource.RemoveFilter();
             tYPEBindingSource.RemoveSort();
@@ -250,7 +250,7 @@ namespace AccountingMaterial {
         /// </summary>
         private void loadbutWork() {
             // The grid is unbound and its columns cleared before switching dgSpr to the work list.
-            dgSpr.DataSource = "";
+            dgSpr.DataSource = null;
 
             wORKBindingSource.RemoveFilter();
             wORKBindingSource.RemoveSort();
@@ -281,7 +281,7 @@ namespace AccountingMaterial {
         /// </summary>
         private void loadbutEdizm() {
             // The grid is unbound and its columns cleared before switching dgSpr to units.
-            dgSpr.DataSource = "";
+            dgSpr.DataSource = null;
 
             eDIZMBindingSource.RemoveFilter();
             eDIZMBindingSource.RemoveSort();
@@ -309,7 +309,7 @@ namespace AccountingMaterial {
         /// </summary>
         private void loadbutColor() {
             // The grid is unbound and its columns cleared before switching dgSpr to colours.
-            dgSpr.DataSource = "";
+            dgSpr.DataSource = null;
 
             cOLORBindingSource.RemoveFilter();
             cOLORBindingSource.RemoveSort();
@@ -336,7 +336,7 @@ namespace AccountingMaterial {
         /// </summary>
         private void loadbutMaterial() {
             // The grid is unbound and its columns cleared before switching dgSpr to materials.
-            dgSpr.DataSource = "";
+            dgSpr.DataSource = null;
 
             mATERIALBindingSource.RemoveFilter();
             mATERIALBindingSource.RemoveSort();
@@ -363,7 +363,7 @@ namespace AccountingMaterial {
         /// </summary>
         private void loadbutProduct() {
             // The grid is unbound and its columns cleared before switching dgSpr to products.
-            dgSpr.DataSource = "";
+            dgSpr.DataSource = null;
 
             pRODUCTBindingSource.RemoveFilter();
             pRODUCTBindingSource.RemoveSort();

@@ -95,22 +95,22 @@ namespace AccountingMaterial
         private void dgWork_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
         {
             // A right click selects the row under the pointer, so the context menu acts on that
-            // row and not on the previous selection.
-            if (e.Button == MouseButtons.Right)
+            // row and not on the previous selection. A click on the header (row -1) selects none.
+            if (e.Button == MouseButtons.Right && e.RowIndex >= 0)
             {
                 dgWork.Rows[e.RowIndex].Selected = true;
             }
         }
         private void dgSvt_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Right)
+            if (e.Button == MouseButtons.Right && e.RowIndex >= 0)
             {
                 dgSvt.Rows[e.RowIndex].Selected = true;
             }
         }
         private void dgSpr_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Right)
+            if (e.Button == MouseButtons.Right && e.RowIndex >= 0)
             {
                 dgSpr.Rows[e.RowIndex].Selected = true;
             }

@@ -605,9 +605,9 @@ namespace AccountingMaterial
             // 
             // pnlTitle
             // 
-            this.pnlTitle.Controls.Add(this.gbSettings);
             this.pnlTitle.Controls.Add(this.gbNews);
             this.pnlTitle.Controls.Add(this.gbInfo);
+            this.pnlTitle.Controls.Add(this.gbSettings);
             this.pnlTitle.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlTitle.Location = new System.Drawing.Point(0, 24);
             this.pnlTitle.Name = "pnlTitle";
@@ -636,7 +636,7 @@ namespace AccountingMaterial
             this.gbSettings.Controls.Add(this.lbdtBeg);
             this.gbSettings.Controls.Add(this.dtThis);
             this.gbSettings.Controls.Add(this.lbdtThis);
-            this.gbSettings.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gbSettings.Dock = System.Windows.Forms.DockStyle.Left;
             this.gbSettings.Location = new System.Drawing.Point(0, 0);
             this.gbSettings.Name = "gbSettings";
             this.gbSettings.Size = new System.Drawing.Size(704, 140);
@@ -902,7 +902,7 @@ namespace AccountingMaterial
             // gbNews
             // 
             this.gbNews.Controls.Add(this.rtbNews);
-            this.gbNews.Dock = System.Windows.Forms.DockStyle.Right;
+            this.gbNews.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gbNews.Location = new System.Drawing.Point(704, 0);
             this.gbNews.Name = "gbNews";
             this.gbNews.Size = new System.Drawing.Size(200, 140);
@@ -993,6 +993,8 @@ namespace AccountingMaterial
             this.dgWork.BackgroundColor = System.Drawing.Color.LightGray;
             this.dgWork.ContextMenuStrip = this.cmsMenu;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.Azure;
+            dataGridViewCellStyle1.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            dataGridViewCellStyle1.ForeColor = System.Drawing.SystemColors.ControlText;
             dataGridViewCellStyle1.SelectionBackColor = System.Drawing.Color.Gold;
             dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.ControlText;
             this.dgWork.DefaultCellStyle = dataGridViewCellStyle1;
@@ -1585,6 +1587,8 @@ namespace AccountingMaterial
             this.dgSvt.BackgroundColor = System.Drawing.Color.LightGray;
             this.dgSvt.ContextMenuStrip = this.cmsMenu;
             dataGridViewCellStyle2.BackColor = System.Drawing.Color.Azure;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.ControlText;
             dataGridViewCellStyle2.SelectionBackColor = System.Drawing.Color.Gold;
             dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.ControlText;
             this.dgSvt.DefaultCellStyle = dataGridViewCellStyle2;
@@ -1787,6 +1791,8 @@ namespace AccountingMaterial
             this.dgSpr.BackgroundColor = System.Drawing.Color.LightGray;
             this.dgSpr.ContextMenuStrip = this.cmsMenu;
             dataGridViewCellStyle3.BackColor = System.Drawing.Color.Azure;
+            dataGridViewCellStyle3.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            dataGridViewCellStyle3.ForeColor = System.Drawing.SystemColors.ControlText;
             dataGridViewCellStyle3.SelectionBackColor = System.Drawing.Color.Gold;
             dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.ControlText;
             this.dgSpr.DefaultCellStyle = dataGridViewCellStyle3;
@@ -2071,7 +2077,7 @@ namespace AccountingMaterial
             // 
             this.sсCalendar.Panel2.Controls.Add(this.pnlTask);
             this.sсCalendar.Size = new System.Drawing.Size(1176, 546);
-            this.sсCalendar.SplitterDistance = 260;
+            this.sсCalendar.SplitterDistance = 300;
             this.sсCalendar.TabIndex = 0;
             // 
             // pnlCalendar
@@ -2086,8 +2092,8 @@ namespace AccountingMaterial
             // monthView
             // 
             this.monthView.Location = new System.Drawing.Point(12, 12);
-            this.monthView.MaxSelectionCount = 1;
             this.monthView.Name = "monthView";
+            this.monthView.Size = new System.Drawing.Size(236, 190);
             this.monthView.TabIndex = 0;
             this.monthView.SelectionChanged += new System.EventHandler(this.monthView_SelectionChanged);
             // 
@@ -2255,23 +2261,23 @@ namespace AccountingMaterial
             // 
             // tEMPLATEPRODUCTBindingSource
             // 
-            this.tEMPLATEPRODUCTBindingSource.DataMember = "FK_TEMPLATEPRODUCT_TEMPLATE";
             this.tEMPLATEPRODUCTBindingSource.DataSource = this.tEMPLATEBindingSource;
+            this.tEMPLATEPRODUCTBindingSource.DataMember = "FK_TEMPLATEPRODUCT_TEMPLATE";
             // 
             // tEMPLATEPERBindingSource
             // 
-            this.tEMPLATEPERBindingSource.DataMember = "FK_TEMPLATEPER_ORDERPER";
             this.tEMPLATEPERBindingSource.DataSource = this.oRDERPERBindingSource;
+            this.tEMPLATEPERBindingSource.DataMember = "FK_TEMPLATEPER_ORDERPER";
             // 
             // rASHODBindingSource
             // 
-            this.rASHODBindingSource.DataMember = "FK_RASHOD_ORDER";
             this.rASHODBindingSource.DataSource = this.oRDERBindingSource;
+            this.rASHODBindingSource.DataMember = "FK_RASHOD_ORDER";
             // 
             // rASHODPRODUCTBindingSource
             // 
-            this.rASHODPRODUCTBindingSource.DataMember = "FK_RASHODPRODUCT_RASHOD";
             this.rASHODPRODUCTBindingSource.DataSource = this.rASHODBindingSource;
+            this.rASHODPRODUCTBindingSource.DataMember = "FK_RASHODPRODUCT_RASHOD";
             // 
             // sALDOBindingSource
             // 
@@ -2318,13 +2324,13 @@ namespace AccountingMaterial
             // 
             // rASHODWORKBindingSource
             // 
-            this.rASHODWORKBindingSource.DataMember = "FK_RASHODWORK_RASHOD";
             this.rASHODWORKBindingSource.DataSource = this.rASHODBindingSource;
+            this.rASHODWORKBindingSource.DataMember = "FK_RASHODWORK_RASHOD";
             // 
             // tEMPLATEWORKBindingSource
             // 
-            this.tEMPLATEWORKBindingSource.DataMember = "FK_TEMPLATEWORK_TEMPLATES";
             this.tEMPLATEWORKBindingSource.DataSource = this.tEMPLATEBindingSource;
+            this.tEMPLATEWORKBindingSource.DataMember = "FK_TEMPLATEWORK_TEMPLATES";
             // 
             // tYPE_FLTBindingSource
             // 

@@ -629,7 +629,7 @@ namespace AccountingMaterial
         private void loadbutOrder()
         {
 
-            dgWork.DataSource = "";
+            dgWork.DataSource = null;
 
             oRDERBindingSource.RemoveFilter();
             // Newest first. The filter removed above is rebuilt at the end of this method from the
@@ -695,7 +695,7 @@ namespace AccountingMaterial
 
         private void loadbutPrihod()
         {
-            dgWork.DataSource = "";
+            dgWork.DataSource = null;
             // The contract grid puts a date filter on this same binding source. It is cleared here
             // so the Контракт combo column can look up NUMKONTR for every loaded contract, not
             // only those inside the chosen range.
@@ -767,7 +767,7 @@ namespace AccountingMaterial
 
         private void loadbutKontract()
         {
-            dgWork.DataSource = "";
+            dgWork.DataSource = null;
 
             // Cleared here and rebuilt below from date, number, organisation, supplier and user
             // conditions.
@@ -828,7 +828,7 @@ namespace AccountingMaterial
 
         private void loadbutInv()
         {
-            dgWork.DataSource = "";
+            dgWork.DataSource = null;
             iNVENTORYBindingSource.RemoveFilter();
             iNVENTORYBindingSource.Sort = "DT Desc";
             
@@ -882,7 +882,7 @@ namespace AccountingMaterial
 
         private void loadbutSvtProd()
         {
-            dgSvt.DataSource = "";
+            dgSvt.DataSource = null;
 
             sVOISTVAPRODUCTBindingSource.RemoveFilter();
             // With no sort, rows keep the table's own order.

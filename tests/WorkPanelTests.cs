@@ -159,6 +159,53 @@ namespace AccountingMaterial.Tests
         }
 
         [Fact]
+        public void CopiesAnOrderToADateTemplatesAndASetToAnotherDepartment()
+        {
+            using (WorkPanel form = Open(Lists + @"INSERT INTO TYPE (TITLE) VALUES ('Тип'); INSERT INTO WORK (TITLE, CEN) VALUES ('Резка', 5);
+                INSERT INTO PRODUCT (TITLE) VALUES ('Лист'); INSERT INTO MATERIAL (TITLE) VALUES ('Бумага'); INSERT INTO COLOR (TITLE) VALUES ('Белый'); INSERT INTO EDIZM (TITLE) VALUES ('шт');
+                INSERT INTO SVOISTVAPRODUCT (PRODUCT_ID, MATERIAL_ID, COLOR_ID, EDIZM_ID, OTHOD) VALUES (1, 1, 1, 1, 10);
+                INSERT INTO TEMPLATE (TITLE, PODRAZD_ID, NUM) VALUES ('Визитка', 1, '1'); INSERT INTO TEMPLATE (TITLE, PODRAZD_ID, NUM) VALUES ('Буклет', 1, '2');
+                INSERT INTO TEMPLATEPRODUCT (TEMPLATE_ID, SVOISTVAPRODUCT_ID, KOL) VALUES (1, 1, 2); INSERT INTO TEMPLATEPRODUCT (TEMPLATE_ID, SVOISTVAPRODUCT_ID, KOL) VALUES (2, 1, 4);
+                INSERT INTO TEMPLATEWORK (TEMPLATE_ID, WORK_ID, KOL, CEN, SUMMA) VALUES (1, 1, 1, 5, 5);
+                INSERT INTO ORDERPER (TITLE, ORG_ID, PODRAZD_ID) VALUES ('Набор', 1, 1); INSERT INTO TEMPLATEPER (ORDERPER_ID, TYPE_ID, TEMPLATE_ID, COUNT, NUM, NOMER) VALUES (1, 1, 1, 3, 'а', 1);
+                INSERT INTO [ORDER] (DT, ORG_ID, CLIENT_ID, PODRAZD_ID, DT_CLOSE, SUMMA) VALUES (@p0, 1, 1, 1, @p0, 100);
+                INSERT INTO RASHOD (ORDER_ID, TYPE_ID, TEMPLATE_ID, COUNT, NOMER) VALUES (1, 1, 1, 2, 1);
+                INSERT INTO RASHODPRODUCT (RASHOD_ID, SVOISTVAPRODUCT_ID, KOL) VALUES (1, 1, 10); INSERT INTO RASHODWORK (RASHOD_ID, WORK_ID, KOL, CEN, SUMMA) VALUES (1, 1, 1, 5, 5);", Month))
+            using (Answer(f =>
+            {
+                CopyForm copy = f as CopyForm;
+                if (copy == null) { f.DialogResult = DialogResult.Cancel; return; }
+                copy.dtCopy.Value = Month.AddDays(3);
+                copy.cbxPodrazdS.SelectedValue = 1;
+                copy.cbxPodrazdNa.SelectedValue = 2;
+                copy.DialogResult = DialogResult.OK;
+            }))
+            {
+                Func<string, object> sql = q => TestDatabase.Execute(q);
+                Action<string, string> copy = (button, item) => { Click(form, button); ((ToolStripMenuItem)Field(form, item)).PerformClick(); };
+                Click(form, "butOrder");
+                copy("butCopyOrder", "копироватьНаДатуToolStripMenuItem");
+                Assert.Equal(Month.AddDays(3), Convert.ToDateTime(sql("SELECT DT FROM [ORDER] WHERE ORDER_ID = 2")));
+                Assert.Equal(11.0, Convert.ToDouble(sql("SELECT rp.KOLF FROM RASHODPRODUCT rp JOIN RASHOD r ON r.RASHOD_ID = rp.RASHOD_ID WHERE r.ORDER_ID = 2")));
+                Assert.Equal(1L, sql("SELECT COUNT(*) FROM RASHODWORK rw JOIN RASHOD r ON r.RASHOD_ID = rw.RASHOD_ID WHERE r.ORDER_ID = 2"));
+
+                Tab(form, 2);
+                Click(form, "butTemplate");
+                copy("butCopy", "копироватьШаблонtoolStripMenu");
+                Assert.Equal("Визитка 1 1", sql("SELECT TITLE || ' ' || (SELECT COUNT(*) FROM TEMPLATEPRODUCT p WHERE p.TEMPLATE_ID = t.TEMPLATE_ID) || ' ' || (SELECT COUNT(*) FROM TEMPLATEWORK w WHERE w.TEMPLATE_ID = t.TEMPLATE_ID) FROM TEMPLATE t WHERE TEMPLATE_ID = 3"));
+                copy("butCopy", "копироватьШаблоныToolStripMenuItem");
+                Assert.Equal(8.0, Convert.ToDouble(sql("SELECT SUM(KOL) FROM TEMPLATEPRODUCT p JOIN TEMPLATE t ON t.TEMPLATE_ID = p.TEMPLATE_ID WHERE t.PODRAZD_ID = 2")));
+                copy("butCopy", "копироватьШаблонtoolStripMenu");
+                Assert.Equal(1L, sql("SELECT COUNT(*) FROM TEMPLATEPRODUCT WHERE TEMPLATE_ID = 7"));
+
+                Click(form, "butOrderper");
+                copy("butCopy", "копироватьЗаказToolStripMenuItem");
+                Assert.Equal(4L, sql("SELECT tp.TEMPLATE_ID FROM TEMPLATEPER tp JOIN ORDERPER o ON o.ORDERPER_ID = tp.ORDERPER_ID WHERE o.PODRAZD_ID = 2"));
+                Assert.Empty(boxes);
+            }
+        }
+
+        [Fact]
         public void ReferenceTabShowsTheTenListsAndSearchesThem()
         {
             using (WorkPanel form = Open(Lists + @"INSERT INTO TYPE (TITLE) VALUES ('Тип'); INSERT INTO WORK (TITLE) VALUES ('Резка');
@@ -234,20 +281,23 @@ namespace AccountingMaterial.Tests
         }
 
         [Fact]
-        public void TheMenuChangesUserUpdatesTheProgramAndQuits()
+        public void TheMenuShowsAboutChangesUserUpdatesTheProgramAndQuits()
         {
             Database();
-            var menu = new Queue<string>(new[] { "сменитьПользователяToolStripMenuItem", "обновлениеПрограммыToolStripMenuItem", null });
+            var menu = new Queue<string[]>(new[] { new[] { "оПрограммеToolStripMenuItem", "сменитьПользователяToolStripMenuItem" },
+                new[] { "обновлениеПрограммыToolStripMenuItem" }, new string[0] });
             var panels = new HashSet<Form>();
+            int about = 0;
             using (FormStart start = new FormStart())
             using (Answer(f =>
             {
-                if (!f.Visible || !panels.Add(f)) return;
-                string item = menu.Dequeue();
+                if (f is StartView) { about++; f.Close(); }
+                if (!(f is WorkPanel) || !f.Visible || !panels.Add(f)) return;
+                string[] items = menu.Dequeue();
                 f.BeginInvoke((Action)(() =>
                 {
-                    if (item == null) f.DialogResult = DialogResult.Cancel;
-                    else ((ToolStripMenuItem)Field(f, item)).PerformClick();
+                    foreach (string item in items) ((ToolStripMenuItem)Field(f, item)).PerformClick();
+                    if (items.Length == 0) f.DialogResult = DialogResult.Cancel;
                 }));
             }))
             {
@@ -255,6 +305,7 @@ namespace AccountingMaterial.Tests
                 Find<TextBox>(start, "txtPassword").Text = "1";
                 Find<Button>(start, "butEnter").PerformClick();
                 Assert.Single(panels);
+                Assert.Equal(1, about);
                 Assert.True(start.Visible);
                 Find<TextBox>(start, "txtPassword").Text = "1";
                 Find<Button>(start, "butEnter").PerformClick();

@@ -327,8 +327,7 @@ namespace AccountingMaterial
                 currow["DATE_END"] = item.EndDate;
                 currow["COMMENT"] = item.Text;
                 currow["USER_ID"] = user;
-                // the new row ends its own edit: Mono's AddNew leaves Position on the old row
-                currow.EndEdit();
+                tasks.EndEdit();
             }
         }
 

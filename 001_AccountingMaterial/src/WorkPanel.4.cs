@@ -312,6 +312,10 @@ namespace AccountingMaterial
                         tableCopyTemplate.UpdateAll(materialDataSet);
                         materialDataSet.TEMPLATEPRODUCT.Clear();
                         materialDataSet.TEMPLATEWORK.Clear();
+                        // The per-template filters go as well, or a later single copy would find
+                        // none of its rows.
+                        tEMPLATEPRODUCTBindingSource.RemoveFilter();
+                        tEMPLATEWORKBindingSource.RemoveFilter();
                         tEMPLATETableAdapter.Fill(materialDataSet.TEMPLATE);
                         // After the save the list filter is rebuilt from the search box and the
                         // department picker. Quotes are doubled so a title containing an

@@ -32,6 +32,15 @@ namespace AccountingMaterial
             InitializeComponent();
             // The handler runs after each row the TASKS adapter writes back to the database.
             tASKSTableAdapter.Adapter.RowUpdated += OnRowUpdated;
+            // Under Mono the child sources follow their parent rows and AddNew rows become current only so.
+            MonoBinding.Relate(tEMPLATEPRODUCTBindingSource, "FK_TEMPLATEPRODUCT_TEMPLATE", null);
+            MonoBinding.Relate(tEMPLATEWORKBindingSource, "FK_TEMPLATEWORK_TEMPLATES", null);
+            MonoBinding.Relate(tEMPLATEPERBindingSource, "FK_TEMPLATEPER_ORDERPER", null);
+            MonoBinding.Relate(rASHODBindingSource, "FK_RASHOD_ORDER", null);
+            MonoBinding.Relate(rASHODPRODUCTBindingSource, "FK_RASHODPRODUCT_RASHOD", null);
+            MonoBinding.Relate(rASHODWORKBindingSource, "FK_RASHODWORK_RASHOD", null);
+            MonoBinding.FollowAddNew(tASKSBindingSource);
+            MonoBinding.FollowAddNew(sALDOBindingSource);
         }
 
         //==============Объявление массива закладок=============================

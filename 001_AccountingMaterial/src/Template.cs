@@ -366,6 +366,8 @@ namespace AccountingMaterial
         {
             info.Text = "";
             tasks.Filter = "DATE_BEG >= '" + DateTime.Now + "'";
+            // the first row is the nearest task only when sorted by its start
+            tasks.Sort = "DATE_BEG";
             if (tasks.Current != null)
             {
                 tasks.MoveFirst();

@@ -32,6 +32,15 @@ namespace AccountingMaterial
             InitializeComponent();
             // The handler runs after each row the TASKS adapter writes back to the database.
             tASKSTableAdapter.Adapter.RowUpdated += OnRowUpdated;
+            // Under Mono the child sources follow their parent rows and AddNew rows become current only so.
+            MonoBinding.Relate(tEMPLATEPRODUCTBindingSource, "FK_TEMPLATEPRODUCT_TEMPLATE", null);
+            MonoBinding.Relate(tEMPLATEWORKBindingSource, "FK_TEMPLATEWORK_TEMPLATES", null);
+            MonoBinding.Relate(tEMPLATEPERBindingSource, "FK_TEMPLATEPER_ORDERPER", null);
+            MonoBinding.Relate(rASHODBindingSource, "FK_RASHOD_ORDER", null);
+            MonoBinding.Relate(rASHODPRODUCTBindingSource, "FK_RASHODPRODUCT_RASHOD", null);
+            MonoBinding.Relate(rASHODWORKBindingSource, "FK_RASHODWORK_RASHOD", null);
+            MonoBinding.FollowAddNew(tASKSBindingSource);
+            MonoBinding.FollowAddNew(sALDOBindingSource);
         }
 
         //==============Объявление массива закладок=============================
@@ -629,7 +638,7 @@ namespace AccountingMaterial
         private void loadbutOrder()
         {
 
-            dgWork.DataSource = "";
+            dgWork.DataSource = null;
 
             oRDERBindingSource.RemoveFilter();
             // Newest first. The filter removed above is rebuilt at the end of this method from the
@@ -695,7 +704,7 @@ namespace AccountingMaterial
 
         private void loadbutPrihod()
         {
-            dgWork.DataSource = "";
+            dgWork.DataSource = null;
             // The contract grid puts a date filter on this same binding source. It is cleared here
             // so the Контракт combo column can look up NUMKONTR for every loaded contract, not
             // only those inside the chosen range.
@@ -767,7 +776,7 @@ namespace AccountingMaterial
 
         private void loadbutKontract()
         {
-            dgWork.DataSource = "";
+            dgWork.DataSource = null;
 
             // Cleared here and rebuilt below from date, number, organisation, supplier and user
             // conditions.
@@ -828,7 +837,7 @@ namespace AccountingMaterial
 
         private void loadbutInv()
         {
-            dgWork.DataSource = "";
+            dgWork.DataSource = null;
             iNVENTORYBindingSource.RemoveFilter();
             iNVENTORYBindingSource.Sort = "DT Desc";
             
@@ -882,7 +891,7 @@ namespace AccountingMaterial
 
         private void loadbutSvtProd()
         {
-            dgSvt.DataSource = "";
+            dgSvt.DataSource = null;
 
             sVOISTVAPRODUCTBindingSource.RemoveFilter();
             // With no sort, rows keep the table's own order.

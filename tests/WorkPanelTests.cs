@@ -56,7 +56,6 @@ namespace AccountingMaterial.Tests
             Database();
             Settings.Default.user = 1;
             if (sql != null) TestDatabase.Execute(sql, values);
-            Application.ThreadException += (s, e) => System.IO.File.AppendAllText("/tmp/gen/thr.txt", e.Exception + "\n=====\n");
             WorkPanel form = new WorkPanel();
             form.Show();
             Application.DoEvents();
@@ -119,8 +118,8 @@ namespace AccountingMaterial.Tests
                 foreach (var filter in new[] { Tuple.Create("cbxOrg", 2), Tuple.Create("cbxClient", 2), Tuple.Create("cbxPodrazd", 2) })
                 {
                     Pick(form, filter.Item1, filter.Item2);
-                    int n = Click(form, "butOrder", "dgWork");
-                    Assert.True(n == 1, filter.Item1 + " " + Find<ComboBox>(form, filter.Item1).SelectedIndex + " " + Find<ComboBox>(form, filter.Item1).Items.Count + " " + ((BindingSource)Field(form, "oRDERBindingSource")).Filter + "|" + ((System.Data.DataView)((BindingSource)Field(form, "oRDERBindingSource")).List).RowFilter + "|" + ((BindingSource)Field(form, "oRDERBindingSource")).Count + "|" + string.Join(",", ((BindingSource)Field(form, "oRDERBindingSource")).Cast<System.Data.DataRowView>().Select(r => r["ORG_ID"] + "/" + r["DT"])) + "|" + string.Join(";", boxes));
+                    Assert.Equal(1, Click(form, "butOrder", "dgWork"));
+                    Assert.Equal("Бета", Find<DataGridView>(form, "dgWork").Rows[0].Cells["ORG_ID"].FormattedValue);
                     Find<Button>(form, "butRefresh").PerformClick();
                 }
                 Find<CheckBox>(form, "chkUsers").Checked = true;

@@ -32,7 +32,8 @@ namespace AccountingMaterial
             InitializeComponent();
             // The handler runs after each row the TASKS adapter writes back to the database.
             tASKSTableAdapter.Adapter.RowUpdated += OnRowUpdated;
-            // Under Mono the child sources follow their parent rows and AddNew rows become current only so.
+            // Under Mono the child sources follow their parent rows, AddNew rows become current and
+            // the grids' lookup columns show titles only so.
             MonoBinding.Relate(tEMPLATEPRODUCTBindingSource, "FK_TEMPLATEPRODUCT_TEMPLATE", null);
             MonoBinding.Relate(tEMPLATEWORKBindingSource, "FK_TEMPLATEWORK_TEMPLATES", null);
             MonoBinding.Relate(tEMPLATEPERBindingSource, "FK_TEMPLATEPER_ORDERPER", null);
@@ -41,6 +42,9 @@ namespace AccountingMaterial
             MonoBinding.Relate(rASHODWORKBindingSource, "FK_RASHODWORK_RASHOD", null);
             MonoBinding.FollowAddNew(tASKSBindingSource);
             MonoBinding.FollowAddNew(sALDOBindingSource);
+            MonoGrid.ShowTitles(dgWork);
+            MonoGrid.ShowTitles(dgSvt);
+            MonoGrid.ShowTitles(dgSpr);
         }
 
         //==============Объявление массива закладок=============================

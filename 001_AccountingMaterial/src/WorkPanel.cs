@@ -42,9 +42,9 @@ namespace AccountingMaterial
             MonoBinding.Relate(rASHODWORKBindingSource, "FK_RASHODWORK_RASHOD", null);
             MonoBinding.FollowAddNew(tASKSBindingSource);
             MonoBinding.FollowAddNew(sALDOBindingSource);
-            MonoGrid.ShowTitles(dgWork);
-            MonoGrid.ShowTitles(dgSvt);
-            MonoGrid.ShowTitles(dgSpr);
+            dgWork.ColumnAdded += (s, e) => MonoComboCell.Use(dgWork);
+            dgSvt.ColumnAdded += (s, e) => MonoComboCell.Use(dgSvt);
+            dgSpr.ColumnAdded += (s, e) => MonoComboCell.Use(dgSpr);
         }
 
         //==============Объявление массива закладок=============================

@@ -2358,6 +2358,38 @@ namespace AccountingMaterial
             // tableAdapterManager
             // 
             this.tableAdapterManager.BackupDataSetBeforeUpdate = false;
+            this.tableAdapterManager.CLIENT_FLTTableAdapter = this.cLIENT_FLTTableAdapter;
+            this.tableAdapterManager.CLIENTTableAdapter = this.cLIENTTableAdapter;
+            this.tableAdapterManager.COLORTableAdapter = this.cOLORTableAdapter;
+            this.tableAdapterManager.EDIZMTableAdapter = this.eDIZMTableAdapter;
+            this.tableAdapterManager.INVENTORYTableAdapter = this.iNVENTORYTableAdapter;
+            this.tableAdapterManager.KONTRACT_FLTTableAdapter = this.kONTRACT_FLTTableAdapter;
+            this.tableAdapterManager.KONTRACTTableAdapter = this.kONTRACTTableAdapter;
+            this.tableAdapterManager.MATERIALTableAdapter = this.mATERIALTableAdapter;
+            this.tableAdapterManager.ORDERPERTableAdapter = this.oRDERPERTableAdapter;
+            this.tableAdapterManager.ORDERTableAdapter = this.oRDERTableAdapter;
+            this.tableAdapterManager.ORG_FLTTableAdapter = this.oRG_FLTTableAdapter;
+            this.tableAdapterManager.ORGTableAdapter = this.oRGTableAdapter;
+            this.tableAdapterManager.PODRAZD_FLTTableAdapter = this.pODRAZD_FLTTableAdapter;
+            this.tableAdapterManager.PODRAZDTableAdapter = this.pODRAZDTableAdapter;
+            this.tableAdapterManager.POSTAVSHIK_FLTTableAdapter = this.pOSTAVSHIK_FLTTableAdapter;
+            this.tableAdapterManager.POSTAVSHIKTableAdapter = this.pOSTAVSHIKTableAdapter;
+            this.tableAdapterManager.PRIHODTableAdapter = this.pRIHODTableAdapter;
+            this.tableAdapterManager.PRODUCTTableAdapter = this.pRODUCTTableAdapter;
+            this.tableAdapterManager.RASHODPRODUCTTableAdapter = this.rASHODPRODUCTTableAdapter;
+            this.tableAdapterManager.RASHODTableAdapter = this.rASHODTableAdapter;
+            this.tableAdapterManager.RASHODWORKTableAdapter = this.rASHODWORKTableAdapter;
+            this.tableAdapterManager.SETTINGSTableAdapter = this.sETTINGSTableAdapter;
+            this.tableAdapterManager.SVOISTVAPRODUCTTableAdapter = this.sVOISTVAPRODUCTTableAdapter;
+            this.tableAdapterManager.TASKSTableAdapter = this.tASKSTableAdapter;
+            this.tableAdapterManager.TEMPLATEPERTableAdapter = this.tEMPLATEPERTableAdapter;
+            this.tableAdapterManager.TEMPLATEPRODUCTTableAdapter = this.tEMPLATEPRODUCTTableAdapter;
+            this.tableAdapterManager.TEMPLATETableAdapter = this.tEMPLATETableAdapter;
+            this.tableAdapterManager.TEMPLATEWORKTableAdapter = this.tEMPLATEWORKTableAdapter;
+            this.tableAdapterManager.TYPE_FLTTableAdapter = this.tYPE_FLTTableAdapter;
+            this.tableAdapterManager.TYPETableAdapter = this.tYPETableAdapter;
+            this.tableAdapterManager.USERSTableAdapter = this.uSERSTableAdapter;
+            this.tableAdapterManager.WORKTableAdapter = this.wORKTableAdapter;
             this.tableAdapterManager.UpdateOrder = AccountingMaterial.MaterialDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
             // 
             // tableCopyTemplate

@@ -147,7 +147,8 @@ namespace AccountingMaterial.Tests
                 Save(form);
             }
             Assert.Equal(0, boxes);
-            Assert.Equal("1:10:6:60", Lines("PRIHODPRODUCT", "PRIHOD_ID", TestDatabase.Execute("SELECT MAX(PRIHOD_ID) FROM PRIHOD")));
+            object id = TestDatabase.Execute("SELECT MAX(PRIHOD_ID) FROM PRIHOD");
+            Assert.Equal("60 1:10:6:60", TestDatabase.Execute("SELECT printf('%g', SUMMA) FROM PRIHOD WHERE PRIHOD_ID = @p0", id) + " " + Lines("PRIHODPRODUCT", "PRIHOD_ID", id));
             // (10 at 4 + 10 at 6) / 20
             Assert.Equal(5.0, Convert.ToDouble(TestDatabase.Execute("SELECT CEN FROM SVOISTVAPRODUCT WHERE SVOISTVAPRODUCT_ID = 1")));
         }

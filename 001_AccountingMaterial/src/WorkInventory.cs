@@ -46,6 +46,8 @@ namespace AccountingMaterial
         {
             try
             {
+                // Under Mono the material cells show names, not ids (see MonoComboCell).
+                MonoComboCell.Use(dgInventory);
                 oRGTableAdapter.Fill(materialDataSet.ORG);
                 uSERSTableAdapter.Fill(materialDataSet.USERS);
                 eDIZMTableAdapter.Fill(materialDataSet.EDIZM);

@@ -26,6 +26,10 @@ namespace AccountingMaterial
         {
             try
             {
+                // Under Mono the material cells show names and keep the chosen one, and a new line
+                // becomes current as under .NET (see MonoComboCell, MonoBinding).
+                MonoComboCell.Use(dgKontract);
+                MonoBinding.FollowAddNew(kONTRACTPRODUCTBindingSource);
                 eDIZMTableAdapter.Fill(materialDataSet.EDIZM);
                 cOLORTableAdapter.Fill(materialDataSet.COLOR);
                 mATERIALTableAdapter.Fill(materialDataSet.MATERIAL);

@@ -40,6 +40,10 @@ namespace AccountingMaterial
         {
             try
             {
+                // Under Mono the material cells show names and keep the chosen one, and a new line
+                // becomes current as under .NET (see MonoComboCell, MonoBinding).
+                MonoComboCell.Use(dgPrihod);
+                MonoBinding.FollowAddNew(pRIHODPRODUCTBindingSource);
                 this.eDIZMTableAdapter.Fill(this.materialDataSet.EDIZM);
                 this.cOLORTableAdapter.Fill(this.materialDataSet.COLOR);
                 this.mATERIALTableAdapter.Fill(this.materialDataSet.MATERIAL);

@@ -53,7 +53,9 @@ namespace DataGridViewNumericUpDownElements
         public object EditingControlFormattedValue
         {
             get { return GetEditingControlFormattedValue(DataGridViewDataErrorContexts.Formatting); }
-            set { Text = Convert.ToString(value); }
+            // Mono sets the value after PrepareEditingControlForEdit: the text is selected again, so a
+            // key that starts the edit replaces it, as in a text cell.
+            set { Text = Convert.ToString(value); Select(0, Text.Length); }
         }
 
         public object GetEditingControlFormattedValue(DataGridViewDataErrorContexts context)

@@ -20,6 +20,13 @@ namespace AccountingMaterial
         private static readonly MethodInfo resetList = typeof(BindingSource).GetMethod("ResetList", BindingFlags.Instance | BindingFlags.NonPublic);
         private static readonly FieldInfo currencyManager = typeof(BindingSource).GetField("currency_manager", BindingFlags.Instance | BindingFlags.NonPublic);
         private static readonly FieldInfo listPosition = typeof(CurrencyManager).GetField("listposition", BindingFlags.Instance | BindingFlags.NonPublic);
+        private static readonly PropertyInfo dataManager = typeof(DataGridView).GetProperty("DataManager", BindingFlags.Instance | BindingFlags.NonPublic);
+        private static readonly FieldInfo editingRow = typeof(DataGridView).GetField("editing_row", BindingFlags.Instance | BindingFlags.NonPublic);
+        private static readonly FieldInfo currentCell = typeof(DataGridView).GetField("currentCell", BindingFlags.Instance | BindingFlags.NonPublic);
+        private static readonly FieldInfo newRowEditing = typeof(DataGridView).GetField("new_row_editing", BindingFlags.Instance | BindingFlags.NonPublic);
+        private static readonly MethodInfo prepareEditingRow = typeof(DataGridView).GetMethod("PrepareEditingRow", BindingFlags.Instance | BindingFlags.NonPublic);
+        private static readonly MethodInfo findDataColumnIndex = typeof(DataGridView).GetMethod("FindDataColumnIndex", BindingFlags.Instance | BindingFlags.NonPublic);
+        private static readonly PropertyInfo dataColumnIndex = typeof(DataGridViewColumn).GetProperty("DataColumnIndex", BindingFlags.Instance | BindingFlags.NonPublic);
 
         /// <summary>
         /// Keeps child on the rows related to its parent source's current row, sorted by sort
@@ -67,6 +74,63 @@ namespace AccountingMaterial
                     && source[e.NewIndex] is DataRowView && ((DataRowView)source[e.NewIndex]).IsNew)
                     source.Position = e.NewIndex;
             };
+        }
+    
+        /// <summary>
+        /// Makes the grid's cells write to the lines and its new row take one line, as under .NET. Mono's grid
+        /// ties its columns to the list's fields only when it is bound, before the relation gives the list
+        /// its fields, so typed values stay in the cells. When the new row is entered Mono's grid takes the
+        /// blank row away and adds a line, but on the way cancels the line being entered (when another is
+        /// current), then follows the list's position to a row it takes for the new row again and adds
+        /// another line, and adds the line once more when the list reports it again as it is committed.
+        /// Here the grid gets each line once and stays on the line added, with the blank row back under it.
+        /// </summary>
+        public static void NewRow(DataGridView grid)
+        {
+            if (dataManager == null) return;
+            ListChangedEventHandler changed = (ListChangedEventHandler)Delegate.CreateDelegate(typeof(ListChangedEventHandler), grid, "OnListChanged");
+            EventHandler moved = (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), grid, "OnListPositionChanged");
+            CurrencyManager manager = null;
+            int count = 0, column = 0;
+            grid.RowEnter += (s, e) =>
+            {
+                // The blank row is entered: the grid adds a line next; it must leave no current cell behind.
+                if (!grid.AllowUserToAddRows || e.RowIndex != grid.NewRowIndex || (bool)newRowEditing.GetValue(grid)) return;
+                column = e.ColumnIndex;
+                currentCell.SetValue(grid, null);
+            };
+            ListChangedEventHandler onChanged = (s, e) =>
+            {
+                foreach (DataGridViewColumn c in grid.Columns)
+                    dataColumnIndex.SetValue(c, findDataColumnIndex.Invoke(grid, new object[] { c }), null);
+                bool again = e.ListChangedType == ListChangedType.ItemAdded && manager.Count == count;
+                count = manager.Count;
+                if (!again) changed(s, e);
+            };
+            EventHandler onMoved = (s, e) =>
+            {
+                if (!grid.AllowUserToAddRows || editingRow.GetValue(grid) != null) { moved(s, e); return; }
+                // The blank row is away: the grid is adding a line, and shows it once it has it.
+                if (manager.Position < 0 || manager.Position >= grid.Rows.Count) return;
+                currentCell.SetValue(grid, null);
+                newRowEditing.SetValue(grid, false);
+                prepareEditingRow.Invoke(grid, new object[] { false, false });
+                grid.CurrentCell = grid[column, manager.Position];
+            };
+            EventHandler bind = (s, e) =>
+            {
+                if (manager != null) { manager.ListChanged -= onChanged; manager.PositionChanged -= onMoved; }
+                manager = (CurrencyManager)dataManager.GetValue(grid, null);
+                if (manager == null) return;
+                manager.ListChanged -= changed;
+                manager.PositionChanged -= moved;
+                count = manager.Count;
+                manager.ListChanged += onChanged;
+                manager.PositionChanged += onMoved;
+            };
+            grid.BindingContextChanged += bind;
+            grid.DataSourceChanged += bind;
+            bind(grid, EventArgs.Empty);
         }
     }
 }

@@ -92,6 +92,7 @@ namespace AccountingMaterial
             EventHandler moved = (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), grid, "OnListPositionChanged");
             CurrencyManager manager = null;
             int count = 0, column = 0;
+            bool touched = true, validating = false;
             grid.RowEnter += (s, e) =>
             {
                 // The blank row is entered: the grid adds a line next; it must leave no current cell behind.
@@ -109,13 +110,38 @@ namespace AccountingMaterial
             };
             EventHandler onMoved = (s, e) =>
             {
-                if (!grid.AllowUserToAddRows || editingRow.GetValue(grid) != null) { moved(s, e); return; }
+                if (validating) return;
+                // A position the grid has no line for yet would take it into the new row and add one.
+                if (!grid.AllowUserToAddRows || editingRow.GetValue(grid) != null)
+                {
+                    if (grid.NewRowIndex < 0 || manager.Position < grid.NewRowIndex) moved(s, e);
+                    return;
+                }
                 // The blank row is away: the grid is adding a line, and shows it once it has it.
                 if (manager.Position < 0 || manager.Position >= grid.Rows.Count) return;
                 currentCell.SetValue(grid, null);
+                touched = false;
                 newRowEditing.SetValue(grid, false);
                 prepareEditingRow.Invoke(grid, new object[] { false, false });
                 grid.CurrentCell = grid[column, manager.Position];
+            };
+            // Mono tells CellValidated before it writes the value, so the window's handler would see the old one;
+            // and it would follow the moves that handler makes through the lines by ending the edit again.
+            grid.CellValidating += (s, e) =>
+            {
+                if (e.Cancel) return;
+                validating = true;
+                grid[e.ColumnIndex, e.RowIndex].Value = e.FormattedValue;
+            };
+            grid.CellValidated += (s, e) => validating = false;
+            // A line added on entering the new row and left untouched goes when the grid is left, as under .NET.
+            grid.CellValueChanged += (s, e) => touched = true;
+            grid.Leave += (s, e) =>
+            {
+                DataRowView line = manager == null ? null : manager.Current as DataRowView;
+                if (touched || line == null || !line.IsNew) return;
+                currentCell.SetValue(grid, null);
+                manager.CancelCurrentEdit();
             };
             EventHandler bind = (s, e) =>
             {

@@ -183,6 +183,32 @@ namespace AccountingMaterial.Tests
         }
 
         [Fact]
+        public void ContractLineTypedIntoTheGridsNewRowIsSavedOnce()
+        {
+            Lists();
+            int boxes = 0;
+            using (WorkKontract form = new WorkKontract(Beg, End, Day, null, 1))
+            using (Open(form, n => boxes = n))
+            {
+                Pick(form, "cbxOrg", 1);
+                Pick(form, "cbxPostavshik", 1);
+                DataGridView grid = form.dgKontract;
+                grid.Focus();
+                grid.CurrentCell = grid[2, grid.NewRowIndex];
+                grid.BeginEdit(true);
+                ((ComboBox)grid.EditingControl).SelectedValue = 1;
+                grid.CurrentCell = grid[3, grid.CurrentCell.RowIndex];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "3";
+                grid.CurrentCell = grid[4, grid.CurrentCell.RowIndex];
+                Save(form);
+            }
+            Assert.Equal(0, boxes);
+            object id = TestDatabase.Execute("SELECT MAX(KONTRACT_ID) FROM KONTRACT");
+            Assert.Equal("30 1:3:10:30", TestDatabase.Execute("SELECT printf('%g', SUMMA) FROM KONTRACT WHERE KONTRACT_ID = @p0", id) + " " + Lines("KONTRACTPRODUCT", "KONTRACT_ID", id));
+        }
+
+        [Fact]
         public void ContractLinesLockOnceAReceiptUsesTheContract()
         {
             Lists();

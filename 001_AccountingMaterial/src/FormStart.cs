@@ -35,10 +35,26 @@ namespace AccountingMaterial
         }
 
         /// <summary>
-        /// главное окно программы для вошедшего пользователя (появится вместе с главным окном)
+        /// главное окно программы для вошедшего пользователя: OK - снова вход, Retry - обновление
+        /// программы и снова главное окно, Cancel - выход
         /// </summary>
         private void OpenPanel()
         {
+            Hide();
+            DialogResult result;
+            do {
+                using (WorkPanel panel = new WorkPanel()) {
+                    result = panel.ShowDialog();
+                }
+                if (result == DialogResult.Retry) {
+                    new Template().updateProgram();
+                }
+            } while (result == DialogResult.Retry);
+            if (result == DialogResult.OK) {
+                Show();
+            } else {
+                Close();
+            }
         }
 
         private void butAdd_Click(object sender, EventArgs e)

@@ -53,7 +53,9 @@ namespace DataGridViewNumericUpDownElements
         public object EditingControlFormattedValue
         {
             get { return GetEditingControlFormattedValue(DataGridViewDataErrorContexts.Formatting); }
-            set { Text = Convert.ToString(value); }
+            // Mono's grid sets this after PrepareEditingControlForEdit: the text is selected again, so the
+            // key that starts the edit replaces the number instead of going in front of it.
+            set { Text = Convert.ToString(value); Select(0, Text.Length); }
         }
 
         public object GetEditingControlFormattedValue(DataGridViewDataErrorContexts context)

@@ -131,6 +131,43 @@ namespace AccountingMaterial.Tests
         }
 
         [Fact]
+        public void AMaterialAndWorkChosenInTheLineEditorAreKept()
+        {
+            Data();
+            using (WorkOrder form = NewOrderWithTwoLines())
+            {
+                int boxes = 0;
+                Modal(() => Call(form, "butEditWork_Click"), dialog =>
+                {
+                    Timer closer = new Timer { Interval = 50 }; // a list cell's data error shows a box
+                    closer.Tick += (s, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f != dialog).ToArray()) { boxes++; box.Close(); } };
+                    closer.Start();
+                    foreach (string grid in new[] { "Product", "Work" })
+                    {
+                        Field<BindingNavigator>(dialog, "bn" + grid).AddNewItem.PerformClick();
+                        DataGridView dg = Field<DataGridView>(dialog, grid == "Work" ? "dgWork" : "dgRashodproduct");
+                        int row = dg.Rows.Count - 1;
+                        dg.CurrentCell = dg.Rows[row].Cells[2];
+                        dg.BeginEdit(true);
+                        ((ComboBox)dg.EditingControl).SelectedValue = 1;
+                        dg.NotifyCurrentCellDirty(true);
+                        dg.CurrentCell = dg.Rows[row].Cells[3];
+                        dg.BeginEdit(true);
+                        ((NumericUpDown)dg.EditingControl).Value = 4m;
+                        dg.EndEdit();
+                    }
+                    Field<Button>(dialog, "butOk").PerformClick();
+                    closer.Stop();
+                });
+                MaterialDataSet ds = Field<MaterialDataSet>(form, "materialDataSet");
+                Assert.Equal(0, boxes);
+                Assert.Equal(3, ds.RASHODPRODUCT.Count);
+                Assert.Equal(4.4m, ds.RASHODPRODUCT.Single(r => r.SVOISTVAPRODUCT_ID == 1 && (decimal)r["KOL"] == 4m)["KOLF"]);
+                Assert.Equal(1, ds.RASHODWORK.Single(r => (decimal)r["KOL"] == 4m)["WORK_ID"]);
+            }
+        }
+
+        [Fact]
         public void AReadyMadeSetBringsTheWorkOfATemplateWithoutMaterials()
         {
             Data();

@@ -46,6 +46,10 @@ namespace AccountingMaterial
             System.Windows.Forms.DataGridViewCellStyle sVOISTVAPRODUCTIDDataGridViewComboBoxColumnStyle = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle kOLDataGridViewTextBoxColumnStyle = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle kOLFDataGridViewTextBoxColumnStyle = new System.Windows.Forms.DataGridViewCellStyle();
+            this.bnProduct = new System.Windows.Forms.BindingNavigator(this.components);
+            this.bnProductAddNewItem = new System.Windows.Forms.ToolStripButton();
+            this.bnWork = new System.Windows.Forms.BindingNavigator(this.components);
+            this.bnWorkAddNewItem = new System.Windows.Forms.ToolStripButton();
             this.pnlDown = new System.Windows.Forms.Panel();
             this.Cancel = new System.Windows.Forms.Button();
             this.butOk = new System.Windows.Forms.Button();
@@ -104,6 +108,10 @@ namespace AccountingMaterial
             cOUNTLabel = new System.Windows.Forms.Label();
             nOMERLabel = new System.Windows.Forms.Label();
             nUMLabel = new System.Windows.Forms.Label();
+            ((System.ComponentModel.ISupportInitialize)(this.bnProduct)).BeginInit();
+            this.bnProduct.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.bnWork)).BeginInit();
+            this.bnWork.SuspendLayout();
             this.pnlDown.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.materialDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.rASHODBindingSource)).BeginInit();
@@ -125,6 +133,58 @@ namespace AccountingMaterial
             ((System.ComponentModel.ISupportInitialize)(this.cOUNTNumericUpDown)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tEMPLATEBindingSource)).BeginInit();
             this.SuspendLayout();
+            // 
+            // bnProduct
+            // 
+            this.bnProduct.AddNewItem = this.bnProductAddNewItem;
+            this.bnProduct.BindingSource = this.rASHODPRODUCTBindingSource;
+            this.bnProduct.CountItem = null;
+            this.bnProduct.DeleteItem = null;
+            this.bnProduct.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.bnProductAddNewItem});
+            this.bnProduct.Location = new System.Drawing.Point(3, 18);
+            this.bnProduct.MoveFirstItem = null;
+            this.bnProduct.MoveLastItem = null;
+            this.bnProduct.MoveNextItem = null;
+            this.bnProduct.MovePreviousItem = null;
+            this.bnProduct.Name = "bnProduct";
+            this.bnProduct.PositionItem = null;
+            this.bnProduct.Size = new System.Drawing.Size(724, 25);
+            this.bnProduct.TabIndex = 1;
+            // 
+            // bnProductAddNewItem
+            // 
+            this.bnProductAddNewItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.bnProductAddNewItem.Image = global::AccountingMaterial.Properties.Resources.add;
+            this.bnProductAddNewItem.Name = "bnProductAddNewItem";
+            this.bnProductAddNewItem.Size = new System.Drawing.Size(79, 22);
+            this.bnProductAddNewItem.Text = "Добавить";
+            // 
+            // bnWork
+            // 
+            this.bnWork.AddNewItem = this.bnWorkAddNewItem;
+            this.bnWork.BindingSource = this.rASHODWORKBindingSource;
+            this.bnWork.CountItem = null;
+            this.bnWork.DeleteItem = null;
+            this.bnWork.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.bnWorkAddNewItem});
+            this.bnWork.Location = new System.Drawing.Point(3, 18);
+            this.bnWork.MoveFirstItem = null;
+            this.bnWork.MoveLastItem = null;
+            this.bnWork.MoveNextItem = null;
+            this.bnWork.MovePreviousItem = null;
+            this.bnWork.Name = "bnWork";
+            this.bnWork.PositionItem = null;
+            this.bnWork.Size = new System.Drawing.Size(724, 25);
+            this.bnWork.TabIndex = 1;
+            // 
+            // bnWorkAddNewItem
+            // 
+            this.bnWorkAddNewItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.bnWorkAddNewItem.Image = global::AccountingMaterial.Properties.Resources.add;
+            this.bnWorkAddNewItem.Name = "bnWorkAddNewItem";
+            this.bnWorkAddNewItem.Size = new System.Drawing.Size(79, 22);
+            this.bnWorkAddNewItem.Text = "Добавить";
             // 
             // tYPE_IDLabel
             // 
@@ -432,6 +492,7 @@ namespace AccountingMaterial
             // groupBox1
             // 
             this.groupBox1.Controls.Add(this.dgWork);
+            this.groupBox1.Controls.Add(this.bnWork);
             this.groupBox1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupBox1.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.groupBox1.ForeColor = System.Drawing.Color.DarkBlue;
@@ -444,6 +505,7 @@ namespace AccountingMaterial
             // 
             // dgWork
             // 
+            this.dgWork.AllowUserToAddRows = false;
             this.dgWork.AllowUserToResizeColumns = false;
             this.dgWork.AllowUserToResizeRows = false;
             this.dgWork.AutoGenerateColumns = false;
@@ -589,6 +651,7 @@ namespace AccountingMaterial
             // gbProduct
             // 
             this.gbProduct.Controls.Add(this.dgRashodproduct);
+            this.gbProduct.Controls.Add(this.bnProduct);
             this.gbProduct.Dock = System.Windows.Forms.DockStyle.Top;
             this.gbProduct.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.gbProduct.ForeColor = System.Drawing.Color.DarkBlue;
@@ -601,6 +664,7 @@ namespace AccountingMaterial
             // 
             // dgRashodproduct
             // 
+            this.dgRashodproduct.AllowUserToAddRows = false;
             this.dgRashodproduct.AllowUserToResizeColumns = false;
             this.dgRashodproduct.AllowUserToResizeRows = false;
             this.dgRashodproduct.AutoGenerateColumns = false;
@@ -803,6 +867,12 @@ namespace AccountingMaterial
             this.Text = "Редактор услуг";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.WorkEditTemplate_FormClosing);
             this.Load += new System.EventHandler(this.WorkEditTemplate_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.bnProduct)).EndInit();
+            this.bnProduct.ResumeLayout(false);
+            this.bnProduct.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.bnWork)).EndInit();
+            this.bnWork.ResumeLayout(false);
+            this.bnWork.PerformLayout();
             this.pnlDown.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.materialDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rASHODBindingSource)).EndInit();
@@ -832,6 +902,10 @@ namespace AccountingMaterial
         #endregion
 
         private Template temp = new Template();
+        private System.Windows.Forms.BindingNavigator bnProduct;
+        private System.Windows.Forms.ToolStripButton bnProductAddNewItem;
+        private System.Windows.Forms.BindingNavigator bnWork;
+        private System.Windows.Forms.ToolStripButton bnWorkAddNewItem;
         private System.Windows.Forms.Panel pnlDown;
         private System.Windows.Forms.Button Cancel;
         private System.Windows.Forms.Button butOk;

@@ -15,6 +15,8 @@ namespace AccountingMaterial
             MonoBinding.Relate(rASHODBindingSource, "FK_RASHOD_ORDER", null);
             MonoBinding.Relate(rASHODPRODUCTBindingSource, "FK_RASHODPRODUCT_RASHOD", null);
             MonoBinding.Relate(rASHODWORKBindingSource, "FK_RASHODWORK_RASHOD", null);
+            MonoComboCell.Use(dgRashodproduct);
+            MonoComboCell.Use(dgWork);
             // A new work line holds the zeros its number cells start from, as dgWork_CellValidated
             // reads them (an empty one ended it with a cast error).
             materialDataSet.RASHODWORK.Columns["KOL"].DefaultValue = 0m;

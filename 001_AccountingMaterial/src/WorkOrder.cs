@@ -82,6 +82,10 @@ namespace AccountingMaterial
                 MonoBinding.Relate(tEMPLATEPERBindingSource, "FK_TEMPLATEPER_ORDERPER", null);
                 MonoBinding.Relate(tEMPLATEPRODUCTBindingSource, "FK_TEMPLATEPRODUCT_TEMPLATE", null);
                 MonoBinding.Relate(tEMPLATEWORKBindingSource, "FK_TEMPLATEWORK_TEMPLATES", null);
+                // The lines grid is bound once its source follows the order (bound before, Mono's grid
+                // read the lines by the order's columns), with list cells that show the names.
+                MonoComboCell.Use(dgBlud);
+                dgBlud.DataSource = rASHODBindingSource;
                 // No ready-made set is selected until the user picks one.
                 cbxOrderper.SelectedIndex = -1;
             }
@@ -1420,7 +1424,6 @@ namespace AccountingMaterial
             this.tEMPLATEIDDataGridViewComboBoxColumn,
             this.cOUNTDataGridViewTextBoxColumn,
             this.nUMDataGridViewTextBoxColumn});
-            this.dgBlud.DataSource = this.rASHODBindingSource;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle2.BackColor = System.Drawing.Color.Azure;
             dataGridViewCellStyle2.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));

@@ -53,8 +53,8 @@ namespace DataGridViewNumericUpDownElements
         public object EditingControlFormattedValue
         {
             get { return GetEditingControlFormattedValue(DataGridViewDataErrorContexts.Formatting); }
-            // Mono sets the value after PrepareEditingControlForEdit: the text is selected again, so a
-            // key that starts the edit replaces it, as in a text cell.
+            // Mono's grid sets this after PrepareEditingControlForEdit: the text is selected again, so the
+            // key that starts the edit replaces the number instead of going in front of it.
             set { Text = Convert.ToString(value); Select(0, Text.Length); }
         }
 

@@ -85,7 +85,7 @@ namespace AccountingMaterial
         /// another line, and adds the line once more when the list reports it again as it is committed.
         /// Here the grid gets each line once and stays on the line added, with the blank row back under it.
         /// </summary>
-        public static void NewRow(DataGridView grid)
+        public static void Lines(DataGridView grid)
         {
             if (dataManager == null) return;
             ListChangedEventHandler changed = (ListChangedEventHandler)Delegate.CreateDelegate(typeof(ListChangedEventHandler), grid, "OnListChanged");

@@ -46,8 +46,10 @@ namespace AccountingMaterial
         {
             try
             {
-                // Under Mono the material cells show names, not ids (see MonoComboCell).
+                // Under Mono the material cells show names, not ids, and typed values reach the lines
+                // (see MonoComboCell, MonoBinding).
                 MonoComboCell.Use(dgInventory);
+                MonoBinding.Lines(dgInventory);
                 oRGTableAdapter.Fill(materialDataSet.ORG);
                 uSERSTableAdapter.Fill(materialDataSet.USERS);
                 eDIZMTableAdapter.Fill(materialDataSet.EDIZM);

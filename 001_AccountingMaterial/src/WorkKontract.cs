@@ -30,7 +30,7 @@ namespace AccountingMaterial
                 // becomes current as under .NET (see MonoComboCell, MonoBinding).
                 MonoComboCell.Use(dgKontract);
                 MonoBinding.FollowAddNew(kONTRACTPRODUCTBindingSource);
-                MonoBinding.NewRow(dgKontract);
+                MonoBinding.Lines(dgKontract);
                 eDIZMTableAdapter.Fill(materialDataSet.EDIZM);
                 cOLORTableAdapter.Fill(materialDataSet.COLOR);
                 mATERIALTableAdapter.Fill(materialDataSet.MATERIAL);

@@ -44,7 +44,7 @@ namespace AccountingMaterial
                 // becomes current as under .NET (see MonoComboCell, MonoBinding).
                 MonoComboCell.Use(dgPrihod);
                 MonoBinding.FollowAddNew(pRIHODPRODUCTBindingSource);
-                MonoBinding.NewRow(dgPrihod);
+                MonoBinding.Lines(dgPrihod);
                 this.eDIZMTableAdapter.Fill(this.materialDataSet.EDIZM);
                 this.cOLORTableAdapter.Fill(this.materialDataSet.COLOR);
                 this.mATERIALTableAdapter.Fill(this.materialDataSet.MATERIAL);

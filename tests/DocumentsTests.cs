@@ -7,6 +7,8 @@ using Xunit;
 
 namespace AccountingMaterial.Tests
 {
+    using static TestForms;
+
     /// <summary>Receipts, contracts and stock-takes, each saved from its window and read back.</summary>
     [Collection("UI")]
     public class DocumentsTests
@@ -41,11 +43,6 @@ namespace AccountingMaterial.Tests
                 + " WHERE " + key + " = @p0 ORDER BY SVOISTVAPRODUCT_ID)", id);
         }
 
-        static T Get<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
         /// <summary>Shows the window, counting and closing every message box it opens meanwhile.</summary>
         static Timer Open(Form form, Action<int> boxes)
         {
@@ -57,11 +54,6 @@ namespace AccountingMaterial.Tests
             form.Activate();
             Application.DoEvents();
             return timer;
-        }
-
-        static T Field<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         /// <summary>Enters a value into a cell of the current line and leaves the cell, as the user does in the
@@ -88,14 +80,14 @@ namespace AccountingMaterial.Tests
 
         static void Pick(Form form, string name, object value)
         {
-            ComboBox combo = Get<ComboBox>(form, name);
+            ComboBox combo = Find<ComboBox>(form, name);
             combo.Focus();
             combo.SelectedValue = value;
         }
 
         static void Save(Form form)
         {
-            Button ok = Get<Button>(form, "butOk");
+            Button ok = Find<Button>(form, "butOk");
             ok.Focus();
             ok.PerformClick();
         }
@@ -109,11 +101,11 @@ namespace AccountingMaterial.Tests
             using (WorkPrihod form = new WorkPrihod(Beg, End, Day, null, 1))
             using (Open(form, n => boxes = n))
             {
-                Get<CheckBox>(form, "chkKontract").Checked = true;
-                ComboBox kontract = Get<ComboBox>(form, "KONTRACTComboBox");
+                Find<CheckBox>(form, "chkKontract").Checked = true;
+                ComboBox kontract = Find<ComboBox>(form, "KONTRACTComboBox");
                 kontract.Focus();
                 kontract.SelectedIndex = 0;
-                TextBox number = Get<TextBox>(form, "nUMINVTextBox");
+                TextBox number = Find<TextBox>(form, "nUMINVTextBox");
                 number.Focus();
                 number.Text = "N1";
                 Save(form);

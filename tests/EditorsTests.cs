@@ -5,6 +5,8 @@ using Xunit;
 
 namespace AccountingMaterial.Tests
 {
+    using static TestForms;
+
     [Collection("UI")]
     public class EditorsTests
     {
@@ -26,22 +28,12 @@ namespace AccountingMaterial.Tests
             }
         }
 
-        static T Get<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
         /// <summary>Presses a button as the mouse does: focus first (which writes the edited field to its row), then click.</summary>
         static void Click(Form form, string name)
         {
-            Button button = Get<Button>(form, name);
+            Button button = Find<Button>(form, name);
             button.Focus();
             button.PerformClick();
-        }
-
-        static object Scalar(string sql, params object[] values)
-        {
-            return TestDatabase.Execute(sql, values);
         }
 
         // The editors' fields write to their row as they change, so OK by the Enter key (no focus
@@ -52,15 +44,15 @@ namespace AccountingMaterial.Tests
             TestDatabase.Create();
             using (EditEdizm f = new EditEdizm(null))
                 Assert.Equal(DialogResult.OK, Run(f,
-                    () => { Get<TextBox>(f, "tITLETextBox").Text = "шт"; Get<NumericUpDown>(f, "oKRNumericUpDown").Value = 3; },
-                    () => Get<Button>(f, "butOk").PerformClick()));
-            object id = Scalar("SELECT EDIZM_ID FROM EDIZM WHERE TITLE = 'шт' AND OKR = 3");
+                    () => { Find<TextBox>(f, "tITLETextBox").Text = "шт"; Find<NumericUpDown>(f, "oKRNumericUpDown").Value = 3; },
+                    () => Find<Button>(f, "butOk").PerformClick()));
+            object id = TestDatabase.Execute("SELECT EDIZM_ID FROM EDIZM WHERE TITLE = 'шт' AND OKR = 3");
             Assert.NotNull(id);
             using (EditEdizm f = new EditEdizm(Convert.ToInt32(id)))
                 Assert.Equal(DialogResult.OK, Run(f,
-                    () => Get<TextBox>(f, "tITLETextBox").Text = "кг",
-                    () => Get<Button>(f, "butOk").PerformClick()));
-            Assert.Equal("кг 3 1", Scalar("SELECT TITLE || ' ' || OKR || ' ' || COUNT(*) FROM EDIZM"));
+                    () => Find<TextBox>(f, "tITLETextBox").Text = "кг",
+                    () => Find<Button>(f, "butOk").PerformClick()));
+            Assert.Equal("кг 3 1", TestDatabase.Execute("SELECT TITLE || ' ' || OKR || ' ' || COUNT(*) FROM EDIZM"));
         }
 
         [Fact]
@@ -71,19 +63,19 @@ namespace AccountingMaterial.Tests
             {
                 bool open = false;
                 Assert.Equal(DialogResult.Cancel, Run(f,
-                    () => Get<TextBox>(f, "aDRESTextBox").Text = "ул. Мира, 1",
+                    () => Find<TextBox>(f, "aDRESTextBox").Text = "ул. Мира, 1",
                     () => Click(f, "butOk"),
-                    () => open = f.Visible && Get<TextBox>(f, "tITLETextBox").BackColor == System.Drawing.Color.Yellow,
+                    () => open = f.Visible && Find<TextBox>(f, "tITLETextBox").BackColor == System.Drawing.Color.Yellow,
                     () => Click(f, "Cancel")));
                 Assert.True(open);
             }
-            Assert.Equal(0L, Scalar("SELECT COUNT(*) FROM ORG"));
+            Assert.Equal(0L, TestDatabase.Execute("SELECT COUNT(*) FROM ORG"));
         }
 
         static void Lookups()
         {
             TestDatabase.Create();
-            Scalar("INSERT INTO PRODUCT (TITLE, KOD) VALUES ('Плёнка', '01'); INSERT INTO MATERIAL (TITLE) VALUES ('ПВХ');" +
+            TestDatabase.Execute("INSERT INTO PRODUCT (TITLE, KOD) VALUES ('Плёнка', '01'); INSERT INTO MATERIAL (TITLE) VALUES ('ПВХ');" +
                    "INSERT INTO COLOR (TITLE) VALUES ('Белый'); INSERT INTO EDIZM (TITLE, OKR) VALUES ('м', 2);");
         }
 
@@ -100,7 +92,7 @@ namespace AccountingMaterial.Tests
                     () => Click(f, "Cancel")));
                 Assert.True(open);
             }
-            Assert.Equal(0L, Scalar("SELECT COUNT(*) FROM SVOISTVAPRODUCT"));
+            Assert.Equal(0L, TestDatabase.Execute("SELECT COUNT(*) FROM SVOISTVAPRODUCT"));
         }
 
         [Fact]
@@ -111,32 +103,32 @@ namespace AccountingMaterial.Tests
                 Assert.Equal(DialogResult.OK, Run(f,
                     () => { foreach (ComboBox c in new[] { f.cbxProduct, f.cbxMaterial, f.cbxColor, f.UnitComboBox }) { c.Focus(); c.SelectedIndex = 0; } },
                     () => Click(f, "butOk")));
-            Assert.Equal("1 1 1 1 0", Scalar("SELECT PRODUCT_ID || ' ' || MATERIAL_ID || ' ' || COLOR_ID || ' ' || EDIZM_ID || ' ' || OTHOD FROM SVOISTVAPRODUCT"));
+            Assert.Equal("1 1 1 1 0", TestDatabase.Execute("SELECT PRODUCT_ID || ' ' || MATERIAL_ID || ' ' || COLOR_ID || ' ' || EDIZM_ID || ' ' || OTHOD FROM SVOISTVAPRODUCT"));
         }
 
         [Fact]
         public void ChangedWasteReachesTemplateProducts()
         {
             Lookups();
-            Scalar("INSERT INTO SVOISTVAPRODUCT (PRODUCT_ID, MATERIAL_ID, COLOR_ID, EDIZM_ID, CEN, OTHOD) VALUES (1, 1, 1, 1, 5, 0);" +
+            TestDatabase.Execute("INSERT INTO SVOISTVAPRODUCT (PRODUCT_ID, MATERIAL_ID, COLOR_ID, EDIZM_ID, CEN, OTHOD) VALUES (1, 1, 1, 1, 5, 0);" +
                    "INSERT INTO TEMPLATE (TITLE) VALUES ('Баннер'); INSERT INTO TEMPLATEPRODUCT (TEMPLATE_ID, SVOISTVAPRODUCT_ID, KOL, KOLF) VALUES (1, 1, 10, 10);");
             using (EditSvtProd f = new EditSvtProd(1))
                 Assert.Equal(DialogResult.OK, Run(f,
-                    () => { Get<NumericUpDown>(f, "numOthod").Focus(); Get<NumericUpDown>(f, "numOthod").Value = 20; },
+                    () => { Find<NumericUpDown>(f, "numOthod").Focus(); Find<NumericUpDown>(f, "numOthod").Value = 20; },
                     () => Click(f, "butOk")));
-            Assert.Equal(12m, Convert.ToDecimal(Scalar("SELECT KOLF FROM TEMPLATEPRODUCT")));
+            Assert.Equal(12m, Convert.ToDecimal(TestDatabase.Execute("SELECT KOLF FROM TEMPLATEPRODUCT")));
         }
 
         [Fact]
         public void CopyFormWaitsForBothDepartments()
         {
             TestDatabase.Create();
-            Scalar("INSERT INTO PODRAZD (TITLE) VALUES ('Цех 1'); INSERT INTO PODRAZD (TITLE) VALUES ('Цех 2');");
+            TestDatabase.Execute("INSERT INTO PODRAZD (TITLE) VALUES ('Цех 1'); INSERT INTO PODRAZD (TITLE) VALUES ('Цех 2');");
             using (CopyForm f = new CopyForm(2))
             {
                 bool blocked = false;
                 Assert.Equal(DialogResult.OK, Run(f,
-                    () => { f.cbxPodrazdS.SelectedIndex = 0; blocked = !Get<Button>(f, "butOk").Enabled; f.cbxPodrazdNa.SelectedIndex = 1; },
+                    () => { f.cbxPodrazdS.SelectedIndex = 0; blocked = !Find<Button>(f, "butOk").Enabled; f.cbxPodrazdNa.SelectedIndex = 1; },
                     () => Click(f, "butOk")));
                 Assert.True(blocked);
                 Assert.Equal(2, f.cbxPodrazdNa.SelectedValue);

@@ -7,6 +7,8 @@ using Xunit;
 
 namespace AccountingMaterial.Tests
 {
+    using static TestForms;
+
     [Collection("UI")]
     public class OrdersTests
     {
@@ -25,11 +27,6 @@ namespace AccountingMaterial.Tests
                 + " INSERT INTO TEMPLATE (TITLE, PODRAZD_ID, NUM) VALUES ('T1', 1, '1'); INSERT INTO TEMPLATE (TITLE, PODRAZD_ID, NUM) VALUES ('T2', 1, '2'); INSERT INTO TEMPLATE (TITLE, PODRAZD_ID) VALUES ('T3', 2);"
                 + " INSERT INTO TEMPLATEPRODUCT (TEMPLATE_ID, SVOISTVAPRODUCT_ID, KOL, KOLF) VALUES (1, 1, 10, 11); INSERT INTO TEMPLATEPRODUCT (TEMPLATE_ID, SVOISTVAPRODUCT_ID, KOL, KOLF) VALUES (2, 1, 20, 22);"
                 + " INSERT INTO TEMPLATEWORK (TEMPLATE_ID, WORK_ID, KOL, CEN, SUMMA) VALUES (1, 1, 2, 5, 10); INSERT INTO TEMPLATEWORK (TEMPLATE_ID, WORK_ID, KOL, CEN, SUMMA) VALUES (2, 1, 1, 7, 7)");
-        }
-
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
         }
 
         static void Call(object form, string handler)

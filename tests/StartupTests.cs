@@ -8,6 +8,8 @@ using Xunit;
 
 namespace AccountingMaterial.Tests
 {
+    using static TestForms;
+
     [Collection("UI")]
     public class StartupTests
     {
@@ -26,11 +28,6 @@ namespace AccountingMaterial.Tests
             for (int i = 0; ; i++)
                 try { VendorService.Start(); return; }
                 catch (System.Net.Sockets.SocketException) when (i < 200) { System.Threading.Thread.Sleep(300); }
-        }
-
-        static Control Find(Form form, string name)
-        {
-            return form.Controls.Find(name, true)[0];
         }
 
         [Fact]
@@ -77,13 +74,13 @@ namespace AccountingMaterial.Tests
             using (Answer(f => { boxes++; f.Close(); }))
             {
                 form.Show();
-                ((ComboBox)Find(form, "cbxUser")).SelectedValue = (int)id;
-                Find(form, "txtPassword").Text = "one";
-                ((Button)Find(form, "butEnter")).PerformClick();
+                ((ComboBox)Find<Control>(form, "cbxUser")).SelectedValue = (int)id;
+                Find<Control>(form, "txtPassword").Text = "one";
+                ((Button)Find<Control>(form, "butEnter")).PerformClick();
                 Assert.Equal(1, boxes);
                 Assert.Equal(0, Settings.Default.user);
-                Find(form, "txtPassword").Text = "two";
-                ((Button)Find(form, "butEnter")).PerformClick();
+                Find<Control>(form, "txtPassword").Text = "two";
+                ((Button)Find<Control>(form, "butEnter")).PerformClick();
                 Assert.Equal(id, Settings.Default.user);
             }
         }
@@ -97,14 +94,14 @@ namespace AccountingMaterial.Tests
             using (Answer(f => { boxes++; f.Close(); }))
             {
                 form.Show();
-                Find(form, "tITLETextBox").Text = "Петров";
-                Find(form, "pASSWORDTextBox").Text = "p";
-                Find(form, "txtConfirmPassword").Text = "p";
-                Find(form, "eMAILTextBox").Text = "petrov@";
-                ((Button)Find(form, "butOk")).PerformClick();
+                Find<Control>(form, "tITLETextBox").Text = "Петров";
+                Find<Control>(form, "pASSWORDTextBox").Text = "p";
+                Find<Control>(form, "txtConfirmPassword").Text = "p";
+                Find<Control>(form, "eMAILTextBox").Text = "petrov@";
+                ((Button)Find<Control>(form, "butOk")).PerformClick();
                 Assert.Equal(1, boxes);
-                Assert.Equal(Color.Yellow, Find(form, "lOGINTextBox").BackColor);
-                Assert.Equal(Color.Yellow, Find(form, "eMAILTextBox").BackColor);
+                Assert.Equal(Color.Yellow, Find<Control>(form, "lOGINTextBox").BackColor);
+                Assert.Equal(Color.Yellow, Find<Control>(form, "eMAILTextBox").BackColor);
                 Assert.Equal(0L, TestDatabase.Execute("SELECT COUNT(*) FROM USERS"));
             }
         }

@@ -1,12 +1,13 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Stubs;
 using Xunit;
 
 namespace AccountingMaterial.Tests
 {
+    using static TestForms;
+
     [Collection("UI")]
     public class TemplatesTests
     {
@@ -21,22 +22,17 @@ namespace AccountingMaterial.Tests
             return timer;
         }
 
-        static T Get<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         static void Enter(Form form, string name, string property, object value)
         {
-            Control c = Get<Control>(form, name);
+            Control c = Field<Control>(form, name);
             c.GetType().GetProperty(property).SetValue(c, value);
         }
 
         /// <summary>Adds a row with the grid's navigator and types the values into its cells from the third column on.</summary>
         static void AddLine(Form form, string navigator, string grid, params object[] values)
         {
-            Get<BindingNavigator>(form, navigator).AddNewItem.PerformClick();
-            DataGridView dg = Get<DataGridView>(form, grid);
+            Field<BindingNavigator>(form, navigator).AddNewItem.PerformClick();
+            DataGridView dg = Field<DataGridView>(form, grid);
             int row = ((BindingSource)dg.DataSource).Position;
             for (int i = 0; i < values.Length; i++)
             {
@@ -69,7 +65,7 @@ namespace AccountingMaterial.Tests
                     AddLine(form, "bnProduct", "dgTemplateproduct", 1, 10m);
                     AddLine(form, "bnWork", "dgWork", 1, 2m);
                     AddLine(form, "bnWork", "dgWork"); // no work chosen: not saved
-                    Get<Button>(form, "butOk").PerformClick();
+                    Field<Button>(form, "butOk").PerformClick();
                 }
                 Assert.Equal(0, boxes);
                 long id = (long)TestDatabase.Execute("SELECT TEMPLATE_ID FROM TEMPLATE WHERE TITLE = 'Визитка' AND PODRAZD_ID = 1");
@@ -80,10 +76,10 @@ namespace AccountingMaterial.Tests
                 using (EditTemplate form = new EditTemplate(id))
                 {
                     form.Show();
-                    Assert.Equal("Визитка", Get<TextBox>(form, "tITLETextBox").Text);
-                    DataGridView dg = Get<DataGridView>(form, "dgTemplateproduct");
+                    Assert.Equal("Визитка", Field<TextBox>(form, "tITLETextBox").Text);
+                    DataGridView dg = Field<DataGridView>(form, "dgTemplateproduct");
                     Assert.Equal("Бумага, Мелованная, Белый", dg.Rows.Cast<DataGridViewRow>().Single().Cells[2].FormattedValue);
-                    Assert.Equal("Резка", Get<DataGridView>(form, "dgWork").Rows.Cast<DataGridViewRow>().Single().Cells[2].FormattedValue);
+                    Assert.Equal("Резка", Field<DataGridView>(form, "dgWork").Rows.Cast<DataGridViewRow>().Single().Cells[2].FormattedValue);
                 }
             }
         }
@@ -105,11 +101,11 @@ namespace AccountingMaterial.Tests
                     Enter(form, "cbxOrg", "SelectedValue", 1);
                     Enter(form, "cbxPodrazd", "SelectedValue", 1);
                     // only the set's department's templates are offered
-                    Assert.Equal(2, Get<BindingSource>(form, "tEMPLATEBindingSource").Count);
+                    Assert.Equal(2, Field<BindingSource>(form, "tEMPLATEBindingSource").Count);
                     AddLine(form, "bnTemplateper", "dgTemplateper", 1, 1, 1, 100, "А");
                     AddLine(form, "bnTemplateper", "dgTemplateper", 2, 1, 2, 50, "Б");
                     AddLine(form, "bnTemplateper", "dgTemplateper"); // no template chosen: not saved
-                    Get<Button>(form, "butOk").PerformClick();
+                    Field<Button>(form, "butOk").PerformClick();
                 }
                 Assert.Equal(0, boxes);
                 long id = (long)TestDatabase.Execute("SELECT ORDERPER_ID FROM ORDERPER WHERE TITLE = 'Набор' AND ORG_ID = 1 AND PODRAZD_ID = 1");
@@ -119,8 +115,8 @@ namespace AccountingMaterial.Tests
                 using (EditOrderper form = new EditOrderper(id))
                 {
                     form.Show();
-                    Assert.Equal("Набор", Get<TextBox>(form, "tITLETextBox").Text);
-                    Assert.Equal(new[] { "Визитка", "Буклет" }, Get<DataGridView>(form, "dgTemplateper").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[4].FormattedValue));
+                    Assert.Equal("Набор", Field<TextBox>(form, "tITLETextBox").Text);
+                    Assert.Equal(new[] { "Визитка", "Буклет" }, Field<DataGridView>(form, "dgTemplateper").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[4].FormattedValue));
                 }
             }
         }
@@ -141,7 +137,7 @@ namespace AccountingMaterial.Tests
                     form.Show();
                     Enter(form, "txtComment", "Text", "Позвонить клиенту");
                     Enter(form, "chkMail", "Checked", true);
-                    Get<Button>(form, "butOk").PerformClick();
+                    Field<Button>(form, "butOk").PerformClick();
                     Assert.Equal(0, boxes);
                 }
                 string import = Convert.ToString(TestDatabase.Execute("SELECT IMPORT_ID FROM TASKS WHERE TASK_ID = @p0 AND IS_MAIL = 1", task));

@@ -12,6 +12,8 @@ using Xunit;
 
 namespace AccountingMaterial.Tests
 {
+    using static TestForms;
+
     [Collection("UI")]
     public class WorkPanelTests : IDisposable
     {
@@ -62,11 +64,6 @@ namespace AccountingMaterial.Tests
             return form;
         }
 
-        static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
         static void Tab(Form form, int index)
         {
             Find<TabControl>(form, "tabGeneral").SelectedIndex = index;
@@ -82,11 +79,6 @@ namespace AccountingMaterial.Tests
         static void Pick(Form form, string combo, object value)
         {
             Find<ComboBox>(form, combo).SelectedValue = value;
-        }
-
-        static object Field(object form, string name)
-        {
-            return form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         static void Raise(object control, string method, EventArgs e)
@@ -181,7 +173,7 @@ namespace AccountingMaterial.Tests
             }))
             {
                 Func<string, object> sql = q => TestDatabase.Execute(q);
-                Action<string, string> copy = (button, item) => { Click(form, button); ((ToolStripMenuItem)Field(form, item)).PerformClick(); };
+                Action<string, string> copy = (button, item) => { Click(form, button); Field<ToolStripMenuItem>(form, item).PerformClick(); };
                 Click(form, "butOrder");
                 copy("butCopyOrder", "копироватьНаДатуToolStripMenuItem");
                 Assert.Equal(Month.AddDays(3), Convert.ToDateTime(sql("SELECT DT FROM [ORDER] WHERE ORDER_ID = 2")));
@@ -230,8 +222,8 @@ namespace AccountingMaterial.Tests
             using (Answer())
             {
                 Tab(form, 1);
-                var chart = (System.Windows.Forms.DataVisualization.Charting.Chart)Field(form, "chart");
-                var chartCount = (System.Windows.Forms.DataVisualization.Charting.Chart)Field(form, "chartCount");
+                var chart = Field<System.Windows.Forms.DataVisualization.Charting.Chart>(form, "chart");
+                var chartCount = Field<System.Windows.Forms.DataVisualization.Charting.Chart>(form, "chartCount");
                 Assert.Equal(new[] { 150.0 }, chart.Series[0].Points.Select(p => p.YValues[0]));
                 Assert.Equal(new[] { 2.0 }, chartCount.Series[1].Points.Select(p => p.YValues[0]));
                 TreeView tree = Find<TreeView>(form, "tvChartMain");
@@ -254,7 +246,7 @@ namespace AccountingMaterial.Tests
                 Assert.StartsWith("Заказ на сумму: 10", Find<TextBox>(form, "txtInfo").Text);
 
                 Tab(form, 4);
-                Calendar calendar = (Calendar)Field(form, "dgTasks");
+                Calendar calendar = Field<Calendar>(form, "dgTasks");
                 Find<Control>(form, "monthView").GetType().GetProperty("SelectionStart").SetValue(Find<Control>(form, "monthView"), day);
                 Assert.Single(calendar.Items);
                 Func<int, int, MouseEventArgs> at = (d, hour) => new MouseEventArgs(MouseButtons.Left, 1,
@@ -295,7 +287,7 @@ namespace AccountingMaterial.Tests
                 string[] items = menu.Dequeue();
                 f.BeginInvoke((Action)(() =>
                 {
-                    foreach (string item in items) ((ToolStripMenuItem)Field(f, item)).PerformClick();
+                    foreach (string item in items) Field<ToolStripMenuItem>(f, item).PerformClick();
                     if (items.Length == 0) f.DialogResult = DialogResult.Cancel;
                 }));
             }))

@@ -201,6 +201,34 @@ namespace AccountingMaterial.Tests
         }
 
         [Fact]
+        public void LineBeingTypedWithoutAMaterialIsDroppedAndTheDocumentSaves()
+        {
+            foreach (bool receipt in new[] { false, true })
+            {
+                Lists();
+                int boxes = 0;
+                using (Form form = receipt ? (Form)new WorkPrihod(Beg, End, Day, null, 1) : new WorkKontract(Beg, End, Day, null, 1))
+                using (Open(form, n => boxes = n))
+                {
+                    Pick(form, "cbxOrg", 1);
+                    Pick(form, "cbxPostavshik", 1);
+                    DataGridView grid = receipt ? ((WorkPrihod)form).dgPrihod : ((WorkKontract)form).dgKontract;
+                    Line(form, grid, receipt ? "pRIHODPRODUCTBindingSource" : "kONTRACTPRODUCTBindingSource", receipt ? "dgPrihod_CellValidated" : "dgKontrakt_CellValidated", 1, 3);
+                    grid.AllowUserToAddRows = true;
+                    grid.Focus();
+                    grid.CurrentCell = grid[3, grid.NewRowIndex];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = "7";
+                    Save(form);
+                }
+                Assert.Equal(0, boxes);
+                string table = receipt ? "PRIHOD" : "KONTRACT";
+                object id = TestDatabase.Execute("SELECT MAX(" + table + "_ID) FROM " + table);
+                Assert.Equal("30 1:3:10:30", TestDatabase.Execute("SELECT printf('%g', SUMMA) FROM " + table + " WHERE " + table + "_ID = @p0", id) + " " + Lines(table + "PRODUCT", table + "_ID", id));
+            }
+        }
+
+        [Fact]
         public void ContractLinesLockOnceAReceiptUsesTheContract()
         {
             Lists();

@@ -74,11 +74,14 @@ namespace AccountingMaterial
         {
             try
             {
-                // Rows without a material are deleted first, so they are neither totalled nor
-                // saved.
+                // Rows without a material, the line being typed included once committed here, are
+                // deleted first, so they are neither totalled nor saved. The grid leaves its lines
+                // first: Mono's grid moves off a removed current line into its new row, adding one.
+                this.Validate();
+                kONTRACTPRODUCTBindingSource.EndEdit();
+                dgKontract.CurrentCell = null;
                 CheckChanges();
                 GetAllSumma();
-                this.Validate();
                 kONTRACTBindingSource.EndEdit();
                 kONTRACTPRODUCTBindingSource.EndEdit();
                 // This must run after EndEdit, because GetChanges only sees committed edits.

@@ -90,12 +90,16 @@ namespace AccountingMaterial
         {
             try
             {
-                // Material-less lines are deleted first so they neither count in the total nor
-                // reach UpdateAll. SetChanges runs after EndEdit so GetChanges sees committed
-                // edits, and its stamps need the second EndEdit.
+                // Material-less lines, the line being typed included once committed, are deleted
+                // first so they neither count in the total nor reach UpdateAll; the grid leaves its
+                // lines before, as Mono's grid moves off a removed current line into its new row and
+                // adds one. SetChanges runs after EndEdit so GetChanges sees committed edits, and
+                // its stamps need the second EndEdit.
+                this.Validate();
+                this.pRIHODPRODUCTBindingSource.EndEdit();
+                dgPrihod.CurrentCell = null;
                 CheckChanges();
                 GetAllSumma();
-                this.Validate();
                 this.pRIHODBindingSource.EndEdit();
                 this.pRIHODPRODUCTBindingSource.EndEdit();
                 SetChanges();

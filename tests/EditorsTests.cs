@@ -10,7 +10,8 @@ namespace AccountingMaterial.Tests
     [Collection("UI")]
     public class EditorsTests
     {
-        /// <summary>Shows the dialog modally and works it from a timer, one step per tick; message boxes are closed.</summary>
+        /// <summary>Shows the dialog modally and works it from a timer, one step per tick; message boxes are closed, and a dialog
+        /// still open after the steps is disposed (Mono refuses to close one whose field cannot write its value).</summary>
         static DialogResult Run(Form dialog, params Action[] steps)
         {
             int next = 0, idle = 0;
@@ -21,7 +22,7 @@ namespace AccountingMaterial.Tests
                     Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().DeclaringType == typeof(MessageBox));
                     if (box != null) box.Close();
                     else if (next < steps.Length) { Action step = steps[next++]; dialog.BeginInvoke(step); }
-                    else if (++idle > 40) dialog.Close();
+                    else if (++idle > 40) dialog.Dispose();
                 };
                 timer.Start();
                 return dialog.ShowDialog();
@@ -104,6 +105,22 @@ namespace AccountingMaterial.Tests
                     () => { foreach (ComboBox c in new[] { f.cbxProduct, f.cbxMaterial, f.cbxColor, f.UnitComboBox }) { c.Focus(); c.SelectedIndex = 0; } },
                     () => Click(f, "butOk")));
             Assert.Equal("1 1 1 1 0", TestDatabase.Execute("SELECT PRODUCT_ID || ' ' || MATERIAL_ID || ' ' || COLOR_ID || ' ' || EDIZM_ID || ' ' || OTHOD FROM SVOISTVAPRODUCT"));
+        }
+
+        [Fact]
+        public void PropertyRefusedForMissingFieldsIsFilledInAndSaved()
+        {
+            Lookups();
+            TestDatabase.Execute("INSERT INTO SVOISTVAPRODUCT (PRODUCT_ID, MATERIAL_ID, COLOR_ID, EDIZM_ID, CEN, OTHOD) VALUES (1, 1, 1, 1, 5, 0)");
+            using (EditSvtProd f = new EditSvtProd(null))
+                Assert.Equal(DialogResult.OK, Run(f,
+                    () => { f.cbxProduct.Focus(); f.cbxProduct.SelectedIndex = 0; },
+                    () => Click(f, "butOk"),
+                    () => { foreach (ComboBox c in new[] { f.cbxMaterial, f.cbxColor, f.UnitComboBox }) { c.Focus(); c.SelectedIndex = 0; } },
+                    () => { Find<NumericUpDown>(f, "cENNumericUpDown").Focus(); Find<NumericUpDown>(f, "cENNumericUpDown").Value = 12.5m; },
+                    () => { Find<NumericUpDown>(f, "numOthod").Focus(); Find<NumericUpDown>(f, "numOthod").Value = 10; },
+                    () => Click(f, "butOk")));
+            Assert.Equal("2 12.5 10", TestDatabase.Execute("SELECT COUNT(*) || ' ' || MAX(CEN) || ' ' || MAX(OTHOD) FROM SVOISTVAPRODUCT"));
         }
 
         [Fact]

@@ -48,12 +48,18 @@ namespace AccountingMaterial
                 sVOISTVAPRODUCTBindingSource.EndEdit();
                 // The filter leaves only rows missing a material, material type, colour or unit,
                 // so a non-zero count blocks the save and the user sees just those rows to fill in
-                // or delete.
+                // or delete. Mono keeps the position the source had before the filter, so it is
+                // moved first to the first row, which the filtered list has as well when not empty.
+                sVOISTVAPRODUCTBindingSource.Position = 0;
                 sVOISTVAPRODUCTBindingSource.Filter = "PRODUCT_ID IS NULL OR MATERIAL_ID IS NULL OR COLOR_ID IS NULL OR EDIZM_ID IS NULL";
                 if (sVOISTVAPRODUCTBindingSource.Count != 0)
                 {
                     // None keeps the dialog open after a blocked save.
                     this.DialogResult = DialogResult.None;
+                    // The shown row is held in an edit, as .NET's bindings hold it, so it stays in
+                    // the filtered list until saved: Mono writes each field through, and a row
+                    // filled in would leave the list, taking later fields nowhere.
+                    ((DataRowView)sVOISTVAPRODUCTBindingSource.Current).BeginEdit();
                     MessageBox.Show("Материал, тип материала, цвет и единица измерения не могут быть пустыми, заполните для отобранных записей эти поля или удалите эти записи!", "Внимание!");
                 }
                 else

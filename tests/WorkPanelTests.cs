@@ -150,8 +150,9 @@ namespace AccountingMaterial.Tests
         }
 
         [Fact]
-        public void CopiesAnOrderToADateTemplatesAndASetToAnotherDepartment()
+        public void CopiesAnOrderToADateTemplatesAndASetToAnotherDepartmentButNotOntoItself()
         {
+            int to = 2;
             using (WorkPanel form = Open(Lists + @"INSERT INTO TYPE (TITLE) VALUES ('Тип'); INSERT INTO WORK (TITLE, CEN) VALUES ('Резка', 5);
                 INSERT INTO PRODUCT (TITLE) VALUES ('Лист'); INSERT INTO MATERIAL (TITLE) VALUES ('Бумага'); INSERT INTO COLOR (TITLE) VALUES ('Белый'); INSERT INTO EDIZM (TITLE) VALUES ('шт');
                 INSERT INTO SVOISTVAPRODUCT (PRODUCT_ID, MATERIAL_ID, COLOR_ID, EDIZM_ID, OTHOD) VALUES (1, 1, 1, 1, 10);
@@ -168,8 +169,8 @@ namespace AccountingMaterial.Tests
                 if (copy == null) { f.DialogResult = DialogResult.Cancel; return; }
                 copy.dtCopy.Value = Month.AddDays(3);
                 copy.cbxPodrazdS.SelectedValue = 1;
-                copy.cbxPodrazdNa.SelectedValue = 2;
-                copy.DialogResult = DialogResult.OK;
+                copy.cbxPodrazdNa.SelectedValue = to;
+                copy.DialogResult = Find<Button>(copy, "butOk").Enabled ? DialogResult.OK : DialogResult.Cancel;
             }))
             {
                 Func<string, object> sql = q => TestDatabase.Execute(q);
@@ -192,6 +193,12 @@ namespace AccountingMaterial.Tests
                 Click(form, "butOrderper");
                 copy("butCopy", "копироватьЗаказToolStripMenuItem");
                 Assert.Equal(4L, sql("SELECT tp.TEMPLATE_ID FROM TEMPLATEPER tp JOIN ORDERPER o ON o.ORDERPER_ID = tp.ORDERPER_ID WHERE o.PODRAZD_ID = 2"));
+                object copies = sql("SELECT (SELECT COUNT(*) FROM TEMPLATE) || ' ' || (SELECT COUNT(*) FROM ORDERPER)");
+                to = 1;
+                copy("butCopy", "копироватьЗаказToolStripMenuItem");
+                Click(form, "butTemplate");
+                copy("butCopy", "копироватьШаблоныToolStripMenuItem");
+                Assert.Equal(copies, sql("SELECT (SELECT COUNT(*) FROM TEMPLATE) || ' ' || (SELECT COUNT(*) FROM ORDERPER)"));
                 Assert.Empty(boxes);
             }
         }

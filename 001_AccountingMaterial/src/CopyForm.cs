@@ -26,11 +26,11 @@ namespace AccountingMaterial
         }
 
         /// <summary>
-        /// сохранение недоступно, пока не выбраны оба подразделения
+        /// сохранение недоступно, пока не выбраны два разных подразделения
         /// </summary>
         private void Podrazd_SelectedIndexChanged(object sender, EventArgs e)
         {
-            butOk.Enabled = mode != 2 || (cbxPodrazdS.SelectedIndex != -1 && cbxPodrazdNa.SelectedIndex != -1);
+            butOk.Enabled = mode != 2 || (cbxPodrazdS.SelectedIndex != -1 && cbxPodrazdNa.SelectedIndex != -1 && cbxPodrazdS.SelectedIndex != cbxPodrazdNa.SelectedIndex);
         }
     }
 }

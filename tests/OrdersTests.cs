@@ -205,6 +205,25 @@ namespace AccountingMaterial.Tests
         }
 
         [Fact]
+        public void SavingANewOrderWithoutLinesStampsOnlyTheOrderChanged()
+        {
+            Data();
+            TestDatabase.Execute("INSERT INTO [ORDER] (DT, DT_CLOSE, DT_CHANGE, ORG_ID, CLIENT_ID, PODRAZD_ID, COMMENT) VALUES (@p0, @p0, @p0, 1, 1, 1, 'x'); INSERT INTO [ORDER] (DT, DT_CLOSE, DT_CHANGE, ORG_ID, CLIENT_ID, PODRAZD_ID) VALUES (@p0, @p0, @p0, 1, 1, 1);"
+                + " INSERT INTO RASHOD (ORDER_ID, TYPE_ID, TEMPLATE_ID, NOMER) VALUES (1, 1, 1, 1); INSERT INTO RASHOD (ORDER_ID, TYPE_ID, TEMPLATE_ID, NOMER) VALUES (2, 1, 1, 1)", Jan10);
+            using (WorkOrder form = Open(null))
+            {
+                foreach (ComboBox combo in new[] { form.cbxOrg, form.cbxPodrazd, Field<ComboBox>(form, "cbxClient") })
+                    combo.SelectedIndex = 0;
+                BindingNavigator navigator = Field<BindingNavigator>(form, "oRDERBindingNavigator");
+                navigator.MovePreviousItem.PerformClick(); // order 2, which has lines, is changed
+                Field<TextBox>(form, "txtComment").Text = "y";
+                navigator.MoveLastItem.PerformClick();
+                Assert.False(Modal(() => Call(form, "butOk_Click"), box => { }));
+            }
+            Assert.Equal("1::x 2:1:y 3:1:", TestDatabase.Execute("SELECT GROUP_CONCAT(ORDER_ID || ':' || IFNULL(USER_ID, '') || ':' || IFNULL(COMMENT, ''), ' ') FROM (SELECT * FROM [ORDER] ORDER BY ORDER_ID)"));
+        }
+
+        [Fact]
         public void MaterialLinesWithoutAMaterialAreDroppedOnSave()
         {
             Data();

@@ -43,8 +43,8 @@ namespace AccountingMaterial
                 if (currencyManager != null && (child.DataMember != relation || !(child.List is DataView) || current.Row != row))
                 {
                     row = current.Row;
-                    // The position must hold in the old list and in the new one while they change.
-                    if (child.Count > 0) listPosition.SetValue(currencyManager.GetValue(child), row.GetChildRows(relation).Length > 0 ? 0 : -1);
+                    // The position must hold in the new list while it comes (an empty old list has no current item).
+                    listPosition.SetValue(currencyManager.GetValue(child), row.GetChildRows(relation).Length > 0 ? 0 : -1);
                     if (child.DataMember != relation) child.DataMember = relation;
                     else resetList.Invoke(child, null);
                 }

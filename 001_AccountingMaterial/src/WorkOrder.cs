@@ -53,6 +53,9 @@ namespace AccountingMaterial
                 // Orders and lines are loaded only within dtBeg..dtEnd, so the order to open must
                 // fall in that range to be found.
                 oRDERTableAdapter.FillByDate(materialDataSet.ORDER, new DateTime?(dtBeg), new DateTime?(dtEnd));
+                // Mono's bindings write the values they show back into the first order as it is
+                // loaded; it is loaded unchanged, so SetChanges does not stamp it.
+                materialDataSet.ORDER.AcceptChanges();
                 rASHODTableAdapter.FillByDate(materialDataSet.RASHOD, new DateTime?(dtBeg), new DateTime?(dtEnd));
                 rASHODPRODUCTTableAdapter.FillByDate(materialDataSet.RASHODPRODUCT, new DateTime?(dtBeg), new DateTime?(dtEnd));
                 rASHODWORKTableAdapter.FillByDate(materialDataSet.RASHODWORK, new DateTime?(dtBeg), new DateTime?(dtEnd));

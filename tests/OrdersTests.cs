@@ -107,6 +107,33 @@ namespace AccountingMaterial.Tests
         }
 
         [Fact]
+        public void AddingTemplatesWithoutAKindOfServiceWarnsAndStaysOpen()
+        {
+            Data();
+            using (WorkOrder form = Open(null))
+            {
+                foreach (ComboBox combo in new[] { form.cbxOrg, form.cbxPodrazd, Field<ComboBox>(form, "cbxClient") })
+                    combo.SelectedIndex = 0;
+                // The first tick answers the warning, the second finds the dialog still open and closes it.
+                int ticks = 0;
+                Timer timer = new Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    AddTemplates dialog = Application.OpenForms.OfType<AddTemplates>().SingleOrDefault();
+                    if (dialog == null) return;
+                    timer.Stop();
+                    if (ticks++ == 0) Assert.True(Modal(() => Field<Button>(dialog, "butOk").PerformClick(), box => { }));
+                    else dialog.Close();
+                    timer.Start();
+                };
+                timer.Start();
+                Call(form, "butAddWork_Click");
+                timer.Stop();
+                Assert.Equal(2, ticks);
+            }
+        }
+
+        [Fact]
         public void ChangingALinesQuantityAddsTheWaste()
         {
             Data();

@@ -92,6 +92,9 @@ namespace AccountingMaterial
                         materialDataSet.RASHODWORK.AddRASHODWORKRow(mrw);
                     }
                 }
+                // OK is set here, once the lines are added, not on the button: Mono closes the
+                // dialog as soon as the button sets it, before this handler runs.
+                this.DialogResult = DialogResult.OK;
             }
             catch (Exception ex)
             {

@@ -65,6 +65,7 @@ namespace AccountingMaterial.Tests
                     AddLine(form, "bnProduct", "dgTemplateproduct", 1, 10m);
                     AddLine(form, "bnWork", "dgWork", 1, 2m);
                     AddLine(form, "bnWork", "dgWork"); // no work chosen: not saved
+                    Assert.Equal(new[] { 1, 2 }, new[] { "dgTemplateproduct", "dgWork" }.Select(g => Field<DataGridView>(form, g).Rows.Count)); // only the lines
                     Field<Button>(form, "butOk").PerformClick();
                 }
                 Assert.Equal(0, boxes);

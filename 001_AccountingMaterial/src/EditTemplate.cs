@@ -50,6 +50,8 @@ namespace AccountingMaterial
             MonoComboCell.Use(dgWork);
             MonoBinding.FollowAddNew(tEMPLATEPRODUCTBindingSource);
             MonoBinding.FollowAddNew(tEMPLATEWORKBindingSource);
+            MonoBinding.Lines(dgTemplateproduct);
+            MonoBinding.Lines(dgWork);
             dgTemplateproduct.DataSource = tEMPLATEPRODUCTBindingSource;
             dgWork.DataSource = tEMPLATEWORKBindingSource;
         }

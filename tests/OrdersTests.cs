@@ -155,6 +155,32 @@ namespace AccountingMaterial.Tests
         }
 
         [Fact]
+        public void RescalingALinesMaterialsAsksOnceAndScalesEachMaterial()
+        {
+            Data();
+            TestDatabase.Execute("INSERT INTO TEMPLATEPRODUCT (TEMPLATE_ID, SVOISTVAPRODUCT_ID, KOL, KOLF) VALUES (1, 1, 4, 4.4)");
+            using (WorkOrder form = NewOrderWithTwoLines())
+            {
+                int asked = 0;
+                Modal(() => Call(form, "butEditWork_Click"), dialog =>
+                {
+                    Timer yes = new Timer { Interval = 50 };
+                    yes.Tick += (s, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f != dialog).ToArray()) { asked++; box.Controls.OfType<Button>().First().PerformClick(); } }; // Yes
+                    yes.Start();
+                    DataGridView grid = ((WorkEditTemplate)dialog).dgRashodproduct;
+                    grid.CurrentCell = grid.Rows[0].Cells[3];
+                    grid.BeginEdit(true);
+                    ((NumericUpDown)grid.EditingControl).Value = 20m;
+                    grid.CurrentCell = grid.Rows[1].Cells[2];
+                    yes.Stop();
+                    Field<Button>(dialog, "butOk").PerformClick();
+                });
+                Assert.Equal(1, asked);
+                Assert.Equal(new[] { 20m, 22m, 8m, 8.8m }, Field<MaterialDataSet>(form, "materialDataSet").RASHODPRODUCT.Take(2).SelectMany(r => new[] { r.KOL, r.KOLF }));
+            }
+        }
+
+        [Fact]
         public void AMaterialAndWorkChosenInTheLineEditorAreKept()
         {
             Data();

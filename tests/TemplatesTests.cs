@@ -86,6 +86,34 @@ namespace AccountingMaterial.Tests
         }
 
         [Fact]
+        public void RescalingTheTemplatesMaterialsAsksOnceAndScalesEachLine()
+        {
+            TestDatabase.Create();
+            TestDatabase.Execute(@"INSERT INTO PODRAZD (TITLE) VALUES ('Печать'); INSERT INTO PRODUCT (TITLE) VALUES ('Бумага'); INSERT INTO MATERIAL (TITLE) VALUES ('Мелованная');
+                INSERT INTO COLOR (TITLE) VALUES ('Белый'); INSERT INTO EDIZM (TITLE, OKR) VALUES ('лист', 0);
+                INSERT INTO SVOISTVAPRODUCT (PRODUCT_ID, MATERIAL_ID, COLOR_ID, EDIZM_ID, CEN, OTHOD) VALUES (1, 1, 1, 1, 2, 10); INSERT INTO TEMPLATE (TITLE, PODRAZD_ID) VALUES ('Визитка', 1);
+                INSERT INTO TEMPLATEPRODUCT (TEMPLATE_ID, SVOISTVAPRODUCT_ID, KOL, KOLF) VALUES (1, 1, 18, 19.8); INSERT INTO TEMPLATEPRODUCT (TEMPLATE_ID, SVOISTVAPRODUCT_ID, KOL, KOLF) VALUES (1, 1, 4, 4.4)");
+            int asked = 0;
+            Timer yes = new Timer { Interval = 50 };
+            yes.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) { asked++; f.Controls.OfType<Button>().First().PerformClick(); } }; // Yes
+            yes.Start();
+            using (EditTemplate form = new EditTemplate(1))
+            {
+                form.Show();
+                Application.DoEvents();
+                DataGridView dg = Field<DataGridView>(form, "dgTemplateproduct");
+                dg.Focus();
+                dg.CurrentCell = dg[3, 0];
+                dg.BeginEdit(true);
+                ((NumericUpDown)dg.EditingControl).Value = 36m;
+                dg.CurrentCell = dg[2, 1];
+                yes.Stop();
+                Assert.Equal(1, asked);
+                Assert.Equal(new[] { 36m, 39.6m, 8m, 8.8m }, Field<MaterialDataSet>(form, "materialDataSet").TEMPLATEPRODUCT.SelectMany(r => new[] { r.KOL, r.KOLF }));
+            }
+        }
+
+        [Fact]
         public void SetWithTwoTemplatesIsSavedAndReloaded()
         {
             TestDatabase.Create();

@@ -157,13 +157,13 @@ namespace AccountingMaterial
                             decimal Ratio = Convert.ToDecimal(e.FormattedValue) / Convert.ToDecimal(rowProduct["KOL"]);
                             for (int i = 0; i < tEMPLATEPRODUCTBindingSource.Count; i++)
                             {
-                                tEMPLATEPRODUCTBindingSource.Position = i;
-                                rowProduct = (DataRowView)tEMPLATEPRODUCTBindingSource.Current;
+                                // Строки берутся без смены текущей: сетка Mono перешла бы за ней, не закончив правку ячейки
+                                rowProduct = (DataRowView)tEMPLATEPRODUCTBindingSource[i];
                                 if (!Convert.IsDBNull(rowProduct["KOL"]) && !Convert.IsDBNull(rowProduct["SVOISTVAPRODUCT_ID"]))
                                 {
                                     rowProduct["KOL"] = decimal.Round(Convert.ToDecimal(rowProduct["KOL"]) * Ratio, 2);
                                     rowProduct["KOLF"] = decimal.Round(Convert.ToDecimal(rowProduct["KOLF"]) * Ratio, 2);
-                                    tEMPLATEPRODUCTBindingSource.EndEdit();
+                                    rowProduct.EndEdit();
                                 }
                             }
                         }

@@ -96,17 +96,16 @@ namespace AccountingMaterial
                             decimal Ratio = Convert.ToDecimal(e.FormattedValue) / Convert.ToDecimal(rowProduct["KOL"]);
                             for (int i = 0; i < rASHODPRODUCTBindingSource.Count; i++)
                             {
-                                // Moving Position makes each row current in turn, so the current
-                                // row is left at the last one.
-                                rASHODPRODUCTBindingSource.Position = i;
-                                rowProduct = (DataRowView)rASHODPRODUCTBindingSource.Current;
+                                // Each row is taken without making it current: Mono's grid would follow
+                                // the position before the edited cell is written.
+                                rowProduct = (DataRowView)rASHODPRODUCTBindingSource[i];
                                 if (!Convert.IsDBNull(rowProduct["KOL"]) && !Convert.IsDBNull(rowProduct["SVOISTVAPRODUCT_ID"]))
                                 {
                                     //Перерасчет количества
                                     rowProduct["KOL"] = decimal.Round( Convert.ToDecimal(rowProduct["KOL"]) * Ratio, 2);
                                     rowProduct["KOLF"] = decimal.Round(Convert.ToDecimal(rowProduct["KOLF"]) * Ratio, 2);
                                     
-                                    rASHODPRODUCTBindingSource.EndEdit();
+                                    rowProduct.EndEdit();
                                 }
                             }
                         }

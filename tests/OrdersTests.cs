@@ -107,6 +107,33 @@ namespace AccountingMaterial.Tests
         }
 
         [Fact]
+        public void AddingTemplatesWithoutAKindOfServiceWarnsAndStaysOpen()
+        {
+            Data();
+            using (WorkOrder form = Open(null))
+            {
+                foreach (ComboBox combo in new[] { form.cbxOrg, form.cbxPodrazd, Field<ComboBox>(form, "cbxClient") })
+                    combo.SelectedIndex = 0;
+                // The first tick answers the warning, the second finds the dialog still open and closes it.
+                int ticks = 0;
+                Timer timer = new Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    AddTemplates dialog = Application.OpenForms.OfType<AddTemplates>().SingleOrDefault();
+                    if (dialog == null) return;
+                    timer.Stop();
+                    if (ticks++ == 0) Assert.True(Modal(() => Field<Button>(dialog, "butOk").PerformClick(), box => { }));
+                    else dialog.Close();
+                    timer.Start();
+                };
+                timer.Start();
+                Call(form, "butAddWork_Click");
+                timer.Stop();
+                Assert.Equal(2, ticks);
+            }
+        }
+
+        [Fact]
         public void ChangingALinesQuantityAddsTheWaste()
         {
             Data();
@@ -124,6 +151,32 @@ namespace AccountingMaterial.Tests
                     Field<Button>(dialog, "butOk").PerformClick();
                 });
                 Assert.Equal(33m, ds.RASHODPRODUCT.Select("KOL = 30")[0]["KOLF"]);
+            }
+        }
+
+        [Fact]
+        public void RescalingALinesMaterialsAsksOnceAndScalesEachMaterial()
+        {
+            Data();
+            TestDatabase.Execute("INSERT INTO TEMPLATEPRODUCT (TEMPLATE_ID, SVOISTVAPRODUCT_ID, KOL, KOLF) VALUES (1, 1, 4, 4.4)");
+            using (WorkOrder form = NewOrderWithTwoLines())
+            {
+                int asked = 0;
+                Modal(() => Call(form, "butEditWork_Click"), dialog =>
+                {
+                    Timer yes = new Timer { Interval = 50 };
+                    yes.Tick += (s, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f != dialog).ToArray()) { asked++; box.Controls.OfType<Button>().First().PerformClick(); } }; // Yes
+                    yes.Start();
+                    DataGridView grid = ((WorkEditTemplate)dialog).dgRashodproduct;
+                    grid.CurrentCell = grid.Rows[0].Cells[3];
+                    grid.BeginEdit(true);
+                    ((NumericUpDown)grid.EditingControl).Value = 20m;
+                    grid.CurrentCell = grid.Rows[1].Cells[2];
+                    yes.Stop();
+                    Field<Button>(dialog, "butOk").PerformClick();
+                });
+                Assert.Equal(1, asked);
+                Assert.Equal(new[] { 20m, 22m, 8m, 8.8m }, Field<MaterialDataSet>(form, "materialDataSet").RASHODPRODUCT.Take(2).SelectMany(r => new[] { r.KOL, r.KOLF }));
             }
         }
 
@@ -202,6 +255,25 @@ namespace AccountingMaterial.Tests
                 Call(form, "butUp_Click");
                 Assert.Equal("1:2 1:1 2:3 ", shown());
             }
+        }
+
+        [Fact]
+        public void SavingANewOrderWithoutLinesStampsOnlyTheOrderChanged()
+        {
+            Data();
+            TestDatabase.Execute("INSERT INTO [ORDER] (DT, DT_CLOSE, DT_CHANGE, ORG_ID, CLIENT_ID, PODRAZD_ID, COMMENT) VALUES (@p0, @p0, @p0, 1, 1, 1, 'x'); INSERT INTO [ORDER] (DT, DT_CLOSE, DT_CHANGE, ORG_ID, CLIENT_ID, PODRAZD_ID) VALUES (@p0, @p0, @p0, 1, 1, 1);"
+                + " INSERT INTO RASHOD (ORDER_ID, TYPE_ID, TEMPLATE_ID, NOMER) VALUES (1, 1, 1, 1); INSERT INTO RASHOD (ORDER_ID, TYPE_ID, TEMPLATE_ID, NOMER) VALUES (2, 1, 1, 1)", Jan10);
+            using (WorkOrder form = Open(null))
+            {
+                foreach (ComboBox combo in new[] { form.cbxOrg, form.cbxPodrazd, Field<ComboBox>(form, "cbxClient") })
+                    combo.SelectedIndex = 0;
+                BindingNavigator navigator = Field<BindingNavigator>(form, "oRDERBindingNavigator");
+                navigator.MovePreviousItem.PerformClick(); // order 2, which has lines, is changed
+                Field<TextBox>(form, "txtComment").Text = "y";
+                navigator.MoveLastItem.PerformClick();
+                Assert.False(Modal(() => Call(form, "butOk_Click"), box => { }));
+            }
+            Assert.Equal("1::x 2:1:y 3:1:", TestDatabase.Execute("SELECT GROUP_CONCAT(ORDER_ID || ':' || IFNULL(USER_ID, '') || ':' || IFNULL(COMMENT, ''), ' ') FROM (SELECT * FROM [ORDER] ORDER BY ORDER_ID)"));
         }
 
         [Fact]

@@ -126,7 +126,7 @@ namespace AccountingMaterial.Tests
                 {
                     Pick(form, filter.Item1, filter.Item2);
                     Assert.Equal(1, Click(form, "butPrihod", "dgWork"));
-                    Find<Button>(form, "butRefresh").PerformClick();
+                    Assert.Equal(2, Click(form, "butRefresh", "dgWork"));
                 }
                 Assert.Equal(1, Click(form, "butKontract", "dgWork"));
                 Assert.Equal(1, Click(form, "butInv", "dgWork"));

@@ -458,6 +458,9 @@ namespace AccountingMaterial {
                 cbxType.SelectedIndex = -1;
                 cbxPostavshik.SelectedIndex = -1;
                 cbxKontract.SelectedIndex = -1;
+                // Under Mono each refill has already selected a combo's first row and redrawn the tab
+                // filtered by it, and the resets above redraw nothing: the tab is redrawn unfiltered here.
+                Filter_IndexChanged(sender, e);
                 // All three search boxes are emptied. The reference lists are then unfiltered, and
                 // the templates and memos grid matches on '%%'.
                 txtSearchSpr.Text = "";

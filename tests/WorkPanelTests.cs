@@ -236,19 +236,20 @@ namespace AccountingMaterial.Tests
         [Fact]
         public void TasksAreSentFromAnOrderCreatedMovedAndDeletedOnTheCalendar()
         {
-            DateTime day = DateTime.Today.AddDays(1);
-            using (WorkPanel form = Open(Lists + "INSERT INTO [ORDER] (DT, ORG_ID, CLIENT_ID, PODRAZD_ID, DT_CLOSE, SUMMA) VALUES (@p0, 1, 1, 1, @p1, 10)", Month, day.AddHours(15)))
+            DateTime day = DateTime.Today.AddDays(-1);
+            using (WorkPanel form = Open(Lists + @"INSERT INTO [ORDER] (DT, ORG_ID, CLIENT_ID, PODRAZD_ID, DT_CLOSE, SUMMA) VALUES (@p0, 1, 1, 1, @p1, 10);
+                INSERT INTO TASKS (DATE_BEG, DATE_END, COMMENT, USER_ID) VALUES (@p2, @p2, 'Прошедшая', 1)", Month, day.AddDays(2).AddHours(15), day.AddHours(12)))
             using (Answer())
             {
                 Click(form, "butOrder");
                 Click(form, "sendCalendar");
-                Assert.Equal(day.AddHours(15), Convert.ToDateTime(TestDatabase.Execute("SELECT DATE_BEG FROM TASKS")));
+                Assert.Equal(day.AddDays(2).AddHours(15), Convert.ToDateTime(TestDatabase.Execute("SELECT DATE_BEG FROM TASKS WHERE TASK_ID = 2")));
                 Assert.StartsWith("Заказ на сумму: 10", Find<TextBox>(form, "txtInfo").Text);
 
                 Tab(form, 4);
                 Calendar calendar = Field<Calendar>(form, "dgTasks");
                 Find<Control>(form, "monthView").GetType().GetProperty("SelectionStart").SetValue(Find<Control>(form, "monthView"), day);
-                Assert.Single(calendar.Items);
+                Assert.Equal(2, calendar.Items.Count);
                 Func<int, int, MouseEventArgs> at = (d, hour) => new MouseEventArgs(MouseButtons.Left, 1,
                     45 + d * (calendar.Width - 40) / 3, 20 + (int)((hour + 0.5) * (calendar.Height - 20) / 24), 0);
                 Raise(calendar, "OnMouseDown", at(0, 9));
@@ -258,7 +259,7 @@ namespace AccountingMaterial.Tests
                 editor.Text = "Позвонить";
                 Raise(editor, "OnKeyDown", new KeyEventArgs(Keys.Enter));
                 Assert.Equal(day.AddHours(9), Convert.ToDateTime(TestDatabase.Execute("SELECT DATE_BEG FROM TASKS WHERE COMMENT = 'Позвонить'")));
-                Assert.Equal("Позвонить", Find<TextBox>(form, "txtInfo").Text);
+                Assert.StartsWith("Заказ на сумму: 10", Find<TextBox>(form, "txtInfo").Text);
 
                 Raise(calendar, "OnMouseDown", at(0, 9));
                 Raise(calendar, "OnMouseUp", at(1, 11));
@@ -266,7 +267,7 @@ namespace AccountingMaterial.Tests
 
                 Raise(calendar, "OnMouseDown", at(1, 11));
                 Raise(calendar, "OnKeyDown", new KeyEventArgs(Keys.Delete));
-                Assert.Equal(0L, TestDatabase.Execute("SELECT COUNT(*) FROM TASKS WHERE COMMENT = 'Позвонить'"));
+                Assert.Equal("Проше Заказ", TestDatabase.Execute("SELECT group_concat(substr(COMMENT, 1, 5), ' ') FROM TASKS WHERE DATE_BEG IN (@p0, @p1)", day.AddHours(12), day.AddDays(2).AddHours(15)));
                 Assert.Equal(new[] { "Вы уверены что хотите удалить выделенную запись?" }, boxes);
             }
         }

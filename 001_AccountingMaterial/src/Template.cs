@@ -375,6 +375,8 @@ namespace AccountingMaterial
                 dtBeg.Value = Convert.ToDateTime(curRow["DATE_BEG"]);
                 info.Text = Convert.ToString(curRow["COMMENT"]);
             }
+            // the filter only finds the nearest task: the calendar reads and changes every task of the source
+            tasks.RemoveFilter();
         }
 
         public bool ImportTask(DataRow rowtask, DataRowView rowuser)

@@ -71,7 +71,8 @@ namespace AccountingMaterial.Tests
             Settings.Default.user = 0;
             int boxes = 0;
             using (FormStart form = new FormStart())
-            using (Answer(f => { boxes++; f.Close(); }))
+            // posted: the main window opened on login asks "Сменить пользователя?", which the next tick answers
+            using (Answer(f => { boxes++; f.BeginInvoke((Action)(() => f.DialogResult = DialogResult.OK)); }))
             {
                 form.Show();
                 ((ComboBox)Find<Control>(form, "cbxUser")).SelectedValue = (int)id;

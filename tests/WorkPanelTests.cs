@@ -19,6 +19,7 @@ namespace AccountingMaterial.Tests
     {
         static readonly DateTime Month = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
         readonly List<string> boxes = new List<string>();
+        readonly HashSet<string> cancelled = new HashSet<string>();
         readonly CultureInfo culture = Thread.CurrentThread.CurrentCulture;
 
         public void Dispose()
@@ -34,7 +35,7 @@ namespace AccountingMaterial.Tests
             TestDatabase.Execute("INSERT INTO USERS (TITLE, LOGIN, PASSWORD) VALUES ('Первый', 'first', '1'); INSERT INTO USERS (TITLE) VALUES ('Второй')");
         }
 
-        /// <summary>Answers every modal window while the timer runs: message boxes with OK (their text is kept), others by the given action.</summary>
+        /// <summary>Answers every modal window while the timer runs: message boxes with OK, or once with Cancel when their text is in cancelled (their text is kept), others by the given action.</summary>
         Timer Answer(Action<Form> dialog = null)
         {
             Timer timer = new Timer { Interval = 100 };
@@ -45,7 +46,7 @@ namespace AccountingMaterial.Tests
                     FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     if (text == null && dialog != null) { dialog(f); continue; }
                     boxes.Add(text == null ? f.Text : (string)text.GetValue(f));
-                    f.DialogResult = DialogResult.OK;
+                    f.DialogResult = cancelled.Remove(boxes.Last()) ? DialogResult.Cancel : DialogResult.OK;
                 }
             };
             timer.Start();
@@ -276,8 +277,11 @@ namespace AccountingMaterial.Tests
         public void TheMenuShowsAboutChangesUserUpdatesTheProgramAndQuits()
         {
             Database();
-            var menu = new Queue<string[]>(new[] { new[] { "оПрограммеToolStripMenuItem", "сменитьПользователяToolStripMenuItem" },
-                new[] { "обновлениеПрограммыToolStripMenuItem" }, new string[0] });
+            // null is the window's close box; each prompt is cancelled once, which keeps the window
+            var menu = new Queue<string[]>(new[] { new[] { "оПрограммеToolStripMenuItem", "сменитьПользователяToolStripMenuItem", "обновлениеПрограммыToolStripMenuItem", null, "сменитьПользователяToolStripMenuItem" },
+                new[] { "обновлениеПрограммыToolStripMenuItem" }, new string[] { null } });
+            string[] prompts = { "Сменить пользователя?", "Обновить программу с сервера?", "Выйти из программы?" };
+            cancelled.UnionWith(prompts);
             var panels = new HashSet<Form>();
             int about = 0;
             using (FormStart start = new FormStart())
@@ -288,8 +292,7 @@ namespace AccountingMaterial.Tests
                 string[] items = menu.Dequeue();
                 f.BeginInvoke((Action)(() =>
                 {
-                    foreach (string item in items) Field<ToolStripMenuItem>(f, item).PerformClick();
-                    if (items.Length == 0) f.DialogResult = DialogResult.Cancel;
+                    foreach (string item in items) if (item == null) f.Close(); else Field<ToolStripMenuItem>(f, item).PerformClick();
                 }));
             }))
             {
@@ -303,7 +306,7 @@ namespace AccountingMaterial.Tests
                 Find<Button>(start, "butEnter").PerformClick();
                 Assert.Equal(3, panels.Count);
                 Assert.True(start.IsDisposed);
-                Assert.Equal(new[] { "Сменить пользователя?", "Обновить программу с сервера?", "Выйти из программы?" }, boxes);
+                Assert.Equal(prompts.Concat(prompts), boxes);
             }
         }
     }

@@ -680,13 +680,14 @@ namespace AccountingMaterial
         }
 
         /// <summary>
-        /// The DialogResult set before Close tells this handler why the form is closing. OK means
+        /// The DialogResult set on the form tells this handler why the form is closing. OK means
         /// change user, Retry means update from the server, and Cancel means quit. Closing through
-        /// the window's close box sets Cancel, so it also gets the quit prompt.
+        /// the window's close box counts as Cancel (Mono leaves None there), so it also gets the
+        /// quit prompt.
         /// </summary>
         private void WorkPanel_FormClosing(object sender, FormClosingEventArgs e)
         {
-            switch (DialogResult)
+            switch (DialogResult == DialogResult.None && e.CloseReason == CloseReason.UserClosing ? DialogResult.Cancel : DialogResult)
             {
                 case DialogResult.OK:
                     // Answering Cancel keeps the form open by setting e.Cancel.
@@ -735,7 +736,6 @@ namespace AccountingMaterial
         private void обновлениеПрограммыToolStripMenuItem_Click(object sender, EventArgs e)
         {
             DialogResult = DialogResult.Retry;
-            Close();
         }
 
         /// <summary>
@@ -745,7 +745,6 @@ namespace AccountingMaterial
         private void сменитьПользователяToolStripMenuItem_Click(object sender, EventArgs e)
         {
             DialogResult = DialogResult.OK;
-            Close();
         }
 
         /// <summary>

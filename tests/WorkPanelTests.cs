@@ -19,6 +19,7 @@ namespace AccountingMaterial.Tests
     {
         static readonly DateTime Month = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
         readonly List<string> boxes = new List<string>();
+        readonly HashSet<string> cancelled = new HashSet<string>();
         readonly CultureInfo culture = Thread.CurrentThread.CurrentCulture;
 
         public void Dispose()
@@ -34,7 +35,7 @@ namespace AccountingMaterial.Tests
             TestDatabase.Execute("INSERT INTO USERS (TITLE, LOGIN, PASSWORD) VALUES ('Первый', 'first', '1'); INSERT INTO USERS (TITLE) VALUES ('Второй')");
         }
 
-        /// <summary>Answers every modal window while the timer runs: message boxes with OK (their text is kept), others by the given action.</summary>
+        /// <summary>Answers every modal window while the timer runs: message boxes with OK, or once with Cancel when their text is in cancelled (their text is kept), others by the given action.</summary>
         Timer Answer(Action<Form> dialog = null)
         {
             Timer timer = new Timer { Interval = 100 };
@@ -45,7 +46,7 @@ namespace AccountingMaterial.Tests
                     FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     if (text == null && dialog != null) { dialog(f); continue; }
                     boxes.Add(text == null ? f.Text : (string)text.GetValue(f));
-                    f.DialogResult = DialogResult.OK;
+                    f.DialogResult = cancelled.Remove(boxes.Last()) ? DialogResult.Cancel : DialogResult.OK;
                 }
             };
             timer.Start();
@@ -126,7 +127,7 @@ namespace AccountingMaterial.Tests
                 {
                     Pick(form, filter.Item1, filter.Item2);
                     Assert.Equal(1, Click(form, "butPrihod", "dgWork"));
-                    Find<Button>(form, "butRefresh").PerformClick();
+                    Assert.Equal(2, Click(form, "butRefresh", "dgWork"));
                 }
                 Assert.Equal(1, Click(form, "butKontract", "dgWork"));
                 Assert.Equal(1, Click(form, "butInv", "dgWork"));
@@ -243,19 +244,20 @@ namespace AccountingMaterial.Tests
         [Fact]
         public void TasksAreSentFromAnOrderCreatedMovedAndDeletedOnTheCalendar()
         {
-            DateTime day = DateTime.Today.AddDays(1);
-            using (WorkPanel form = Open(Lists + "INSERT INTO [ORDER] (DT, ORG_ID, CLIENT_ID, PODRAZD_ID, DT_CLOSE, SUMMA) VALUES (@p0, 1, 1, 1, @p1, 10)", Month, day.AddHours(15)))
+            DateTime day = DateTime.Today.AddDays(-1);
+            using (WorkPanel form = Open(Lists + @"INSERT INTO [ORDER] (DT, ORG_ID, CLIENT_ID, PODRAZD_ID, DT_CLOSE, SUMMA) VALUES (@p0, 1, 1, 1, @p1, 10);
+                INSERT INTO TASKS (DATE_BEG, DATE_END, COMMENT, USER_ID) VALUES (@p2, @p2, 'Прошедшая', 1)", Month, day.AddDays(2).AddHours(15), day.AddHours(12)))
             using (Answer())
             {
                 Click(form, "butOrder");
                 Click(form, "sendCalendar");
-                Assert.Equal(day.AddHours(15), Convert.ToDateTime(TestDatabase.Execute("SELECT DATE_BEG FROM TASKS")));
+                Assert.Equal(day.AddDays(2).AddHours(15), Convert.ToDateTime(TestDatabase.Execute("SELECT DATE_BEG FROM TASKS WHERE TASK_ID = 2")));
                 Assert.StartsWith("Заказ на сумму: 10", Find<TextBox>(form, "txtInfo").Text);
 
                 Tab(form, 4);
                 Calendar calendar = Field<Calendar>(form, "dgTasks");
                 Find<Control>(form, "monthView").GetType().GetProperty("SelectionStart").SetValue(Find<Control>(form, "monthView"), day);
-                Assert.Single(calendar.Items);
+                Assert.Equal(2, calendar.Items.Count);
                 Func<int, int, MouseEventArgs> at = (d, hour) => new MouseEventArgs(MouseButtons.Left, 1,
                     45 + d * (calendar.Width - 40) / 3, 20 + (int)((hour + 0.5) * (calendar.Height - 20) / 24), 0);
                 Raise(calendar, "OnMouseDown", at(0, 9));
@@ -265,7 +267,7 @@ namespace AccountingMaterial.Tests
                 editor.Text = "Позвонить";
                 Raise(editor, "OnKeyDown", new KeyEventArgs(Keys.Enter));
                 Assert.Equal(day.AddHours(9), Convert.ToDateTime(TestDatabase.Execute("SELECT DATE_BEG FROM TASKS WHERE COMMENT = 'Позвонить'")));
-                Assert.Equal("Позвонить", Find<TextBox>(form, "txtInfo").Text);
+                Assert.StartsWith("Заказ на сумму: 10", Find<TextBox>(form, "txtInfo").Text);
 
                 Raise(calendar, "OnMouseDown", at(0, 9));
                 Raise(calendar, "OnMouseUp", at(1, 11));
@@ -273,7 +275,7 @@ namespace AccountingMaterial.Tests
 
                 Raise(calendar, "OnMouseDown", at(1, 11));
                 Raise(calendar, "OnKeyDown", new KeyEventArgs(Keys.Delete));
-                Assert.Equal(0L, TestDatabase.Execute("SELECT COUNT(*) FROM TASKS WHERE COMMENT = 'Позвонить'"));
+                Assert.Equal("Проше Заказ", TestDatabase.Execute("SELECT group_concat(substr(COMMENT, 1, 5), ' ') FROM TASKS WHERE DATE_BEG IN (@p0, @p1)", day.AddHours(12), day.AddDays(2).AddHours(15)));
                 Assert.Equal(new[] { "Вы уверены что хотите удалить выделенную запись?" }, boxes);
             }
         }
@@ -282,8 +284,11 @@ namespace AccountingMaterial.Tests
         public void TheMenuShowsAboutChangesUserUpdatesTheProgramAndQuits()
         {
             Database();
-            var menu = new Queue<string[]>(new[] { new[] { "оПрограммеToolStripMenuItem", "сменитьПользователяToolStripMenuItem" },
-                new[] { "обновлениеПрограммыToolStripMenuItem" }, new string[0] });
+            // null is the window's close box; each prompt is cancelled once, which keeps the window
+            var menu = new Queue<string[]>(new[] { new[] { "оПрограммеToolStripMenuItem", "сменитьПользователяToolStripMenuItem", "обновлениеПрограммыToolStripMenuItem", null, "сменитьПользователяToolStripMenuItem" },
+                new[] { "обновлениеПрограммыToolStripMenuItem" }, new string[] { null } });
+            string[] prompts = { "Сменить пользователя?", "Обновить программу с сервера?", "Выйти из программы?" };
+            cancelled.UnionWith(prompts);
             var panels = new HashSet<Form>();
             int about = 0;
             using (FormStart start = new FormStart())
@@ -294,8 +299,7 @@ namespace AccountingMaterial.Tests
                 string[] items = menu.Dequeue();
                 f.BeginInvoke((Action)(() =>
                 {
-                    foreach (string item in items) Field<ToolStripMenuItem>(f, item).PerformClick();
-                    if (items.Length == 0) f.DialogResult = DialogResult.Cancel;
+                    foreach (string item in items) if (item == null) f.Close(); else Field<ToolStripMenuItem>(f, item).PerformClick();
                 }));
             }))
             {
@@ -309,7 +313,7 @@ namespace AccountingMaterial.Tests
                 Find<Button>(start, "butEnter").PerformClick();
                 Assert.Equal(3, panels.Count);
                 Assert.True(start.IsDisposed);
-                Assert.Equal(new[] { "Сменить пользователя?", "Обновить программу с сервера?", "Выйти из программы?" }, boxes);
+                Assert.Equal(prompts.Concat(prompts), boxes);
             }
         }
     }

@@ -181,6 +181,33 @@ namespace AccountingMaterial.Tests
         }
 
         [Fact]
+        public void TheLineEditorShowsTheLinesValuesAndKeepsATypedOneWhenTheFirstOrderHasNoLines()
+        {
+            Data();
+            TestDatabase.Execute("INSERT INTO [ORDER] (DT, DT_CLOSE, DT_CHANGE, ORG_ID, CLIENT_ID, PODRAZD_ID) VALUES (@p0, @p0, @p0, 1, 1, 1);"
+                + " INSERT INTO TEMPLATEPRODUCT (TEMPLATE_ID, SVOISTVAPRODUCT_ID, KOL, KOLF) VALUES (1, 1, 4, 4.4)", Jan10);
+            using (WorkOrder form = NewOrderWithTwoLines())
+            {
+                Modal(() => Call(form, "butEditWork_Click"), dialog =>
+                {
+                    Timer no = new Timer { Interval = 50 };
+                    no.Tick += (s, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f != dialog).ToArray()) box.DialogResult = DialogResult.No; };
+                    no.Start();
+                    DataGridView grid = ((WorkEditTemplate)dialog).dgRashodproduct;
+                    Assert.Equal(new object[] { 10m, 11m, 4m, 4.4m }, grid.Rows.Cast<DataGridViewRow>().SelectMany(r => new[] { r.Cells[3].Value, r.Cells[4].Value }));
+                    Assert.Equal(2m, ((WorkEditTemplate)dialog).dgWork[3, 0].Value);
+                    grid.CurrentCell = grid.Rows[1].Cells[3];
+                    grid.BeginEdit(true);
+                    ((NumericUpDown)grid.EditingControl).Value = 10m;
+                    grid.CurrentCell = grid.Rows[0].Cells[2];
+                    no.Stop();
+                    Field<Button>(dialog, "butOk").PerformClick();
+                });
+                Assert.Equal(new[] { 10m, 11m, 10m, 11m }, Field<MaterialDataSet>(form, "materialDataSet").RASHODPRODUCT.Take(2).SelectMany(r => new[] { r.KOL, r.KOLF }));
+            }
+        }
+
+        [Fact]
         public void AMaterialAndWorkChosenInTheLineEditorAreKept()
         {
             Data();

@@ -63,6 +63,9 @@ namespace AccountingMaterial.Tests
                     Enter(form, "tITLETextBox", "Text", "Визитка");
                     Enter(form, "cbxPodrazd", "SelectedValue", 1);
                     AddLine(form, "bnProduct", "dgTemplateproduct", 1, 10m);
+                    // Leaving the empty works grid for the materials grid does nothing.
+                    Field<DataGridView>(form, "dgWork").Focus();
+                    Field<DataGridView>(form, "dgTemplateproduct").Focus();
                     AddLine(form, "bnWork", "dgWork", 1, 2m);
                     AddLine(form, "bnWork", "dgWork"); // no work chosen: not saved
                     Assert.Equal(new[] { 1, 2 }, new[] { "dgTemplateproduct", "dgWork" }.Select(g => Field<DataGridView>(form, g).Rows.Count)); // only the lines
@@ -155,7 +158,9 @@ namespace AccountingMaterial.Tests
         {
             TestDatabase.Create();
             long user = (long)TestDatabase.Execute("INSERT INTO USERS (TITLE, LOGIN, EMAIL) VALUES ('Иванов', 'ivanov', 'ivanov@example.com'); SELECT last_insert_rowid()");
-            long task = (long)TestDatabase.Execute("INSERT INTO TASKS (DATE_BEG, DATE_END, COMMENT, USER_ID) VALUES (@p0, @p1, 'Звонок', @p2); SELECT last_insert_rowid()",
+            // The task opened is not the user's first; neither has a reminder set, as the calendar makes them.
+            long task = (long)TestDatabase.Execute("INSERT INTO TASKS (DATE_BEG, DATE_END, COMMENT, USER_ID) VALUES (@p0, @p0, 'Первая', @p2);"
+                + " INSERT INTO TASKS (DATE_BEG, DATE_END, COMMENT, USER_ID) VALUES (@p0, @p1, 'Звонок', @p2); SELECT last_insert_rowid()",
                 new DateTime(2030, 1, 5, 10, 0, 0), new DateTime(2030, 1, 5, 11, 0, 0), user);
             VendorService.Start();
             try

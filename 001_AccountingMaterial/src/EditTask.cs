@@ -25,11 +25,13 @@ namespace AccountingMaterial
             // Пользователь нужен для напоминания: его имя и почта уходят на сервер
             uSERSTableAdapter.Fill(materialDataSet.USERS);
             tASKSTableAdapter.FillUser(materialDataSet.TASKS, Convert.ToInt32(user));
-            tASKSBindingSource.Position = tASKSBindingSource.Find("TASK_ID", task);
-            // Задача, созданная в календаре, еще без напоминания
-            DataRowView row = (DataRowView)tASKSBindingSource.Current;
+            int index = tASKSBindingSource.Find("TASK_ID", task);
+            // Задача, созданная в календаре, еще без напоминания; пустые значения заменяются до перехода к ней,
+            // иначе Mono передает их полям напоминания и падает
+            DataRowView row = (DataRowView)tASKSBindingSource[index];
             if (Convert.IsDBNull(row["ALARM"])) row["ALARM"] = 0;
             if (Convert.IsDBNull(row["IS_MAIL"])) row["IS_MAIL"] = false;
+            tASKSBindingSource.Position = index;
             // Mono shows the row only when told again
             tASKSBindingSource.ResetBindings(false);
         }

@@ -138,7 +138,8 @@ namespace AccountingMaterial
             grid.CellValueChanged += (s, e) => touched = true;
             grid.Leave += (s, e) =>
             {
-                DataRowView line = manager == null ? null : manager.Current as DataRowView;
+                // An empty list has no current line (Mono's Current throws).
+                DataRowView line = manager == null || manager.Position < 0 ? null : manager.Current as DataRowView;
                 if (touched || line == null || !line.IsNew) return;
                 currentCell.SetValue(grid, null);
                 manager.CancelCurrentEdit();

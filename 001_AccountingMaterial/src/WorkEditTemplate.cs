@@ -27,6 +27,9 @@ namespace AccountingMaterial
         }
         private void WorkEditTemplate_Load(object sender, EventArgs e)
         {
+            // The grids write to the lines of the line shown (see MonoBinding).
+            MonoBinding.Lines(dgRashodproduct);
+            MonoBinding.Lines(dgWork);
             // The order is positioned first, because the rashod binding follows the selected order
             // and searches only its rows.
             if (order != null) { oRDERBindingSource.Position = oRDERBindingSource.Find("ORDER_ID", order); }

@@ -84,6 +84,7 @@ namespace AccountingMaterial
         /// current), then follows the list's position to a row it takes for the new row again and adds
         /// another line, and adds the line once more when the list reports it again as it is committed.
         /// Here the grid gets each line once and stays on the line added, with the blank row back under it.
+        /// Call it once the window is loading: before that Mono's grid binds again and would take each line twice.
         /// </summary>
         public static void Lines(DataGridView grid)
         {

@@ -1,7 +1,8 @@
 // Stand-in for the vendor's web service (licence activation, error reports, task reminders) that the
 // program's Services.ProgramWSClient talks to. A ServiceHost with BasicHttpBinding on the address set in
 // the program's App.config. It declares the same contract (names, namespace, actions) as the program.
-// activate always refuses; error keeps the report; import keeps the task under a new id; remove drops it.
+// activate always refuses; error keeps the report; import keeps the task under a new id, or in place of the
+// one it holds under the id given (a moved task keeps one reminder); remove drops it.
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
@@ -99,7 +100,7 @@ namespace Stubs
         {
             lock (Tasks)
             {
-                id = (++lastId).ToString();
+                if (string.IsNullOrEmpty(id) || !Tasks.ContainsKey(id)) id = (++lastId).ToString();
                 Tasks[id] = request;
             }
             Console.WriteLine("import {0}: {1} {2}", id, request.date_send, request.message);

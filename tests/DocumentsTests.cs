@@ -229,6 +229,27 @@ namespace AccountingMaterial.Tests
         }
 
         [Fact]
+        public void ContractLinesListCellOpenedAndLeftKeepsItsItem()
+        {
+            Lists();
+            int boxes = 0;
+            using (WorkKontract form = new WorkKontract(Beg, End, Day, 1, 1))
+            using (Open(form, n => boxes = n))
+            {
+                DataGridView grid = form.dgKontract;
+                grid.Focus();
+                // Line 1's item (White) is not the first of the list, which is sorted by name.
+                grid.CurrentCell = grid[2, 0];
+                grid.BeginEdit(true);
+                Assert.Equal(1, ((ComboBox)grid.EditingControl).SelectedValue);
+                grid.CurrentCell = grid[3, 0];
+                Save(form);
+            }
+            Assert.Equal(0, boxes);
+            Assert.Equal("1:10:5:50 2:4:2.5:10", Lines("KONTRACTPRODUCT", "KONTRACT_ID", 1));
+        }
+
+        [Fact]
         public void ContractLinesLockOnceAReceiptUsesTheContract()
         {
             Lists();
@@ -278,6 +299,26 @@ namespace AccountingMaterial.Tests
             }
             Assert.Equal(0, boxes);
             Assert.Equal("1:8:10:80 2:6:4:24", Lines("INVENTORYPRODUCT", "INVENTORY_ID", id));
+        }
+
+        [Fact]
+        public void StockTakeFirstInItsPeriodReopensWithItsNumberAndLines()
+        {
+            Lists();
+            // Organisation 2, not the first of the list, is the one counted.
+            long id = (long)TestDatabase.Execute("INSERT INTO INVENTORY (DT, NUMINV, ORG_ID, USER_ID, DT_CHANGE) VALUES ('2024-01-14 00:00:00', 'I1', 2, 1, '2024-01-14 00:00:00'); SELECT last_insert_rowid()");
+            TestDatabase.Execute("INSERT INTO INVENTORYPRODUCT (INVENTORY_ID, SVOISTVAPRODUCT_ID, KOL, CEN, SUMMA) VALUES (@p0, 1, 3, 10, 30); INSERT INTO INVENTORYPRODUCT (INVENTORY_ID, SVOISTVAPRODUCT_ID, KOL, CEN, SUMMA) VALUES (@p0, 2, 5, 4, 20)", id);
+            int boxes = 0;
+            using (WorkInventory form = new WorkInventory(Beg, End, Day, id, 1))
+            using (Open(form, n => boxes = n))
+            {
+                Assert.Equal("I1", Find<TextBox>(form, "nUMINVTextBox").Text);
+                Assert.Equal(2, Field<BindingSource>(form, "iNVENTORYPRODUCTBindingSource").Count);
+                Save(form);
+            }
+            Assert.Equal(0, boxes);
+            Assert.Equal("I1 2", TestDatabase.Execute("SELECT NUMINV || ' ' || ORG_ID FROM INVENTORY WHERE INVENTORY_ID = @p0", id));
+            Assert.Equal("1:3:10:30 2:5:4:20", Lines("INVENTORYPRODUCT", "INVENTORY_ID", id));
         }
     }
 }

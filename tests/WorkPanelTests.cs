@@ -241,6 +241,12 @@ namespace AccountingMaterial.Tests
             }
         }
 
+        /// <summary>A point in the calendar's cell of the given day of its view and hour.</summary>
+        static MouseEventArgs At(Calendar calendar, int day, int hour)
+        {
+            return new MouseEventArgs(MouseButtons.Left, 1, 45 + day * (calendar.Width - 40) / 3, 20 + (int)((hour + 0.5) * (calendar.Height - 20) / 24), 0);
+        }
+
         [Fact]
         public void TasksAreSentFromAnOrderCreatedMovedAndDeletedOnTheCalendar()
         {
@@ -258,8 +264,7 @@ namespace AccountingMaterial.Tests
                 Calendar calendar = Field<Calendar>(form, "dgTasks");
                 Find<Control>(form, "monthView").GetType().GetProperty("SelectionStart").SetValue(Find<Control>(form, "monthView"), day);
                 Assert.Equal(2, calendar.Items.Count);
-                Func<int, int, MouseEventArgs> at = (d, hour) => new MouseEventArgs(MouseButtons.Left, 1,
-                    45 + d * (calendar.Width - 40) / 3, 20 + (int)((hour + 0.5) * (calendar.Height - 20) / 24), 0);
+                Func<int, int, MouseEventArgs> at = (d, hour) => At(calendar, d, hour);
                 Raise(calendar, "OnMouseDown", at(0, 9));
                 Raise(calendar, "OnMouseUp", at(0, 9));
                 Raise(calendar, "OnMouseDoubleClick", at(0, 9));
@@ -278,6 +283,32 @@ namespace AccountingMaterial.Tests
                 Assert.Equal("Проше Заказ", TestDatabase.Execute("SELECT group_concat(substr(COMMENT, 1, 5), ' ') FROM TASKS WHERE DATE_BEG IN (@p0, @p1)", day.AddHours(12), day.AddDays(2).AddHours(15)));
                 Assert.Equal(new[] { "Вы уверены что хотите удалить выделенную запись?" }, boxes);
             }
+        }
+
+        [Fact]
+        public void MailTaskMovedTwiceKeepsOneReminderAtTheVendorAtItsNewTime()
+        {
+            DateTime day = DateTime.Today.AddDays(1);
+            Stubs.VendorService.Start();
+            try
+            {
+                using (WorkPanel form = Open("UPDATE USERS SET EMAIL = 'first@example.com'; INSERT INTO TASKS (DATE_BEG, DATE_END, COMMENT, USER_ID, ALARM, IS_MAIL) VALUES (@p0, @p0, 'Перенести', 1, 15, 1)", day.AddHours(9)))
+                using (Answer())
+                {
+                    Tab(form, 4);
+                    Calendar calendar = Field<Calendar>(form, "dgTasks");
+                    Find<Control>(form, "monthView").GetType().GetProperty("SelectionStart").SetValue(Find<Control>(form, "monthView"), day);
+                    Raise(calendar, "OnMouseDown", At(calendar, 0, 9));
+                    Raise(calendar, "OnMouseUp", At(calendar, 0, 11));
+                    Raise(calendar, "OnMouseDown", At(calendar, 0, 11));
+                    Raise(calendar, "OnMouseUp", At(calendar, 1, 14));
+                    Assert.Empty(boxes);
+                }
+                string import = Convert.ToString(TestDatabase.Execute("SELECT IMPORT_ID FROM TASKS WHERE COMMENT = 'Перенести'"));
+                Assert.Equal(new[] { day.AddDays(1).AddHours(14) }, Stubs.VendorService.Tasks.Values.Where(t => t.message == "Перенести").Select(t => t.date_send));
+                Assert.Equal("Перенести", Stubs.VendorService.Tasks[import].message);
+            }
+            finally { Stubs.VendorService.Stop(); }
         }
 
         [Fact]

@@ -63,6 +63,8 @@ namespace AccountingMaterial
                 if (invetory != null)
                 {
                     iNVENTORYBindingSource.Position = iNVENTORYBindingSource.Find("INVENTORY_ID", invetory);
+                    // Mono leaves the fields and lines empty when the found row is the first one.
+                    iNVENTORYBindingSource.ResetBindings(false);
                 }
                 else
                 {

@@ -264,21 +264,20 @@ namespace AccountingMaterial.Tests
                 Calendar calendar = Field<Calendar>(form, "dgTasks");
                 Find<Control>(form, "monthView").GetType().GetProperty("SelectionStart").SetValue(Find<Control>(form, "monthView"), day);
                 Assert.Equal(2, calendar.Items.Count);
-                Func<int, int, MouseEventArgs> at = (d, hour) => At(calendar, d, hour);
-                Raise(calendar, "OnMouseDown", at(0, 9));
-                Raise(calendar, "OnMouseUp", at(0, 9));
-                Raise(calendar, "OnMouseDoubleClick", at(0, 9));
+                Raise(calendar, "OnMouseDown", At(calendar, 0, 9));
+                Raise(calendar, "OnMouseUp", At(calendar, 0, 9));
+                Raise(calendar, "OnMouseDoubleClick", At(calendar, 0, 9));
                 TextBox editor = calendar.Controls.OfType<TextBox>().Single();
                 editor.Text = "Позвонить";
                 Raise(editor, "OnKeyDown", new KeyEventArgs(Keys.Enter));
                 Assert.Equal(day.AddHours(9), Convert.ToDateTime(TestDatabase.Execute("SELECT DATE_BEG FROM TASKS WHERE COMMENT = 'Позвонить'")));
                 Assert.StartsWith("Заказ на сумму: 10", Find<TextBox>(form, "txtInfo").Text);
 
-                Raise(calendar, "OnMouseDown", at(0, 9));
-                Raise(calendar, "OnMouseUp", at(1, 11));
+                Raise(calendar, "OnMouseDown", At(calendar, 0, 9));
+                Raise(calendar, "OnMouseUp", At(calendar, 1, 11));
                 Assert.Equal(day.AddDays(1).AddHours(11), Convert.ToDateTime(TestDatabase.Execute("SELECT DATE_BEG FROM TASKS WHERE COMMENT = 'Позвонить'")));
 
-                Raise(calendar, "OnMouseDown", at(1, 11));
+                Raise(calendar, "OnMouseDown", At(calendar, 1, 11));
                 Raise(calendar, "OnKeyDown", new KeyEventArgs(Keys.Delete));
                 Assert.Equal("Проше Заказ", TestDatabase.Execute("SELECT group_concat(substr(COMMENT, 1, 5), ' ') FROM TASKS WHERE DATE_BEG IN (@p0, @p1)", day.AddHours(12), day.AddDays(2).AddHours(15)));
                 Assert.Equal(new[] { "Вы уверены что хотите удалить выделенную запись?" }, boxes);

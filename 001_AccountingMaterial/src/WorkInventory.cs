@@ -63,8 +63,6 @@ namespace AccountingMaterial
                 if (invetory != null)
                 {
                     iNVENTORYBindingSource.Position = iNVENTORYBindingSource.Find("INVENTORY_ID", invetory);
-                    // Mono leaves the fields and lines empty when the found row is the first one.
-                    iNVENTORYBindingSource.ResetBindings(false);
                 }
                 else
                 {
@@ -72,10 +70,11 @@ namespace AccountingMaterial
                     // Making the new row current raises CurrentChanged, which fills its date,
                     // editor and change time.
                     iNVENTORYBindingSource.MoveLast();
-                    // Mono neither raises CurrentChanged nor shows the row when it is the first one.
+                    // Mono does not raise CurrentChanged when the row is the first one.
                     iNVENTORYBindingSource_CurrentChanged(sender, e);
-                    iNVENTORYBindingSource.ResetBindings(false);
                 }
+                // Nor does it show the fields and lines of the row made current when that is the first one.
+                iNVENTORYBindingSource.ResetBindings(false);
                 // Lines come last: this Fill clears those that oRG_IDComboBox_SelectedIndexChanged loaded
                 // while Mono bound the fields, passing the combo through the first organisation.
                 iNVENTORYPRODUCTTableAdapter.FillByDate(materialDataSet.INVENTORYPRODUCT, dtBeg, dtEnd);

@@ -302,7 +302,7 @@ namespace AccountingMaterial.Tests
         }
 
         [Fact]
-        public void StockTakeFirstInItsPeriodReopensWithItsNumberAndLines()
+        public void StockTakeFirstInItsPeriodReopensWithItsNumberAndLinesAndKeepsACountTypedOnItsFirstLine()
         {
             Lists();
             // Organisation 2, not the first of the list, is the one counted.
@@ -314,11 +314,18 @@ namespace AccountingMaterial.Tests
             {
                 Assert.Equal("I1", Find<TextBox>(form, "nUMINVTextBox").Text);
                 Assert.Equal(2, Field<BindingSource>(form, "iNVENTORYPRODUCTBindingSource").Count);
+                // A count typed on the first line, through the grid's cell.
+                DataGridView grid = form.dgInventory;
+                grid.Focus();
+                grid.CurrentCell = grid[3, 0];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "4";
+                grid.CurrentCell = grid[3, 1];
                 Save(form);
             }
             Assert.Equal(0, boxes);
             Assert.Equal("I1 2", TestDatabase.Execute("SELECT NUMINV || ' ' || ORG_ID FROM INVENTORY WHERE INVENTORY_ID = @p0", id));
-            Assert.Equal("1:3:10:30 2:5:4:20", Lines("INVENTORYPRODUCT", "INVENTORY_ID", id));
+            Assert.Equal("1:4:10:40 2:5:4:20", Lines("INVENTORYPRODUCT", "INVENTORY_ID", id));
         }
     }
 }

@@ -51,16 +51,25 @@ namespace AccountingMaterial
                 DataView view = child.List as DataView;
                 if (sort != null && view != null && view.Sort != sort) view.Sort = sort;
             };
-            // Mono renews the child's list whenever the parent's current row changes in any
-            // way, even while a grid on the child is moving between cells; here only when it is
-            // another row.
-            if (currencyManager != null)
-                parent.CurrencyManager.CurrentItemChanged -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), child, "OnParentCurrencyManagerChanged");
+            // Here the child's list is renewed only when the parent's current row is another row.
+            Detach(child);
             parent.CurrentChanged += relate;
             parent.ListChanged += (s, e) => relate(s, e);
             child.ListChanged += (s, e) => { if (e.ListChangedType == ListChangedType.Reset) relate(s, e); };
             relate(parent, EventArgs.Empty);
             FollowAddNew(child);
+        }
+
+        /// <summary>
+        /// Keeps source, whose data source is another binding source, from renewing its list whenever that
+        /// source's current row changes in any way, as Mono does even while a grid on source is writing that
+        /// very row (the first line of a list bound through a relation source), and so without end.
+        /// The parent's rows still come through its own list changes.
+        /// </summary>
+        public static void Detach(BindingSource source)
+        {
+            if (currencyManager != null)
+                ((BindingSource)source.DataSource).CurrencyManager.CurrentItemChanged -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), source, "OnParentCurrencyManagerChanged");
         }
 
         /// <summary>

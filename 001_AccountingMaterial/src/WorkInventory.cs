@@ -47,9 +47,10 @@ namespace AccountingMaterial
             try
             {
                 // Under Mono the material cells show names, not ids, and typed values reach the lines
-                // (see MonoComboCell, MonoBinding).
+                // (see MonoComboCell, MonoBinding); a count typed on the first line does not renew the lines.
                 MonoComboCell.Use(dgInventory);
                 MonoBinding.Lines(dgInventory);
+                MonoBinding.Detach(iNVENTORYPRODUCTBindingSource);
                 oRGTableAdapter.Fill(materialDataSet.ORG);
                 uSERSTableAdapter.Fill(materialDataSet.USERS);
                 eDIZMTableAdapter.Fill(materialDataSet.EDIZM);

@@ -104,6 +104,25 @@ namespace AccountingMaterial.Tests
                 Assert.Equal(Color.Yellow, Find<Control>(form, "lOGINTextBox").BackColor);
                 Assert.Equal(Color.Yellow, Find<Control>(form, "eMAILTextBox").BackColor);
                 Assert.Equal(0L, TestDatabase.Execute("SELECT COUNT(*) FROM USERS"));
+                // The repeat must match the password, and neither may be empty: a long address
+                // without its '@' is refused at once.
+                Find<Control>(form, "lOGINTextBox").Text = "petrov";
+                Find<Control>(form, "txtConfirmPassword").Text = "q";
+                var watch = System.Diagnostics.Stopwatch.StartNew();
+                Find<Control>(form, "eMAILTextBox").Text = new string('a', 24) + "!";
+                ((Button)Find<Control>(form, "butOk")).PerformClick();
+                Assert.True(watch.ElapsedMilliseconds < 1000);
+                Find<Control>(form, "eMAILTextBox").Text = "petrov@mail.ru";
+                ((Button)Find<Control>(form, "butOk")).PerformClick();
+                Find<Control>(form, "pASSWORDTextBox").Text = "";
+                Find<Control>(form, "txtConfirmPassword").Text = "";
+                ((Button)Find<Control>(form, "butOk")).PerformClick();
+                Assert.Equal(4, boxes);
+                Assert.Equal(0L, TestDatabase.Execute("SELECT COUNT(*) FROM USERS"));
+                Find<Control>(form, "pASSWORDTextBox").Text = "p";
+                Find<Control>(form, "txtConfirmPassword").Text = "p";
+                ((Button)Find<Control>(form, "butOk")).PerformClick();
+                Assert.Equal("p", TestDatabase.Execute("SELECT PASSWORD FROM USERS WHERE LOGIN = 'petrov'"));
             }
         }
 

@@ -89,7 +89,7 @@ namespace AccountingMaterial
                 tITLETextBox.BackColor = Color.White;
                 lOGINTextBox.BackColor = Color.White;
             }
-            if (pASSWORDTextBox.Text != txtConfirmPassword.Text) {
+            if (pASSWORDTextBox.Text != txtConfirmPassword.Text || pASSWORDTextBox.Text == "") {
                 pASSWORDTextBox.BackColor = Color.Yellow;
                 txtConfirmPassword.BackColor = Color.Yellow;
                 flag = false;

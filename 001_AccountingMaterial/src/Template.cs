@@ -149,7 +149,7 @@ namespace AccountingMaterial
         public bool isValidEmail(string email)
         {
             bool isvalid = true;
-            string exp = @"^[A-Za-z0-9](([_\.\-]?[a-zA-Z0-9]+)*)@([A-Za-z0-9]+)(([\.\-]?[a-zA-Z0-9]+)*)\.([A-Za-z]{2,})$";
+            string exp = @"^[A-Za-z0-9]+([_\.\-][a-zA-Z0-9]+)*@([A-Za-z0-9]+)([\.\-][a-zA-Z0-9]+)*\.([A-Za-z]{2,})$";
             Match match = Regex.Match(email, exp, RegexOptions.IgnoreCase);
             if (!match.Success)
                 isvalid = false;

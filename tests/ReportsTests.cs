@@ -160,13 +160,14 @@ namespace AccountingMaterial.Tests
         [Fact]
         public void VolumeReportsCountItemsAndOrderSums() => ChildProcess.Run(() =>
         {
-            // order 1's sum counts once per line of it, as the query's comment says
+            // a second poster line in order 1: its items add up, its sum of 100 counts once in each row
+            TestDatabase.Execute("INSERT INTO RASHOD (ORDER_ID, TYPE_ID, TEMPLATE_ID, COUNT, NOMER) VALUES (1, 1, 1, 1, 3)");
             reports.VolumeClient(Mar1, Mar31, null, null, null);
-            Assert.Equal(new[] { "Client A|5|200", "Client B|5|50" }, Shown("Объём заказов клиентов"));
+            Assert.Equal(new[] { "Client A|6|100", "Client B|5|50" }, Shown("Объём заказов клиентов"));
             reports.VolumeMaket(Mar1, Mar31, null, null, null);
-            Assert.Equal(new[] { "Client A|Flyer|2|100", "Client A|Poster|3|100", "Client B|Flyer|5|50" }, Shown("Объём заказов клиентов по макетам"));
+            Assert.Equal(new[] { "Client A|Flyer|2|100", "Client A|Poster|4|100", "Client B|Flyer|5|50" }, Shown("Объём заказов клиентов по макетам"));
             reports.VolumePodrazd(Mar1, Mar31, null, null, 1);
-            Assert.Equal(new[] { "Print|Flyer|2|100", "Print|Poster|3|100" }, Shown("Объём заказов подразделений"));
+            Assert.Equal(new[] { "Print|Flyer|2|100", "Print|Poster|4|100" }, Shown("Объём заказов подразделений"));
         });
 
         [Fact]

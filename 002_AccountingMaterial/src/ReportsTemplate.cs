@@ -16,9 +16,8 @@ namespace AccountingMaterial
         string DBConString;
 
         /// <summary>
-        /// Filled by the SQL-based reports. OborotVed, SaldoVed and JurnalVed assign a different
-        /// table to it. After OborotVed or SaldoVed this field refers to the caller's table, so the
-        /// next Clear in another method empties that table too.
+        /// Filled by the SQL-based reports. OborotVed, SaldoVed and JurnalVed assign a copy of the
+        /// caller's table to it, so a later Clear in another method never empties the caller's table.
         /// </summary>
         DataTable table = new DataTable();
         /// <summary>
@@ -646,9 +645,9 @@ namespace AccountingMaterial
             if (orgnm == "")
                 orgnm = "По всем";
 
-            // The field is pointed at the caller's table, not a copy. Later Clear calls in other
-            // methods will empty the caller's table.
-            table = tmp;
+            // The field gets a copy of the caller's table, so later Clear calls in other methods
+            // leave the caller's table as it is.
+            table = tmp.Copy();
 
             if (this.table.Rows.Count != 0)
             {
@@ -677,7 +676,7 @@ namespace AccountingMaterial
             if (orgnm == "")
                 orgnm = "По всем";
 
-            table = tmp;
+            table = tmp.Copy();
 
             if (this.table.Rows.Count != 0)
             {
@@ -821,14 +820,13 @@ namespace AccountingMaterial
             // Item count and order sum per client over the inclusive range.
             this.table.Clear();
 
-            // An order with several rashod rows appears once per row in the join. SUM(od.SUMMA)
-            // therefore adds the order sum once for each of those rows. For example, an order of
-            // 100 with two rashod rows adds 200.
+            // The rashod rows are summed per order first, so each order joins as one row and
+            // SUM(od.SUMMA) adds its sum once however many rashod rows it has.
             SqlCeDataAdapter da = new SqlCeDataAdapter
                 (@"SELECT k.TITLE CLIENTNM, SUM(r.COUNT) KOL_IZD, SUM(od.SUMMA) SUM_ZAK
 									 FROM [ORDER] od 
 									 INNER JOIN client k ON k.client_id = od.client_id 
-									 INNER JOIN rashod r ON r.order_id = od.order_id
+									 INNER JOIN (SELECT rr.order_id, SUM(rr.COUNT) [COUNT] FROM rashod rr GROUP BY rr.order_id) r ON r.order_id = od.order_id
 									 WHERE od.DT >= @dtBeg AND od.DT <= @dtEnd", DBConString);
 
             da.SelectCommand.Parameters.AddWithValue("@dtBeg", dtBeg);
@@ -881,15 +879,16 @@ namespace AccountingMaterial
         /// </summary>
         public void VolumeMaket(DateTime dtBeg, DateTime dtEnd, object org, object client, object podrazd)
         {
-            // Like VolumeClient, split further by template. The nested join form means rashod rows
-            // are joined only where a matching template row exists.
+            // Like VolumeClient, split further by template: the rashod rows are summed per order
+            // and template, so an order's sum counts once in each template row it has. The nested
+            // join form means they are joined only where a matching template row exists.
             this.table.Clear();
 
             SqlCeDataAdapter da = new SqlCeDataAdapter
                 (@"SELECT k.TITLE CLIENTNM, t.TITLE MAKNM, SUM(r.COUNT) KOL_IZD, SUM(od.SUMMA) SUM_ZAK
 									 FROM [ORDER] od 
 									 INNER JOIN client k ON k.client_id = od.client_id 
-									 INNER JOIN rashod r 
+									 INNER JOIN (SELECT rr.order_id, rr.template_id, SUM(rr.COUNT) [COUNT] FROM rashod rr GROUP BY rr.order_id, rr.template_id) r 
                                                                 INNER JOIN template t ON t.template_id = r.template_id
                                                              ON r.order_id = od.order_id
 									 WHERE od.DT >= @dtBeg AND od.DT <= @dtEnd", DBConString);
@@ -944,14 +943,16 @@ namespace AccountingMaterial
         /// </summary>
         public void VolumePodrazd(DateTime dtBeg, DateTime dtEnd, object org, object client, object podrazd)
         {
-            // Item count and order sum per department and template over the inclusive range.
+            // Item count and order sum per department and template over the inclusive range. As in
+            // VolumeMaket, the rashod rows are summed per order and template, so an order's sum
+            // counts once in each template row it has.
             this.table.Clear();
 
             SqlCeDataAdapter da = new SqlCeDataAdapter
                 (@"SELECT p.TITLE PODRNM, t.TITLE MAKNM, SUM(r.COUNT) KOL_IZD, SUM(od.SUMMA) SUM_ZAK
 									 FROM [ORDER] od 
 									 INNER JOIN podrazd p ON p.podrazd_id = od.podrazd_id 
-									 INNER JOIN rashod r 
+									 INNER JOIN (SELECT rr.order_id, rr.template_id, SUM(rr.COUNT) [COUNT] FROM rashod rr GROUP BY rr.order_id, rr.template_id) r 
                                                                 INNER JOIN template t ON t.template_id = r.template_id
                                                              ON r.order_id = od.order_id
 									 WHERE od.DT >= @dtBeg AND od.DT <= @dtEnd", DBConString);

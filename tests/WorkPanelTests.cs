@@ -161,7 +161,7 @@ namespace AccountingMaterial.Tests
                 INSERT INTO TEMPLATEPRODUCT (TEMPLATE_ID, SVOISTVAPRODUCT_ID, KOL) VALUES (1, 1, 2); INSERT INTO TEMPLATEPRODUCT (TEMPLATE_ID, SVOISTVAPRODUCT_ID, KOL) VALUES (2, 1, 4);
                 INSERT INTO TEMPLATEWORK (TEMPLATE_ID, WORK_ID, KOL, CEN, SUMMA) VALUES (1, 1, 1, 5, 5);
                 INSERT INTO ORDERPER (TITLE, ORG_ID, PODRAZD_ID) VALUES ('Набор', 1, 1); INSERT INTO TEMPLATEPER (ORDERPER_ID, TYPE_ID, TEMPLATE_ID, COUNT, NUM, NOMER) VALUES (1, 1, 1, 3, 'а', 1);
-                INSERT INTO [ORDER] (DT, ORG_ID, CLIENT_ID, PODRAZD_ID, DT_CLOSE, SUMMA) VALUES (@p0, 1, 1, 1, @p0, 100);
+                INSERT INTO [ORDER] (DT, ORG_ID, CLIENT_ID, PODRAZD_ID, SUMMA) VALUES (@p0, 1, 1, 1, 100);
                 INSERT INTO RASHOD (ORDER_ID, TYPE_ID, TEMPLATE_ID, COUNT, NOMER) VALUES (1, 1, 1, 2, 1);
                 INSERT INTO RASHODPRODUCT (RASHOD_ID, SVOISTVAPRODUCT_ID, KOL) VALUES (1, 1, 10); INSERT INTO RASHODWORK (RASHOD_ID, WORK_ID, KOL, CEN, SUMMA) VALUES (1, 1, 1, 5, 5);", Month))
             using (Answer(f =>
@@ -191,6 +191,8 @@ namespace AccountingMaterial.Tests
                 copy("butCopy", "копироватьШаблонtoolStripMenu");
                 Assert.Equal(1L, sql("SELECT COUNT(*) FROM TEMPLATEPRODUCT WHERE TEMPLATE_ID = 7"));
 
+                // the template list searched for another template hides the set's own from it
+                Find<TextBox>(form, "txtSvtSearch").Text = "Буклет";
                 Click(form, "butOrderper");
                 copy("butCopy", "копироватьЗаказToolStripMenuItem");
                 Assert.Equal(4L, sql("SELECT tp.TEMPLATE_ID FROM TEMPLATEPER tp JOIN ORDERPER o ON o.ORDERPER_ID = tp.ORDERPER_ID WHERE o.PODRAZD_ID = 2"));
@@ -281,6 +283,48 @@ namespace AccountingMaterial.Tests
                 Raise(calendar, "OnKeyDown", new KeyEventArgs(Keys.Delete));
                 Assert.Equal("Проше Заказ", TestDatabase.Execute("SELECT group_concat(substr(COMMENT, 1, 5), ' ') FROM TASKS WHERE DATE_BEG IN (@p0, @p1)", day.AddHours(12), day.AddDays(2).AddHours(15)));
                 Assert.Equal(new[] { "Вы уверены что хотите удалить выделенную запись?" }, boxes);
+            }
+        }
+
+        [Fact]
+        public void BalancesAtADateStartFromTheStockTakeBeforeItNotFromALaterOneInTheMonth()
+        {
+            using (WorkPanel form = Open(@"INSERT INTO ORG (TITLE) VALUES ('Альфа'); INSERT INTO PRODUCT (TITLE) VALUES ('Лист'); INSERT INTO MATERIAL (TITLE) VALUES ('Бумага');
+                INSERT INTO COLOR (TITLE) VALUES ('Белый'); INSERT INTO EDIZM (TITLE) VALUES ('шт'); INSERT INTO SVOISTVAPRODUCT (PRODUCT_ID, MATERIAL_ID, COLOR_ID, EDIZM_ID) VALUES (1, 1, 1, 1);
+                INSERT INTO PRIHOD (DT, ORG_ID) VALUES (@p0, 1); INSERT INTO PRIHODPRODUCT (PRIHOD_ID, SVOISTVAPRODUCT_ID, KOL) VALUES (1, 1, 5);
+                INSERT INTO INVENTORY (DT, ORG_ID) VALUES (@p1, 1); INSERT INTO INVENTORYPRODUCT (INVENTORY_ID, SVOISTVAPRODUCT_ID, KOL) VALUES (1, 1, 100);", Month.AddDays(1), Month.AddDays(20)))
+            using (Answer())
+            {
+                Find<DateTimePicker>(form, "dtThis").Value = Month.AddDays(9);
+                var saldo = (System.Data.DataTable)typeof(WorkPanel).GetMethod("GetSaldoVed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                Assert.Equal(5m, Convert.ToDecimal(saldo.Rows.Cast<System.Data.DataRow>().Single()["SALDO"]));
+                Assert.Empty(boxes);
+            }
+        }
+
+        [Fact]
+        public void AnItemWhoseTaskTheDatabaseRefusedMovesAndDeletesNoOtherTask()
+        {
+            DateTime day = DateTime.Today.AddDays(-1);
+            using (WorkPanel form = Open("INSERT INTO TASKS (DATE_BEG, DATE_END, COMMENT, USER_ID) VALUES (@p0, @p1, 'Первая', 1)", day.AddHours(8), day.AddHours(9)))
+            using (Answer())
+            {
+                Tab(form, 4);
+                Calendar calendar = Field<Calendar>(form, "dgTasks");
+                Find<Control>(form, "monthView").GetType().GetProperty("SelectionStart").SetValue(Find<Control>(form, "monthView"), day);
+                // the database refuses new tasks (as a locked or full file does): the new item gets no task id
+                TestDatabase.Execute("CREATE TRIGGER refuse BEFORE INSERT ON TASKS BEGIN SELECT RAISE(ABORT, 'refused'); END");
+                Raise(calendar, "OnMouseDown", At(calendar, 0, 10));
+                Raise(calendar, "OnMouseUp", At(calendar, 0, 10));
+                Raise(calendar, "OnMouseDoubleClick", At(calendar, 0, 10));
+                TextBox editor = calendar.Controls.OfType<TextBox>().Single();
+                editor.Text = "Новая";
+                Raise(editor, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+                Raise(calendar, "OnMouseDown", At(calendar, 0, 10));
+                Raise(calendar, "OnMouseUp", At(calendar, 0, 9));
+                Raise(calendar, "OnMouseDown", At(calendar, 0, 9));
+                Raise(calendar, "OnKeyDown", new KeyEventArgs(Keys.Delete));
+                Assert.Equal(day.AddHours(8), Convert.ToDateTime(TestDatabase.Execute("SELECT DATE_BEG FROM TASKS WHERE COMMENT = 'Первая'")));
             }
         }
 

@@ -333,8 +333,10 @@ namespace AccountingMaterial
 
         public void UpdateItem(CalendarItem item, BindingSource tasks)
         {
-            tasks.Position = tasks.Find("TASK_ID", item.Tag);
-            DataRowView curRow = (DataRowView)tasks.Current;
+            // an item whose task was never saved has no row: Position -1 would fall on the first task
+            int position = tasks.Find("TASK_ID", item.Tag);
+            tasks.Position = position;
+            DataRowView curRow = position == -1 ? null : (DataRowView)tasks.Current;
             if (curRow != null)
             {
                 curRow["DATE_BEG"] = item.StartDate;
@@ -346,8 +348,9 @@ namespace AccountingMaterial
 
         public void DeleteItem(CalendarItem item, BindingSource tasks)
         {
-            tasks.Position = tasks.Find("TASK_ID", item.Tag);
-            DataRowView curRow = (DataRowView)tasks.Current;
+            int position = tasks.Find("TASK_ID", item.Tag);
+            tasks.Position = position;
+            DataRowView curRow = position == -1 ? null : (DataRowView)tasks.Current;
             if (curRow != null)
             {
                 try

@@ -437,8 +437,8 @@ namespace AccountingMaterial {
         /// Обновить все комбобоксы
         /// </summary>
         private void butRefresh_Click(object sender, System.EventArgs e) {
-            // Any exception from a fill is swallowed. Steps after the failing one, including the
-            // combo and text resets, are then skipped.
+            // A failing fill is reported like any other program error. Steps after the failing
+            // one, including the combo and text resets, are then skipped.
             try {
                 // The contract selection is cleared before KONTRACT_FLT is refilled, and again
                 // after, so the combo does not keep pointing at a row from the old list.
@@ -466,7 +466,12 @@ namespace AccountingMaterial {
                 txtSearchSpr.Text = "";
                 txtSvtSearch.Text = "";
                 txtNumSearch.Text = "";
-            } catch { }
+            } catch (Exception ex) {
+                if (MessageBox.Show("Ошибка в программе, сообщить разрабочикам для исправления?", "Внимание!",
+                    MessageBoxButtons.OKCancel) == DialogResult.OK) {
+                    TaskHelper.SendSupport(ex.Message, ex.StackTrace);
+                }
+            }
         }
         /// <summary>
         /// Поиск
@@ -507,52 +512,56 @@ namespace AccountingMaterial {
                             if (butOrder.BackColor == System.Drawing.Color.Gold) {
                                 // The editor receives the current period, the chosen date without
                                 // its time, null for a new record, and the current user ID.
-                                WorkOrder WorkOrderOrder = new WorkOrder(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, null, CurrentUserId);
-                                if (WorkOrderOrder.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
-                                    // The tables are reloaded only when the editor returns OK.
-                                    // Cancel leaves the loaded data as it was.
-                                    RefreshDictionary();
-                                    oRDERTableAdapter.FillByDate(materialDataSet.ORDER, dtBeg.Value, dtEnd.Value);
+                                using (WorkOrder WorkOrderOrder = new WorkOrder(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, null, CurrentUserId)) {
+                                    if (WorkOrderOrder.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
+                                        // The tables are reloaded only when the editor returns OK.
+                                        // Cancel leaves the loaded data as it was.
+                                        RefreshDictionary();
+                                        oRDERTableAdapter.FillByDate(materialDataSet.ORDER, dtBeg.Value, dtEnd.Value);
+                                    }
                                 }
                             }
                             #endregion
                             #region Редактирование заявки
                             if (butPrihod.BackColor == System.Drawing.Color.Gold) {
-                                WorkPrihod WorkPrihodEdit = new WorkPrihod(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, null, CurrentUserId);
-                                if (WorkPrihodEdit.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
-                                    RefreshDictionary();
-                                    // Receipts are cleared and refetched after contracts are
-                                    // refilled, in the same order as Date_ValueChanged. Product
-                                    // properties are refilled as well, since this editor's changes
-                                    // are shown with them.
-                                    materialDataSet.PRIHOD.Clear();
-                                    kONTRACTTableAdapter.Fill(this.materialDataSet.KONTRACT);
-                                    pRIHODTableAdapter.FillByDate(materialDataSet.PRIHOD, dtBeg.Value, dtEnd.Value);
-                                    sVOISTVAPRODUCTTableAdapter.Fill(materialDataSet.SVOISTVAPRODUCT);
+                                using (WorkPrihod WorkPrihodEdit = new WorkPrihod(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, null, CurrentUserId)) {
+                                    if (WorkPrihodEdit.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
+                                        RefreshDictionary();
+                                        // Receipts are cleared and refetched after contracts are
+                                        // refilled, in the same order as Date_ValueChanged. Product
+                                        // properties are refilled as well, since this editor's changes
+                                        // are shown with them.
+                                        materialDataSet.PRIHOD.Clear();
+                                        kONTRACTTableAdapter.Fill(this.materialDataSet.KONTRACT);
+                                        pRIHODTableAdapter.FillByDate(materialDataSet.PRIHOD, dtBeg.Value, dtEnd.Value);
+                                        sVOISTVAPRODUCTTableAdapter.Fill(materialDataSet.SVOISTVAPRODUCT);
+                                    }
                                 }
                             }
                             #endregion
                             #region Редактирование заказов
                             if (butKontract.BackColor == System.Drawing.Color.Gold) {
-                                WorkKontract WorkKontractEdit = new WorkKontract(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, null, CurrentUserId);
-                                if (WorkKontractEdit.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
-                                    RefreshDictionary();
-                                    // Saving a contract reloads contracts and receipts in the same
-                                    // order as a receipt save, but not product properties.
-                                    materialDataSet.PRIHOD.Clear();
-                                    kONTRACTTableAdapter.Fill(this.materialDataSet.KONTRACT);
-                                    pRIHODTableAdapter.FillByDate(materialDataSet.PRIHOD, dtBeg.Value, dtEnd.Value);
+                                using (WorkKontract WorkKontractEdit = new WorkKontract(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, null, CurrentUserId)) {
+                                    if (WorkKontractEdit.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
+                                        RefreshDictionary();
+                                        // Saving a contract reloads contracts and receipts in the same
+                                        // order as a receipt save, but not product properties.
+                                        materialDataSet.PRIHOD.Clear();
+                                        kONTRACTTableAdapter.Fill(this.materialDataSet.KONTRACT);
+                                        pRIHODTableAdapter.FillByDate(materialDataSet.PRIHOD, dtBeg.Value, dtEnd.Value);
+                                    }
                                 }
                             }
                             #endregion
                             #region Редактирование инвентаризации
                             if (butInv.BackColor == System.Drawing.Color.Gold) {
-                                WorkInventory WorkInvEdit = new WorkInventory(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, null, CurrentUserId);
-                                if (WorkInvEdit.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
-                                    RefreshDictionary();
-                                    // Only inventories for the current dtBeg..dtEnd period are
-                                    // reloaded.
-                                    iNVENTORYTableAdapter.FillByDate(materialDataSet.INVENTORY, dtBeg.Value, dtEnd.Value);
+                                using (WorkInventory WorkInvEdit = new WorkInventory(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, null, CurrentUserId)) {
+                                    if (WorkInvEdit.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
+                                        RefreshDictionary();
+                                        // Only inventories for the current dtBeg..dtEnd period are
+                                        // reloaded.
+                                        iNVENTORYTableAdapter.FillByDate(materialDataSet.INVENTORY, dtBeg.Value, dtEnd.Value);
+                                    }
                                 }
                             }
                             #endregion
@@ -566,31 +575,34 @@ namespace AccountingMaterial {
                             // A saved product can touch several reference tables, so products,
                             // materials, colours, units and product properties are all refilled.
                             if (butSvtProd.BackColor == System.Drawing.Color.Gold) {
-                                EditSvtProd editSvtProd = new EditSvtProd(null);
-                                if (editSvtProd.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
-                                    pRODUCTTableAdapter.Fill(materialDataSet.PRODUCT);
-                                    mATERIALTableAdapter.Fill(materialDataSet.MATERIAL);
-                                    cOLORTableAdapter.Fill(materialDataSet.COLOR);
-                                    eDIZMTableAdapter.Fill(materialDataSet.EDIZM);
-                                    sVOISTVAPRODUCTTableAdapter.Fill(materialDataSet.SVOISTVAPRODUCT);
+                                using (EditSvtProd editSvtProd = new EditSvtProd(null)) {
+                                    if (editSvtProd.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
+                                        pRODUCTTableAdapter.Fill(materialDataSet.PRODUCT);
+                                        mATERIALTableAdapter.Fill(materialDataSet.MATERIAL);
+                                        cOLORTableAdapter.Fill(materialDataSet.COLOR);
+                                        eDIZMTableAdapter.Fill(materialDataSet.EDIZM);
+                                        sVOISTVAPRODUCTTableAdapter.Fill(materialDataSet.SVOISTVAPRODUCT);
+                                    }
                                 }
                             }
                             #endregion
                             #region Редактирование Макета
                             if (butTemplate.BackColor == System.Drawing.Color.Gold) {
-                                EditTemplate editTemplate = new EditTemplate(null);
-                                if (editTemplate.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
-                                    RefreshDictionary();
-                                    tEMPLATETableAdapter.Fill(materialDataSet.TEMPLATE);
+                                using (EditTemplate editTemplate = new EditTemplate(null)) {
+                                    if (editTemplate.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
+                                        RefreshDictionary();
+                                        tEMPLATETableAdapter.Fill(materialDataSet.TEMPLATE);
+                                    }
                                 }
                             }
                             #endregion
                             #region Редактирование служебных записок
                             if (butOrderper.BackColor == System.Drawing.Color.Gold) {
-                                EditOrderper editOrderper = new EditOrderper(null);
-                                if (editOrderper.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
-                                    RefreshDictionary();
-                                    oRDERPERTableAdapter.Fill(materialDataSet.ORDERPER);
+                                using (EditOrderper editOrderper = new EditOrderper(null)) {
+                                    if (editOrderper.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
+                                        RefreshDictionary();
+                                        oRDERPERTableAdapter.Fill(materialDataSet.ORDERPER);
+                                    }
                                 }
                             }
                             #endregion

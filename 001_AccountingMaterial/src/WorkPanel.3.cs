@@ -38,71 +38,75 @@ namespace AccountingMaterial
                             object OrderId = ((DataRowView)oRDERBindingSource.Current)["ORDER_ID"];
                             // The dialog gets the period bounds and today's date along with the
                             // key and the current user. Nothing is reloaded unless it returns OK.
-                            WorkOrder WPO = new WorkOrder(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, OrderId, CurrentUserId);
-
-                            if (WPO.ShowDialog() == DialogResult.OK)
+                            using (WorkOrder WPO = new WorkOrder(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, OrderId, CurrentUserId))
                             {
-                                // Reference lists are reloaded first, so the rows refilled after
-                                // them can resolve against up-to-date lookups.
-                                RefreshDictionary();
-                                oRDERTableAdapter.FillByDate(materialDataSet.ORDER, dtBeg.Value, dtEnd.Value);
-                                // Find returns the index of the row with the saved key, so the
-                                // grid stays on the record that was just edited.
-                                oRDERBindingSource.Position = oRDERBindingSource.Find("ORDER_ID", OrderId);
+                                if (WPO.ShowDialog() == DialogResult.OK)
+                                {
+                                    // Reference lists are reloaded first, so the rows refilled after
+                                    // them can resolve against up-to-date lookups.
+                                    RefreshDictionary();
+                                    oRDERTableAdapter.FillByDate(materialDataSet.ORDER, dtBeg.Value, dtEnd.Value);
+                                    // Find returns the index of the row with the saved key, so the
+                                    // grid stays on the record that was just edited.
+                                    oRDERBindingSource.Position = oRDERBindingSource.Find("ORDER_ID", OrderId);
+                                }
                             }
                         }
 
                         if (butPrihod.BackColor == Color.Gold && pRIHODBindingSource.Current != null)
                         {
                             object PrihodId = ((DataRowView)pRIHODBindingSource.Current)["PRIHOD_ID"];
-                            WorkPrihod WPR = new WorkPrihod(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, PrihodId, CurrentUserId);
-
-                            if (WPR.ShowDialog() == DialogResult.OK)
+                            using (WorkPrihod WPR = new WorkPrihod(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, PrihodId, CurrentUserId))
                             {
-                                RefreshDictionary();
-                                // PRIHOD is emptied before the refill because an ADO.NET Fill
-                                // merges rows by primary key and never removes the ones the query
-                                // no longer returns. Without the clear, rows outside the period or
-                                // gone from the database would stay on screen.
-                                materialDataSet.PRIHOD.Clear();
-                                // KONTRACT is reloaded along with PRIHOD because both lists are
-                                // refreshed together after an edit here.
-                                kONTRACTTableAdapter.Fill(materialDataSet.KONTRACT);
-                                pRIHODTableAdapter.FillByDate(materialDataSet.PRIHOD, dtBeg.Value, dtEnd.Value);
-                                // SVOISTVAPRODUCT is reloaded as well, since it is refreshed
-                                // together with receipts after this dialog returns OK.
-                                sVOISTVAPRODUCTTableAdapter.Fill(materialDataSet.SVOISTVAPRODUCT);
-                                pRIHODBindingSource.Position = pRIHODBindingSource.Find("PRIHOD_ID", PrihodId);
+                                if (WPR.ShowDialog() == DialogResult.OK)
+                                {
+                                    RefreshDictionary();
+                                    // PRIHOD is emptied before the refill because an ADO.NET Fill
+                                    // merges rows by primary key and never removes the ones the query
+                                    // no longer returns. Without the clear, rows outside the period or
+                                    // gone from the database would stay on screen.
+                                    materialDataSet.PRIHOD.Clear();
+                                    // KONTRACT is reloaded along with PRIHOD because both lists are
+                                    // refreshed together after an edit here.
+                                    kONTRACTTableAdapter.Fill(materialDataSet.KONTRACT);
+                                    pRIHODTableAdapter.FillByDate(materialDataSet.PRIHOD, dtBeg.Value, dtEnd.Value);
+                                    // SVOISTVAPRODUCT is reloaded as well, since it is refreshed
+                                    // together with receipts after this dialog returns OK.
+                                    sVOISTVAPRODUCTTableAdapter.Fill(materialDataSet.SVOISTVAPRODUCT);
+                                    pRIHODBindingSource.Position = pRIHODBindingSource.Find("PRIHOD_ID", PrihodId);
+                                }
                             }
                         }
 
                         if (butKontract.BackColor == Color.Gold && kONTRACTBindingSource.Current != null)
                         {
                             object KontractId = ((DataRowView)kONTRACTBindingSource.Current)["KONTRACT_ID"];
-                            WorkKontract WPК = new WorkKontract(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, KontractId, CurrentUserId);
-
-                            if (WPК.ShowDialog() == DialogResult.OK)
+                            using (WorkKontract WPК = new WorkKontract(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, KontractId, CurrentUserId))
                             {
-                                RefreshDictionary();
-                                // The same clear-and-refill as the receipt branch keeps PRIHOD
-                                // matched to the period after a contract edit.
-                                materialDataSet.PRIHOD.Clear();
-                                kONTRACTTableAdapter.Fill(materialDataSet.KONTRACT);
-                                pRIHODTableAdapter.FillByDate(materialDataSet.PRIHOD, dtBeg.Value, dtEnd.Value);
-                                kONTRACTBindingSource.Position = kONTRACTBindingSource.Find("KONTRACT_ID", KontractId);
+                                if (WPК.ShowDialog() == DialogResult.OK)
+                                {
+                                    RefreshDictionary();
+                                    // The same clear-and-refill as the receipt branch keeps PRIHOD
+                                    // matched to the period after a contract edit.
+                                    materialDataSet.PRIHOD.Clear();
+                                    kONTRACTTableAdapter.Fill(materialDataSet.KONTRACT);
+                                    pRIHODTableAdapter.FillByDate(materialDataSet.PRIHOD, dtBeg.Value, dtEnd.Value);
+                                    kONTRACTBindingSource.Position = kONTRACTBindingSource.Find("KONTRACT_ID", KontractId);
+                                }
                             }
                         }
 
                         if (butInv.BackColor == Color.Gold && iNVENTORYBindingSource.Current != null)
                         {
                             object InvId = ((DataRowView)iNVENTORYBindingSource.Current)["INVENTORY_ID"];
-                            WorkInventory WI = new WorkInventory(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, InvId, CurrentUserId);
-
-                            if (WI.ShowDialog() == DialogResult.OK)
+                            using (WorkInventory WI = new WorkInventory(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, InvId, CurrentUserId))
                             {
-                                RefreshDictionary();
-                                iNVENTORYTableAdapter.FillByDate(materialDataSet.INVENTORY, dtBeg.Value, dtEnd.Value);
-                                iNVENTORYBindingSource.Position = iNVENTORYBindingSource.Find("INVENTORY_ID", InvId);
+                                if (WI.ShowDialog() == DialogResult.OK)
+                                {
+                                    RefreshDictionary();
+                                    iNVENTORYTableAdapter.FillByDate(materialDataSet.INVENTORY, dtBeg.Value, dtEnd.Value);
+                                    iNVENTORYBindingSource.Position = iNVENTORYBindingSource.Find("INVENTORY_ID", InvId);
+                                }
                             }
                         }
                         butKorWork.BackColor = Color.White;
@@ -116,34 +120,36 @@ namespace AccountingMaterial
                             object SvtProdId = ((DataRowView)sVOISTVAPRODUCTBindingSource.Current)["SVOISTVAPRODUCT_ID"];
                             // Unlike the work-tab dialogs, this dialog takes only the key, with no
                             // dates or user.
-                            EditSvtProd WP = new EditSvtProd(SvtProdId);
-
-                            if (WP.ShowDialog() == DialogResult.OK)
+                            using (EditSvtProd WP = new EditSvtProd(SvtProdId))
                             {
-                                // The product, material, colour and unit tables are reloaded
-                                // before SVOISTVAPRODUCT itself. That way its rows come back after
-                                // the tables they refer to.
-                                pRODUCTTableAdapter.Fill(materialDataSet.PRODUCT);
-                                mATERIALTableAdapter.Fill(materialDataSet.MATERIAL);
-                                cOLORTableAdapter.Fill(materialDataSet.COLOR);
-                                eDIZMTableAdapter.Fill(materialDataSet.EDIZM);
-                                sVOISTVAPRODUCTTableAdapter.Fill(materialDataSet.SVOISTVAPRODUCT);
-                                sVOISTVAPRODUCTBindingSource.Position = sVOISTVAPRODUCTBindingSource.Find("SVOISTVAPRODUCT_ID", SvtProdId);
+                                if (WP.ShowDialog() == DialogResult.OK)
+                                {
+                                    // The product, material, colour and unit tables are reloaded
+                                    // before SVOISTVAPRODUCT itself. That way its rows come back after
+                                    // the tables they refer to.
+                                    pRODUCTTableAdapter.Fill(materialDataSet.PRODUCT);
+                                    mATERIALTableAdapter.Fill(materialDataSet.MATERIAL);
+                                    cOLORTableAdapter.Fill(materialDataSet.COLOR);
+                                    eDIZMTableAdapter.Fill(materialDataSet.EDIZM);
+                                    sVOISTVAPRODUCTTableAdapter.Fill(materialDataSet.SVOISTVAPRODUCT);
+                                    sVOISTVAPRODUCTBindingSource.Position = sVOISTVAPRODUCTBindingSource.Find("SVOISTVAPRODUCT_ID", SvtProdId);
+                                }
                             }
                         }
 
                         if (butTemplate.BackColor == Color.Gold && tEMPLATEBindingSource.Current != null)
                         {
                             object TempId = ((DataRowView)tEMPLATEBindingSource.Current)["TEMPLATE_ID"];
-                            EditTemplate WP = new EditTemplate(TempId);
-
-                            if (WP.ShowDialog() == DialogResult.OK)
+                            using (EditTemplate WP = new EditTemplate(TempId))
                             {
-                                // The reference lists are refreshed before the templates are
-                                // reloaded.
-                                RefreshDictionary();
-                                tEMPLATETableAdapter.Fill(materialDataSet.TEMPLATE);
-                                tEMPLATEBindingSource.Position = tEMPLATEBindingSource.Find("TEMPLATE_ID", TempId);
+                                if (WP.ShowDialog() == DialogResult.OK)
+                                {
+                                    // The reference lists are refreshed before the templates are
+                                    // reloaded.
+                                    RefreshDictionary();
+                                    tEMPLATETableAdapter.Fill(materialDataSet.TEMPLATE);
+                                    tEMPLATEBindingSource.Position = tEMPLATEBindingSource.Find("TEMPLATE_ID", TempId);
+                                }
                             }
                         }
 
@@ -152,13 +158,14 @@ namespace AccountingMaterial
                             // The variable name TempId is reused here, but it holds the ORDERPER
                             // key.
                             object TempId = ((DataRowView)oRDERPERBindingSource.Current)["ORDERPER_ID"];
-                            EditOrderper WP = new EditOrderper(TempId);
-
-                            if (WP.ShowDialog() == DialogResult.OK)
+                            using (EditOrderper WP = new EditOrderper(TempId))
                             {
-                                RefreshDictionary();
-                                oRDERPERTableAdapter.Fill(materialDataSet.ORDERPER);
-                                oRDERPERBindingSource.Position = oRDERPERBindingSource.Find("ORDERPER_ID", TempId);
+                                if (WP.ShowDialog() == DialogResult.OK)
+                                {
+                                    RefreshDictionary();
+                                    oRDERPERTableAdapter.Fill(materialDataSet.ORDERPER);
+                                    oRDERPERBindingSource.Position = oRDERPERBindingSource.Find("ORDERPER_ID", TempId);
+                                }
                             }
                         }
                         butKorSvt.BackColor = Color.White;

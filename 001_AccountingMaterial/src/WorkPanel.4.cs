@@ -152,6 +152,7 @@ namespace AccountingMaterial
                 {
                     // The handler replaces the key of each inserted template row with the id the
                     // database assigned.
+                    tEMPLATETableAdapter.Adapter.RowUpdated -= new SqlCeRowUpdatedEventHandler(OnRowCopyTemplate);
                     tEMPLATETableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowCopyTemplate);
                     DataRowView drv = (DataRowView)tEMPLATEBindingSource.Current;
                     MaterialDataSet.TEMPLATERow tr = materialDataSet.TEMPLATE.NewTEMPLATERow();
@@ -257,6 +258,7 @@ namespace AccountingMaterial
                         // are then narrowed down by a filter.
                         tEMPLATEPRODUCTTableAdapter.Fill(materialDataSet.TEMPLATEPRODUCT);
                         tEMPLATEWORKTableAdapter.Fill(materialDataSet.TEMPLATEWORK);
+                        tEMPLATETableAdapter.Adapter.RowUpdated -= new SqlCeRowUpdatedEventHandler(OnRowCopyTemplates);
                         tEMPLATETableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowCopyTemplates);
                         // Only templates of the source department are walked.
                         tEMPLATEBindingSource.Filter = "PODRAZD_ID = " + c.cbxPodrazdS.SelectedValue;
@@ -369,6 +371,7 @@ namespace AccountingMaterial
                     if (c.ShowDialog() == DialogResult.OK)
                     {
                         tEMPLATEPERTableAdapter.Fill(materialDataSet.TEMPLATEPER);
+                        oRDERPERTableAdapter.Adapter.RowUpdated -= new SqlCeRowUpdatedEventHandler(OnRowCopyOrderper);
                         oRDERPERTableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowCopyOrderper);
                         oRDERPERBindingSource.Filter = "PODRAZD_ID = " + c.cbxPodrazdS.SelectedValue;
                         ProgressBarMain.Maximum = oRDERPERBindingSource.Count;
@@ -386,10 +389,12 @@ namespace AccountingMaterial
                             {
                                 tEMPLATEPERBindingSource.Position = i;
                                 DataRowView drv_c = (DataRowView)tEMPLATEPERBindingSource.Current;
-                                tEMPLATEBindingSource.Position = tEMPLATEBindingSource.Find("TEMPLATE_ID", drv_c["TEMPLATE_ID"]);
+                                // The set's template is looked up by key in the table, not in the
+                                // template list, whose search and department filters may hide it.
+                                DataRow drt = materialDataSet.TEMPLATE.Rows.Find(drv_c["TEMPLATE_ID"]);
                                 // A match requires the same department, title and number. Quotes
                                 // are doubled for the filter expression.
-                                DataRow[] dr = materialDataSet.TEMPLATE.Select("PODRAZD_ID = " + c.cbxPodrazdNa.SelectedValue + " AND TITLE = '" + Convert.ToString(((DataRowView)tEMPLATEBindingSource.Current)["TITLE"]).Replace("'", "''") + "' AND NUM = '" + Convert.ToString(((DataRowView)tEMPLATEBindingSource.Current)["NUM"]).Replace("'", "''") + "'");
+                                DataRow[] dr = materialDataSet.TEMPLATE.Select("PODRAZD_ID = " + c.cbxPodrazdNa.SelectedValue + " AND TITLE = '" + Convert.ToString(drt["TITLE"]).Replace("'", "''") + "' AND NUM = '" + Convert.ToString(drt["NUM"]).Replace("'", "''") + "'");
                                 // When no match is found, the row is not copied and is listed in
                                 // the report instead.
                                 if (dr.Length != 0)
@@ -407,7 +412,7 @@ namespace AccountingMaterial
                                 }
                                 else
                                 {
-                                    s += " - Наименование готового заказа:" + drv["TITLE"] + " Изделие:" + ((DataRowView)tEMPLATEBindingSource.Current)["TITLE"] + "\r\n";
+                                    s += " - Наименование готового заказа:" + drv["TITLE"] + " Изделие:" + drt["TITLE"] + "\r\n";
                                 }
                             }
                             ProgressBarMain.Value+=1;
@@ -475,7 +480,9 @@ namespace AccountingMaterial
                             rASHODTableAdapter.FillByDate(materialDataSet.RASHOD, dtBeg.Value, dtEnd.Value);
                             rASHODPRODUCTTableAdapter.FillByDate(materialDataSet.RASHODPRODUCT, dtBeg.Value, dtEnd.Value);
                             rASHODWORKTableAdapter.FillByDate(materialDataSet.RASHODWORK, dtBeg.Value, dtEnd.Value);
+                            oRDERTableAdapter.Adapter.RowUpdated -= new SqlCeRowUpdatedEventHandler(OnRowCopyOrder);
                             oRDERTableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowCopyOrder);
+                            rASHODTableAdapter.Adapter.RowUpdated -= new SqlCeRowUpdatedEventHandler(OnRowCopyRashod);
                             rASHODTableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowCopyRashod);
 
                             ProgressBarMain.Maximum = rASHODBindingSource.Count;
@@ -494,9 +501,8 @@ namespace AccountingMaterial
                             // copying as its change time.
                             mo.USER_ID = Convert.ToInt32(CurrentUserId);
                             mo.DT_CHANGE = DateTime.Now;
-                            // The close date is converted without a null check, so the source
-                            // order is expected to have one.
-                            mo.DT_CLOSE = Convert.ToDateTime(drv["DT_CLOSE"]);
+                            // An order not closed yet has no close date, and neither has its copy.
+                            if (!Convert.IsDBNull(drv["DT_CLOSE"])) { mo.DT_CLOSE = Convert.ToDateTime(drv["DT_CLOSE"]); }
                             materialDataSet.ORDER.AddORDERRow(mo);
                             ProgressBarMain.Value = 0;
 

@@ -176,6 +176,9 @@ namespace AccountingMaterial
                 if (MessageBox.Show("Ошибка в программе, сообщить разрабочикам для исправления?",
                     "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK)
                     TaskHelper.SendSupport(ex.Message, ex.StackTrace);
+                // The figures filled before the failure are dropped, so no report is printed
+                // with part of the organizations or products missing.
+                materialDataSet.SALDO.Clear();
             }
             // The filter is taken off here, after the try and catch, so the organization list is
             // restored even when filling fails partway.
@@ -202,8 +205,10 @@ namespace AccountingMaterial
                     {
                         oRGBindingSource.Position = i;
                         DataRowView rv = (DataRowView) oRGBindingSource.Current;
+                        // The balances at dtThis start from the last inventory on or before
+                        // dtThis; a later one, up to the end of the period, does not count yet.
                         object idSaldo = sALDOTableAdapter.GetLastInventory(Convert.ToInt32(rv["ORG_ID"]), 
-                            Convert.ToDateTime(dtEnd.Value));
+                            Convert.ToDateTime(dtThis.Value));
                         if (idSaldo != null)
                         {
                             // As in the turnover report, the first organization fills SALDO
@@ -264,6 +269,7 @@ namespace AccountingMaterial
                 if (MessageBox.Show("Ошибка в программе, сообщить разрабочикам для исправления?",
                     "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK)
                     TaskHelper.SendSupport(ex.Message, ex.StackTrace);
+                materialDataSet.SALDO.Clear();
             }
             oRGBindingSource.RemoveFilter();
             oRGBindingSource.Filter = null;
@@ -356,6 +362,7 @@ namespace AccountingMaterial
                 if (MessageBox.Show("Ошибка в программе, сообщить разрабочикам для исправления?",
                     "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK)
                     TaskHelper.SendSupport(ex.Message, ex.StackTrace);
+                materialDataSet.SALDO.Clear();
             }
             oRGBindingSource.RemoveFilter();
             oRGBindingSource.Filter = null;
@@ -429,17 +436,14 @@ namespace AccountingMaterial
                 if (oRDERBindingSource.Current != null)
                 {
                     DataRowView rv = (DataRowView)oRDERBindingSource.Current;
-                    // The lookup lists are moved onto the order's own organization, client and
-                    // department, so the invoice shows the order's names and not whatever the
-                    // filter boxes hold.
-                    oRGBindingSource.Position = oRGBindingSource.Find("ORG_ID", rv["ORG_ID"]);
-                    cLIENTBindingSource.Position = cLIENTBindingSource.Find("CLIENT_ID", rv["CLIENT_ID"]);
-                    pODRAZDBindingSource.Position = pODRAZDBindingSource.Find("PODRAZD_ID", rv["PODRAZD_ID"]);
-                    DataRowView rvOrg = (DataRowView)oRGBindingSource.Current;
-                    DataRowView rvClient = (DataRowView)cLIENTBindingSource.Current;
-                    DataRowView rvPodrazd = (DataRowView)pODRAZDBindingSource.Current;
-                    ReportPrinter.NaklGifOrder(rv["ORDER_ID"], cbxType.SelectedValue, rv["DT"], rvOrg["TITLE"], 
-                        rvClient["TITLE"], rvPodrazd["TITLE"], rv["SUMMA"], rv["DT_CLOSE"], rv["COMMENT"]);
+                    // The order's own organization, client and department are found by key, so
+                    // the invoice shows the order's names and not whatever the filter boxes hold;
+                    // an ID with no match (e.g. no client) leaves that name empty.
+                    DataRow rvOrg = materialDataSet.ORG.Rows.Find(rv["ORG_ID"]);
+                    DataRow rvClient = materialDataSet.CLIENT.Rows.Find(rv["CLIENT_ID"]);
+                    DataRow rvPodrazd = materialDataSet.PODRAZD.Rows.Find(rv["PODRAZD_ID"]);
+                    ReportPrinter.NaklGifOrder(rv["ORDER_ID"], cbxType.SelectedValue, rv["DT"], rvOrg == null ? null : rvOrg["TITLE"], 
+                        rvClient == null ? null : rvClient["TITLE"], rvPodrazd == null ? null : rvPodrazd["TITLE"], rv["SUMMA"], rv["DT_CLOSE"], rv["COMMENT"]);
                 }
             }
             catch (Exception ex)
@@ -457,14 +461,11 @@ namespace AccountingMaterial
                 if (oRDERBindingSource.Current != null)
                 {
                     DataRowView rv = (DataRowView)oRDERBindingSource.Current;
-                    oRGBindingSource.Position = oRGBindingSource.Find("ORG_ID", rv["ORG_ID"]);
-                    cLIENTBindingSource.Position = cLIENTBindingSource.Find("CLIENT_ID", rv["CLIENT_ID"]);
-                    pODRAZDBindingSource.Position = pODRAZDBindingSource.Find("PODRAZD_ID", rv["PODRAZD_ID"]);
-                    DataRowView rvOrg = (DataRowView)oRGBindingSource.Current;
-                    DataRowView rvClient = (DataRowView)cLIENTBindingSource.Current;
-                    DataRowView rvPodrazd = (DataRowView)pODRAZDBindingSource.Current;
-                    ReportPrinter.NaklGifWork(rv["ORDER_ID"], cbxType.SelectedValue, rv["DT"], rvOrg["TITLE"], 
-                        rvClient["TITLE"], rvPodrazd["TITLE"], rv["DT_CLOSE"], rv["COMMENT"]);
+                    DataRow rvOrg = materialDataSet.ORG.Rows.Find(rv["ORG_ID"]);
+                    DataRow rvClient = materialDataSet.CLIENT.Rows.Find(rv["CLIENT_ID"]);
+                    DataRow rvPodrazd = materialDataSet.PODRAZD.Rows.Find(rv["PODRAZD_ID"]);
+                    ReportPrinter.NaklGifWork(rv["ORDER_ID"], cbxType.SelectedValue, rv["DT"], rvOrg == null ? null : rvOrg["TITLE"], 
+                        rvClient == null ? null : rvClient["TITLE"], rvPodrazd == null ? null : rvPodrazd["TITLE"], rv["DT_CLOSE"], rv["COMMENT"]);
                 }
             }
             catch (Exception ex)

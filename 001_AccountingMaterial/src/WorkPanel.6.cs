@@ -17,20 +17,16 @@ namespace AccountingMaterial {
 				// Если выбран ставим на календарь
 				if (oRDERBindingSource.Current != null) {
 					var r = (DataRowView)oRDERBindingSource.Current;
-					// Moving each lookup source to the order's ID makes its Current the matching
-					// row; if Find returns -1 (no match), Position is left where it was and the
-					// title from a different row ends up in the text.
-					oRGBindingSource.Position = oRGBindingSource.Find("ORG_ID", r["ORG_ID"]);
-					cLIENTBindingSource.Position = cLIENTBindingSource.Find("CLIENT_ID", r["CLIENT_ID"]);
-					pODRAZDBindingSource.Position = pODRAZDBindingSource.Find("PODRAZD_ID", r["PODRAZD_ID"]);
-					var org = (DataRowView)oRGBindingSource.Current;
-					var client = (DataRowView)cLIENTBindingSource.Current;
-					var podrazd = (DataRowView)pODRAZDBindingSource.Current;
+					// The order's organisation, client and department rows are found by key; an ID
+					// with no match (e.g. no client) finds none and leaves that title empty.
+					var org = this.materialDataSet.ORG.Rows.Find(r["ORG_ID"]);
+					var client = this.materialDataSet.CLIENT.Rows.Find(r["CLIENT_ID"]);
+					var podrazd = this.materialDataSet.PODRAZD.Rows.Find(r["PODRAZD_ID"]);
 					// The entry starts at the order's closing date and always lasts one hour.
 					CalendarItem item = new CalendarItem(this.dgTasks,
 						Convert.ToDateTime(r["DT_CLOSE"]),
 						Convert.ToDateTime(r["DT_CLOSE"]).AddHours(1),
-						String.Format("Заказ на сумму: {0}\r\nОрганизация: {1}\r\nЗаказчик: {2}\r\nПодразделение: {3}\r\nКомментарий: {4}", r["SUMMA"], org["TITLE"], client["TITLE"], podrazd["TITLE"], r["COMMENT"]));
+						String.Format("Заказ на сумму: {0}\r\nОрганизация: {1}\r\nЗаказчик: {2}\r\nПодразделение: {3}\r\nКомментарий: {4}", r["SUMMA"], org == null ? null : org["TITLE"], client == null ? null : client["TITLE"], podrazd == null ? null : podrazd["TITLE"], r["COMMENT"]));
 					this.TaskHelper.InsertItem(item, this.tASKSBindingSource, this.CurrentUserId);
 					this.tASKSTableAdapter.Update(this.materialDataSet.TASKS);
 					// Tag is set only after the adapter has written the task, so it gets the ID

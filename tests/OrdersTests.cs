@@ -91,7 +91,13 @@ namespace AccountingMaterial.Tests
                 Assert.Equal(new[] { 1, 2 }, ds.RASHOD.Select("", "NOMER").Select(r => (int)r["NOMER"]));
                 Assert.Equal(new[] { 11m, 22m }, ds.RASHODPRODUCT.Select("", "KOL").Select(r => (decimal)r["KOLF"]));
                 Assert.Equal(new[] { 7m, 10m }, ds.RASHODWORK.Select("", "SUMMA").Select(r => (decimal)r["SUMMA"]));
-                Call(form, "butOk_Click");
+                // A save the database refuses (its client was deleted meanwhile) keeps the window open.
+                TestDatabase.Execute("DELETE FROM CLIENT");
+                Assert.True(Modal(() => Field<Button>(form, "butOk").PerformClick(), box => { }));
+                Assert.NotEqual(DialogResult.OK, form.DialogResult);
+                TestDatabase.Execute("INSERT INTO CLIENT (CLIENT_ID, TITLE) VALUES (1, 'Client')");
+                Field<Button>(form, "butOk").PerformClick();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
                 Assert.False(ds.HasChanges());
             }
             using (WorkOrder form = Open(1))

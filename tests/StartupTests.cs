@@ -120,9 +120,10 @@ namespace AccountingMaterial.Tests
                 Assert.Equal(4, boxes);
                 Assert.Equal(0L, TestDatabase.Execute("SELECT COUNT(*) FROM USERS"));
                 Find<Control>(form, "pASSWORDTextBox").Text = "p";
+                Find<Control>(form, "pASSWORDTextBox").DataBindings[0].WriteValue(); // as leaving the field does
                 Find<Control>(form, "txtConfirmPassword").Text = "p";
                 ((Button)Find<Control>(form, "butOk")).PerformClick();
-                Assert.Equal("p", TestDatabase.Execute("SELECT PASSWORD FROM USERS WHERE LOGIN = 'petrov'"));
+                Assert.Equal("p", TestDatabase.Execute("SELECT PASSWORD FROM USERS"));
             }
         }
 

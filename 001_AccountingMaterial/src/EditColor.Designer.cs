@@ -69,7 +69,6 @@ namespace AccountingMaterial
             // butOk
             // 
             this.butOk.BackColor = System.Drawing.Color.White;
-            this.butOk.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.butOk.Dock = System.Windows.Forms.DockStyle.Left;
             this.butOk.Image = global::AccountingMaterial.Properties.Resources.ok;
             this.butOk.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;

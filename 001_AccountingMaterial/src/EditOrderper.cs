@@ -59,8 +59,11 @@ namespace AccountingMaterial
                     // Строки этого готового заказа без макета не сохраняются
                     foreach (DataRow row in materialDataSet.TEMPLATEPER.Select(tEMPLATEPERBindingSource.Filter + " AND TEMPLATE_ID IS NULL"))
                         row.Delete();
+                    oRDERPERTableAdapter.Adapter.RowUpdated -= new System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(OnRowUpdated);
                     oRDERPERTableAdapter.Adapter.RowUpdated += new System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(OnRowUpdated);
                     tableAdapterManager.UpdateAll(materialDataSet);
+                    // OK only once saved: Mono closes the dialog as soon as the button sets it.
+                    this.DialogResult = DialogResult.OK;
                 }
             }
             catch (Exception exc)

@@ -39,6 +39,8 @@ namespace AccountingMaterial
                     Validate();
                     pRODUCTBindingSource.EndEdit();
                     pRODUCTTableAdapter.Update(materialDataSet.PRODUCT);
+                    // OK only once saved: Mono closes the dialog as soon as the button sets it.
+                    this.DialogResult = DialogResult.OK;
                 }
             } catch (Exception ex) {
                 if (MessageBox.Show("Ошибка в программе, сообщить разрабочикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK) {

@@ -64,6 +64,8 @@ namespace AccountingMaterial
                 }
                 else
                 {
+                    sVOISTVAPRODUCTTableAdapter.Adapter.RowUpdated -=
+                        new System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(OnRowUpdated);
                     sVOISTVAPRODUCTTableAdapter.Adapter.RowUpdated +=
                         new System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(OnRowUpdated);
                     // Only the unit, material and property tables are saved here, with inserts

@@ -44,8 +44,11 @@ namespace AccountingMaterial
                 tASKSBindingSource.EndEdit();
                 if (Check(true))
                 {
+                    tASKSTableAdapter.Adapter.RowUpdated -= new System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(OnRowUpdated);
                     tASKSTableAdapter.Adapter.RowUpdated += new System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(OnRowUpdated);
                     tASKSTableAdapter.Update(materialDataSet.TASKS);
+                    // OK only once saved: Mono closes the dialog as soon as the button sets it.
+                    this.DialogResult = DialogResult.OK;
                 }
             }
             catch (Exception exc)

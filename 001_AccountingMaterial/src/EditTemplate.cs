@@ -67,8 +67,11 @@ namespace AccountingMaterial
                 if (Check(true))
                 {
                     CheckChanges();
+                    tEMPLATETableAdapter.Adapter.RowUpdated -= new System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(OnRowUpdated);
                     tEMPLATETableAdapter.Adapter.RowUpdated += new System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(OnRowUpdated);
                     tableAdapterManager.UpdateAll(materialDataSet);
+                    // OK only once saved: Mono closes the dialog as soon as the button sets it.
+                    this.DialogResult = DialogResult.OK;
                 }
             }
             catch (Exception exc)

@@ -104,7 +104,6 @@ namespace AccountingMaterial
             // butOk
             // 
             this.butOk.BackColor = System.Drawing.Color.White;
-            this.butOk.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.butOk.Dock = System.Windows.Forms.DockStyle.Left;
             this.butOk.Image = global::AccountingMaterial.Properties.Resources.ok;
             this.butOk.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -227,7 +226,6 @@ namespace AccountingMaterial
             // 
             // txtConfirmPassword
             // 
-            this.txtConfirmPassword.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.uSERSBindingSource, "PASSWORD", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.txtConfirmPassword.Location = new System.Drawing.Point(120, 111);
             this.txtConfirmPassword.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.txtConfirmPassword.MaxLength = 20;

@@ -39,6 +39,8 @@ namespace AccountingMaterial
                 materialDataSet.USERS.AddUSERSRow(materialDataSet.USERS.NewUSERSRow());
                 uSERSBindingSource.MoveLast();
             }  
+            // The repeat is not bound: it starts as the stored password and must match what is typed above.
+            txtConfirmPassword.Text = pASSWORDTextBox.Text;
         }
         /// <summary>
         /// обработчик нажатия клавиш в полях ввода пароля для проверки соответствия паролей (кнопка когфирмации пароля)
@@ -65,6 +67,8 @@ namespace AccountingMaterial
                     Validate();
                     uSERSBindingSource.EndEdit();
                     tableAdapterManager.UpdateAll(materialDataSet);
+                    // OK only once saved: Mono closes the dialog as soon as the button sets it.
+                    this.DialogResult = DialogResult.OK;
                 }
                
 

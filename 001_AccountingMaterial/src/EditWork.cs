@@ -41,6 +41,8 @@ namespace AccountingMaterial
                     Validate();
                     wORKBindingSource.EndEdit();
                     wORKTableAdapter.Update(materialDataSet.WORK);
+                    // OK only once saved: Mono closes the dialog as soon as the button sets it.
+                    this.DialogResult = DialogResult.OK;
                 }
             } catch (Exception ex) {
                 if (MessageBox.Show("Ошибка в программе, сообщить разрабочикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK) {

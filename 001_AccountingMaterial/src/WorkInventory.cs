@@ -133,9 +133,12 @@ namespace AccountingMaterial
                 this.iNVENTORYPRODUCTBindingSource.EndEdit();
                 // Runs for each INVENTORY row the adapter writes, so an inserted inventory takes
                 // the key read back by GetIDInventory instead of the one it was created with.
+                iNVENTORYTableAdapter.Adapter.RowUpdated -= new SqlCeRowUpdatedEventHandler(OnRowUpdated);
                 iNVENTORYTableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowUpdated);
 
                 this.tableAdapterManager.UpdateAll(this.materialDataSet);
+                // OK only once saved: Mono closes the dialog as soon as the button sets it.
+                this.DialogResult = DialogResult.OK;
                
             }
             catch (Exception ex)

@@ -92,8 +92,11 @@ namespace AccountingMaterial
                 this.kONTRACTPRODUCTBindingSource.EndEdit();
                 // This must be attached before UpdateAll, or inserted contracts keep the key they
                 // had in memory.
+                this.kONTRACTTableAdapter.Adapter.RowUpdated -= new SqlCeRowUpdatedEventHandler(OnRowUpdated);
                 this.kONTRACTTableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowUpdated);
                 this.tableAdapterManager.UpdateAll(this.materialDataSet);
+                // OK only once saved: Mono closes the dialog as soon as the button sets it.
+                this.DialogResult = DialogResult.OK;
             }
             catch (Exception ex)
             {

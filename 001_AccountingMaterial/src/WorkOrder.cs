@@ -104,7 +104,7 @@ namespace AccountingMaterial
         }
 
         /// <summary>
-        /// The button's DialogResult is OK, so the form closes after this handler returns.
+        /// The form closes with OK once the save succeeds; a failed save keeps it open.
         /// </summary>
         private void butOk_Click(object sender, EventArgs e)
         {
@@ -125,6 +125,9 @@ namespace AccountingMaterial
                 // After each insert, these handlers write the key from the database back into the
                 // row. The manager's order is InsertUpdateDelete, and it inserts parent tables
                 // before their children.
+                oRDERTableAdapter.Adapter.RowUpdated -= OnRowUpdatedOrder;
+                rASHODTableAdapter.Adapter.RowUpdated -= OnRowUpdatedRashod;
+                rASHODPRODUCTTableAdapter.Adapter.RowUpdated -= OnRowUpdatedRashodproduct;
                 oRDERTableAdapter.Adapter.RowUpdated += OnRowUpdatedOrder;
                 rASHODTableAdapter.Adapter.RowUpdated += OnRowUpdatedRashod;
                 rASHODPRODUCTTableAdapter.Adapter.RowUpdated += OnRowUpdatedRashodproduct;
@@ -132,6 +135,8 @@ namespace AccountingMaterial
                 // TEMPLATEPRODUCT, TEMPLATEWORK, SVOISTVAPRODUCT, WORK and the other tables set to
                 // null are not written.
                 tableAdapterManager.UpdateAll(materialDataSet);
+                // OK only once saved: Mono closes the dialog as soon as the button sets it.
+                this.DialogResult = DialogResult.OK;
             }
             catch (Exception ex)
             {
@@ -921,7 +926,6 @@ namespace AccountingMaterial
             // butOk
             // 
             this.butOk.BackColor = System.Drawing.Color.White;
-            this.butOk.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.butOk.Dock = System.Windows.Forms.DockStyle.Left;
             this.butOk.Image = global::AccountingMaterial.Properties.Resources.ok;
             this.butOk.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;

@@ -83,8 +83,7 @@ namespace AccountingMaterial
         }
 
         /// <summary>
-        /// butOk carries DialogResult.OK, so a modal form closes after this handler returns, even
-        /// when the save failed and was only reported.
+        /// The form closes with OK once the save succeeds; a failed save is reported and keeps it open.
         /// </summary>
         private void butOk_Click(object sender, EventArgs e)
         {
@@ -105,9 +104,13 @@ namespace AccountingMaterial
                 SetChanges();
                 this.pRIHODBindingSource.EndEdit();
                 this.pRIHODPRODUCTBindingSource.EndEdit();
+                this.pRIHODTableAdapter.Adapter.RowUpdated -= new SqlCeRowUpdatedEventHandler(OnRowUpdated);
+                this.pRIHODPRODUCTTableAdapter.Adapter.RowUpdated -= new SqlCeRowUpdatedEventHandler(OnRowUpdatedProduct);
                 this.pRIHODTableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowUpdated);
                 this.pRIHODPRODUCTTableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowUpdatedProduct);
                 this.tableAdapterManager.UpdateAll(this.materialDataSet);
+                // OK only once saved: Mono closes the dialog as soon as the button sets it.
+                this.DialogResult = DialogResult.OK;
             }
             catch (Exception ex)
             {

@@ -91,6 +91,9 @@ namespace AccountingMaterial.Tests
                 Assert.Equal(new[] { 1, 2 }, ds.RASHOD.Select("", "NOMER").Select(r => (int)r["NOMER"]));
                 Assert.Equal(new[] { 11m, 22m }, ds.RASHODPRODUCT.Select("", "KOL").Select(r => (decimal)r["KOLF"]));
                 Assert.Equal(new[] { 7m, 10m }, ds.RASHODWORK.Select("", "SUMMA").Select(r => (decimal)r["SUMMA"]));
+                // Delete typed in the comment edits the comment and removes no line.
+                form.ActiveControl = Field<TextBox>(form, "txtComment");
+                form.GetType().GetMethod("WorkOrder_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, new KeyEventArgs(Keys.Delete) });
                 // A save the database refuses (its client was deleted meanwhile) keeps the window open.
                 TestDatabase.Execute("DELETE FROM CLIENT");
                 Assert.True(Modal(() => Field<Button>(form, "butOk").PerformClick(), box => { }));
@@ -295,7 +298,8 @@ namespace AccountingMaterial.Tests
         {
             Data();
             TestDatabase.Execute("INSERT INTO [ORDER] (DT, DT_CLOSE, DT_CHANGE, ORG_ID, CLIENT_ID, PODRAZD_ID, COMMENT) VALUES (@p0, @p0, @p0, 1, 1, 1, 'x'); INSERT INTO [ORDER] (DT, DT_CLOSE, DT_CHANGE, ORG_ID, CLIENT_ID, PODRAZD_ID) VALUES (@p0, @p0, @p0, 1, 1, 1);"
-                + " INSERT INTO RASHOD (ORDER_ID, TYPE_ID, TEMPLATE_ID, NOMER) VALUES (1, 1, 1, 1); INSERT INTO RASHOD (ORDER_ID, TYPE_ID, TEMPLATE_ID, NOMER) VALUES (2, 1, 1, 1)", Jan10);
+                + " INSERT INTO RASHOD (ORDER_ID, TYPE_ID, TEMPLATE_ID, NOMER) VALUES (1, 1, 1, 1); INSERT INTO RASHOD (ORDER_ID, TYPE_ID, TEMPLATE_ID, NOMER) VALUES (2, 1, 1, 1);"
+                + " INSERT INTO RASHODPRODUCT (RASHOD_ID, SVOISTVAPRODUCT_ID, KOL, KOLF) VALUES (1, 1, 1, 1.1)", Jan10);
             using (WorkOrder form = Open(null))
             {
                 foreach (ComboBox combo in new[] { form.cbxOrg, form.cbxPodrazd, Field<ComboBox>(form, "cbxClient") })
@@ -304,9 +308,11 @@ namespace AccountingMaterial.Tests
                 navigator.MovePreviousItem.PerformClick(); // order 2, which has lines, is changed
                 Field<TextBox>(form, "txtComment").Text = "y";
                 navigator.MoveLastItem.PerformClick();
+                // a material of order 1's line, changed while another order is shown, stamps order 1
+                Field<MaterialDataSet>(form, "materialDataSet").RASHODPRODUCT[0].KOL = 2;
                 Assert.False(Modal(() => Call(form, "butOk_Click"), box => { }));
             }
-            Assert.Equal("1::x 2:1:y 3:1:", TestDatabase.Execute("SELECT GROUP_CONCAT(ORDER_ID || ':' || IFNULL(USER_ID, '') || ':' || IFNULL(COMMENT, ''), ' ') FROM (SELECT * FROM [ORDER] ORDER BY ORDER_ID)"));
+            Assert.Equal("1:1:x 2:1:y 3:1:", TestDatabase.Execute("SELECT GROUP_CONCAT(ORDER_ID || ':' || IFNULL(USER_ID, '') || ':' || IFNULL(COMMENT, ''), ' ') FROM (SELECT * FROM [ORDER] ORDER BY ORDER_ID)"));
         }
 
         [Fact]

@@ -72,6 +72,7 @@ namespace AccountingMaterial
             {
                 rASHODBindingSource.CancelEdit();
                 rASHODPRODUCTBindingSource.CancelEdit();
+                rASHODWORKBindingSource.CancelEdit();
             }
         }
         private void dgRashodproduct_DataError(object sender, DataGridViewDataErrorEventArgs e)
@@ -133,7 +134,9 @@ namespace AccountingMaterial
                         wORKBindingSource.Position = wORKBindingSource.Find("WORK_ID", rowWork["WORK_ID"]);
                         DataRowView rowWORK = (DataRowView)wORKBindingSource.Current;
                         rowWork["CEN"] = rowWORK["CEN"];
-                        rowWork["SUMMA"] = Convert.ToDecimal(rowWork["KOL"]) * Convert.ToDecimal(rowWORK["CEN"]);
+                        // Without a quantity yet, the sum is left for the quantity's own validation.
+                        if (!Convert.IsDBNull(rowWork["KOL"]))
+                            rowWork["SUMMA"] = Convert.ToDecimal(rowWork["KOL"]) * Convert.ToDecimal(rowWORK["CEN"]);
                         rASHODWORKBindingSource.EndEdit();
                     }
                     else

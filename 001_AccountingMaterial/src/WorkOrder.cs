@@ -202,10 +202,9 @@ namespace AccountingMaterial
             {
                 for (int k = 0; k < rashodproductdataTable.Rows.Count; k++)
                 {
-                    // rASHODBindingSource is bound through FK_RASHOD_ORDER, so this lookup
-                    // searches only the lines of the order that is current at this moment.
-                    rASHODBindingSource.Position = rASHODBindingSource.Find("RASHOD_ID", rashodproductdataTable.Rows[k]["RASHOD_ID"]);
-                    DataRowView dataRowView3 = (DataRowView)rASHODBindingSource.Current;
+                    // The line is looked up in the whole table: rASHODBindingSource lists only the
+                    // lines of the current order.
+                    DataRow dataRowView3 = materialDataSet.RASHOD.Rows.Find(rashodproductdataTable.Rows[k]["RASHOD_ID"]);
                     oRDERBindingSource.Position = oRDERBindingSource.Find("ORDER_ID", dataRowView3["ORDER_ID"]);
                     DataRowView dataRowView4 = (DataRowView)oRDERBindingSource.Current;
                     dataRowView4["USER_ID"] = user;
@@ -247,11 +246,13 @@ namespace AccountingMaterial
             if (cbxOrg.SelectedIndex != -1 && cbxPodrazd.SelectedIndex != -1 && cbxClient.SelectedIndex != -1)
             {
                 DataRowView currentRow = (DataRowView)oRDERBindingSource.Current;
-                AddTemplates addTemplates = new AddTemplates(materialDataSet, currentRow["ORDER_ID"], cbxPodrazd.SelectedValue, true);
-                if (addTemplates.ShowDialog() == DialogResult.OK)
+                using (AddTemplates addTemplates = new AddTemplates(materialDataSet, currentRow["ORDER_ID"], cbxPodrazd.SelectedValue, true))
                 {
-                    SelectChange(sender, e);
-                    return;
+                    if (addTemplates.ShowDialog() == DialogResult.OK)
+                    {
+                        SelectChange(sender, e);
+                        return;
+                    }
                 }
                 materialDataSet.TEMPLATE.RejectChanges();
                 return;
@@ -406,12 +407,14 @@ namespace AccountingMaterial
                 if (rASHODBindingSource.Current != null)
                 {
                     DataRowView dataRowView = (DataRowView)rASHODBindingSource.Current;
-                    WorkEditTemplate workEditTemplate = new WorkEditTemplate(materialDataSet, dataRowView["ORDER_ID"], dataRowView["RASHOD_ID"]);
-                    if (workEditTemplate.ShowDialog() == DialogResult.OK)
+                    using (WorkEditTemplate workEditTemplate = new WorkEditTemplate(materialDataSet, dataRowView["ORDER_ID"], dataRowView["RASHOD_ID"]))
                     {
-                        rASHODBindingSource.EndEdit();
-                        rASHODPRODUCTBindingSource.EndEdit();
-                        rASHODWORKBindingSource.EndEdit();
+                        if (workEditTemplate.ShowDialog() == DialogResult.OK)
+                        {
+                            rASHODBindingSource.EndEdit();
+                            rASHODPRODUCTBindingSource.EndEdit();
+                            rASHODWORKBindingSource.EndEdit();
+                        }
                     }
                 }
             }
@@ -551,7 +554,8 @@ namespace AccountingMaterial
         }
 
         /// <summary>
-        /// KeyPreview is on, so these keys reach the form before the focused control.
+        /// KeyPreview is on, so these keys reach the form before the focused control; Delete in a
+        /// text or number field edits the field and removes no line.
         /// </summary>
         private void WorkOrder_KeyDown(object sender, KeyEventArgs e)
         {
@@ -563,7 +567,7 @@ namespace AccountingMaterial
             {
                 butEditWork_Click(sender, e);
             }
-            if (e.KeyData == Keys.Delete)
+            if (e.KeyData == Keys.Delete && !(ActiveControl is TextBoxBase || ActiveControl is UpDownBase))
             {
                 butDelWork_Click(sender, e);
             }

@@ -249,6 +249,17 @@ namespace AccountingMaterial.Tests
             return new MouseEventArgs(MouseButtons.Left, 1, 45 + day * (calendar.Width - 40) / 3, 20 + (int)((hour + 0.5) * (calendar.Height - 20) / 24), 0);
         }
 
+        /// <summary>Creates an item in a free cell as the user does: select it, double-click, type its text, Enter.</summary>
+        static void NewItem(Calendar calendar, int day, int hour, string text)
+        {
+            Raise(calendar, "OnMouseDown", At(calendar, day, hour));
+            Raise(calendar, "OnMouseUp", At(calendar, day, hour));
+            Raise(calendar, "OnMouseDoubleClick", At(calendar, day, hour));
+            TextBox editor = calendar.Controls.OfType<TextBox>().Single();
+            editor.Text = text;
+            Raise(editor, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+        }
+
         [Fact]
         public void TasksAreSentFromAnOrderCreatedMovedAndDeletedOnTheCalendar()
         {
@@ -266,12 +277,7 @@ namespace AccountingMaterial.Tests
                 Calendar calendar = Field<Calendar>(form, "dgTasks");
                 Find<Control>(form, "monthView").GetType().GetProperty("SelectionStart").SetValue(Find<Control>(form, "monthView"), day);
                 Assert.Equal(2, calendar.Items.Count);
-                Raise(calendar, "OnMouseDown", At(calendar, 0, 9));
-                Raise(calendar, "OnMouseUp", At(calendar, 0, 9));
-                Raise(calendar, "OnMouseDoubleClick", At(calendar, 0, 9));
-                TextBox editor = calendar.Controls.OfType<TextBox>().Single();
-                editor.Text = "Позвонить";
-                Raise(editor, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+                NewItem(calendar, 0, 9, "Позвонить");
                 Assert.Equal(day.AddHours(9), Convert.ToDateTime(TestDatabase.Execute("SELECT DATE_BEG FROM TASKS WHERE COMMENT = 'Позвонить'")));
                 Assert.StartsWith("Заказ на сумму: 10", Find<TextBox>(form, "txtInfo").Text);
 
@@ -314,12 +320,7 @@ namespace AccountingMaterial.Tests
                 Find<Control>(form, "monthView").GetType().GetProperty("SelectionStart").SetValue(Find<Control>(form, "monthView"), day);
                 // the database refuses new tasks (as a locked or full file does): the new item gets no task id
                 TestDatabase.Execute("CREATE TRIGGER refuse BEFORE INSERT ON TASKS BEGIN SELECT RAISE(ABORT, 'refused'); END");
-                Raise(calendar, "OnMouseDown", At(calendar, 0, 10));
-                Raise(calendar, "OnMouseUp", At(calendar, 0, 10));
-                Raise(calendar, "OnMouseDoubleClick", At(calendar, 0, 10));
-                TextBox editor = calendar.Controls.OfType<TextBox>().Single();
-                editor.Text = "Новая";
-                Raise(editor, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+                NewItem(calendar, 0, 10, "Новая");
                 Raise(calendar, "OnMouseDown", At(calendar, 0, 10));
                 Raise(calendar, "OnMouseUp", At(calendar, 0, 9));
                 Raise(calendar, "OnMouseDown", At(calendar, 0, 9));

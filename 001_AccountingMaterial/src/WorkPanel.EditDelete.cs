@@ -38,9 +38,9 @@ namespace AccountingMaterial
                             object OrderId = ((DataRowView)oRDERBindingSource.Current)["ORDER_ID"];
                             // The dialog gets the period bounds and today's date along with the
                             // key and the current user. Nothing is reloaded unless it returns OK.
-                            using (WorkOrder WPO = new WorkOrder(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, OrderId, CurrentUserId))
+                            using (WorkOrder workOrder = new WorkOrder(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, OrderId, CurrentUserId))
                             {
-                                if (WPO.ShowDialog() == DialogResult.OK)
+                                if (workOrder.ShowDialog() == DialogResult.OK)
                                 {
                                     // Reference lists are reloaded first, so the rows refilled after
                                     // them can resolve against up-to-date lookups.
@@ -56,9 +56,9 @@ namespace AccountingMaterial
                         if (butPrihod.BackColor == Color.Gold && pRIHODBindingSource.Current != null)
                         {
                             object PrihodId = ((DataRowView)pRIHODBindingSource.Current)["PRIHOD_ID"];
-                            using (WorkPrihod WPR = new WorkPrihod(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, PrihodId, CurrentUserId))
+                            using (WorkPrihod workPrihod = new WorkPrihod(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, PrihodId, CurrentUserId))
                             {
-                                if (WPR.ShowDialog() == DialogResult.OK)
+                                if (workPrihod.ShowDialog() == DialogResult.OK)
                                 {
                                     RefreshDictionary();
                                     // PRIHOD is emptied before the refill because an ADO.NET Fill
@@ -81,9 +81,9 @@ namespace AccountingMaterial
                         if (butKontract.BackColor == Color.Gold && kONTRACTBindingSource.Current != null)
                         {
                             object KontractId = ((DataRowView)kONTRACTBindingSource.Current)["KONTRACT_ID"];
-                            using (WorkKontract WPК = new WorkKontract(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, KontractId, CurrentUserId))
+                            using (WorkKontract workKontract = new WorkKontract(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, KontractId, CurrentUserId))
                             {
-                                if (WPК.ShowDialog() == DialogResult.OK)
+                                if (workKontract.ShowDialog() == DialogResult.OK)
                                 {
                                     RefreshDictionary();
                                     // The same clear-and-refill as the receipt branch keeps PRIHOD
@@ -99,9 +99,9 @@ namespace AccountingMaterial
                         if (butInv.BackColor == Color.Gold && iNVENTORYBindingSource.Current != null)
                         {
                             object InvId = ((DataRowView)iNVENTORYBindingSource.Current)["INVENTORY_ID"];
-                            using (WorkInventory WI = new WorkInventory(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, InvId, CurrentUserId))
+                            using (WorkInventory workInventory = new WorkInventory(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, InvId, CurrentUserId))
                             {
-                                if (WI.ShowDialog() == DialogResult.OK)
+                                if (workInventory.ShowDialog() == DialogResult.OK)
                                 {
                                     RefreshDictionary();
                                     iNVENTORYTableAdapter.FillByDate(materialDataSet.INVENTORY, dtBeg.Value, dtEnd.Value);
@@ -120,9 +120,9 @@ namespace AccountingMaterial
                             object SvtProdId = ((DataRowView)sVOISTVAPRODUCTBindingSource.Current)["SVOISTVAPRODUCT_ID"];
                             // Unlike the work-tab dialogs, this dialog takes only the key, with no
                             // dates or user.
-                            using (EditSvtProd WP = new EditSvtProd(SvtProdId))
+                            using (EditSvtProd editSvtProd = new EditSvtProd(SvtProdId))
                             {
-                                if (WP.ShowDialog() == DialogResult.OK)
+                                if (editSvtProd.ShowDialog() == DialogResult.OK)
                                 {
                                     // The product, material, colour and unit tables are reloaded
                                     // before SVOISTVAPRODUCT itself. That way its rows come back after
@@ -139,32 +139,30 @@ namespace AccountingMaterial
 
                         if (butTemplate.BackColor == Color.Gold && tEMPLATEBindingSource.Current != null)
                         {
-                            object TempId = ((DataRowView)tEMPLATEBindingSource.Current)["TEMPLATE_ID"];
-                            using (EditTemplate WP = new EditTemplate(TempId))
+                            object TemplateId = ((DataRowView)tEMPLATEBindingSource.Current)["TEMPLATE_ID"];
+                            using (EditTemplate editTemplate = new EditTemplate(TemplateId))
                             {
-                                if (WP.ShowDialog() == DialogResult.OK)
+                                if (editTemplate.ShowDialog() == DialogResult.OK)
                                 {
                                     // The reference lists are refreshed before the templates are
                                     // reloaded.
                                     RefreshDictionary();
                                     tEMPLATETableAdapter.Fill(materialDataSet.TEMPLATE);
-                                    tEMPLATEBindingSource.Position = tEMPLATEBindingSource.Find("TEMPLATE_ID", TempId);
+                                    tEMPLATEBindingSource.Position = tEMPLATEBindingSource.Find("TEMPLATE_ID", TemplateId);
                                 }
                             }
                         }
 
                         if (butOrderper.BackColor == Color.Gold && oRDERPERBindingSource.Current != null)
                         {
-                            // The variable name TempId is reused here, but it holds the ORDERPER
-                            // key.
-                            object TempId = ((DataRowView)oRDERPERBindingSource.Current)["ORDERPER_ID"];
-                            using (EditOrderper WP = new EditOrderper(TempId))
+                            object OrderperId = ((DataRowView)oRDERPERBindingSource.Current)["ORDERPER_ID"];
+                            using (EditOrderper editOrderper = new EditOrderper(OrderperId))
                             {
-                                if (WP.ShowDialog() == DialogResult.OK)
+                                if (editOrderper.ShowDialog() == DialogResult.OK)
                                 {
                                     RefreshDictionary();
                                     oRDERPERTableAdapter.Fill(materialDataSet.ORDERPER);
-                                    oRDERPERBindingSource.Position = oRDERPERBindingSource.Find("ORDERPER_ID", TempId);
+                                    oRDERPERBindingSource.Position = oRDERPERBindingSource.Find("ORDERPER_ID", OrderperId);
                                 }
                             }
                         }
@@ -180,9 +178,9 @@ namespace AccountingMaterial
 
                             // These reference dialogs sit in using blocks, so each one is disposed
                             // when it closes, whether or not it returned OK.
-                            using (EditOrg WP = new EditOrg(OrgId))
+                            using (EditOrg editOrg = new EditOrg(OrgId))
                             {
-                                if (WP.ShowDialog() == DialogResult.OK)
+                                if (editOrg.ShowDialog() == DialogResult.OK)
                                 {
                                     // Only the edited reference table is reloaded on this tab. The
                                     // other lists keep their current rows.
@@ -194,28 +192,28 @@ namespace AccountingMaterial
 
                         if (butPostavshik.BackColor == Color.Gold && pOSTAVSHIKBindingSource.Current != null)
                         {
-                            object PostId = ((DataRowView)pOSTAVSHIKBindingSource.Current)["POSTAVSHIK_ID"];
+                            object PostavshikId = ((DataRowView)pOSTAVSHIKBindingSource.Current)["POSTAVSHIK_ID"];
 
-                            using (EditPostavshik WP = new EditPostavshik(PostId))
+                            using (EditPostavshik editPostavshik = new EditPostavshik(PostavshikId))
                             {
-                                if (WP.ShowDialog() == DialogResult.OK)
+                                if (editPostavshik.ShowDialog() == DialogResult.OK)
                                 {
                                     pOSTAVSHIKTableAdapter.Fill(materialDataSet.POSTAVSHIK);
-                                    pOSTAVSHIKBindingSource.Position = pOSTAVSHIKBindingSource.Find("POSTAVSHIK_ID", PostId);
+                                    pOSTAVSHIKBindingSource.Position = pOSTAVSHIKBindingSource.Find("POSTAVSHIK_ID", PostavshikId);
                                 }
                             }
                         }
 
                         if (butClient.BackColor == Color.Gold && cLIENTBindingSource.Current != null)
                         {
-                            object CliId = ((DataRowView)cLIENTBindingSource.Current)["CLIENT_ID"];
+                            object ClientId = ((DataRowView)cLIENTBindingSource.Current)["CLIENT_ID"];
 
-                            using (EditClient WP = new EditClient(CliId))
+                            using (EditClient editClient = new EditClient(ClientId))
                             {
-                                if (WP.ShowDialog() == DialogResult.OK)
+                                if (editClient.ShowDialog() == DialogResult.OK)
                                 {
                                     cLIENTTableAdapter.Fill(materialDataSet.CLIENT);
-                                    cLIENTBindingSource.Position = cLIENTBindingSource.Find("CLIENT_ID", CliId);
+                                    cLIENTBindingSource.Position = cLIENTBindingSource.Find("CLIENT_ID", ClientId);
                                 }
                             }
                         }
@@ -224,9 +222,9 @@ namespace AccountingMaterial
                         {
                             object PodrazdId = ((DataRowView)pODRAZDBindingSource.Current)["PODRAZD_ID"];
 
-                            using (EditPodrazd EO = new EditPodrazd(PodrazdId))
+                            using (EditPodrazd editPodrazd = new EditPodrazd(PodrazdId))
                             {
-                                if (EO.ShowDialog() == DialogResult.OK)
+                                if (editPodrazd.ShowDialog() == DialogResult.OK)
                                 {
                                     pODRAZDTableAdapter.Fill(materialDataSet.PODRAZD);
                                     pODRAZDBindingSource.Position = pODRAZDBindingSource.Find("PODRAZD_ID", PodrazdId);
@@ -238,9 +236,9 @@ namespace AccountingMaterial
                         {
                             object TypeId = ((DataRowView)tYPEBindingSource.Current)["TYPE_ID"];
 
-                            using (EditType WP = new EditType(TypeId))
+                            using (EditType editType = new EditType(TypeId))
                             {
-                                if (WP.ShowDialog() == DialogResult.OK)
+                                if (editType.ShowDialog() == DialogResult.OK)
                                 {
                                     tYPETableAdapter.Fill(materialDataSet.TYPE);
                                     tYPEBindingSource.Position = tYPEBindingSource.Find("TYPE_ID", TypeId);
@@ -252,9 +250,9 @@ namespace AccountingMaterial
                         {
                             object WorkId = ((DataRowView)wORKBindingSource.Current)["WORK_ID"];
 
-                            using (EditWork WP = new EditWork(WorkId))
+                            using (EditWork editWork = new EditWork(WorkId))
                             {
-                                if (WP.ShowDialog() == DialogResult.OK)
+                                if (editWork.ShowDialog() == DialogResult.OK)
                                 {
                                     wORKTableAdapter.Fill(materialDataSet.WORK);
                                     wORKBindingSource.Position = wORKBindingSource.Find("WORK_ID", WorkId);
@@ -266,9 +264,9 @@ namespace AccountingMaterial
                         {
                             object EdizmId = ((DataRowView)eDIZMBindingSource.Current)["EDIZM_ID"];
 
-                            using (EditEdizm EE = new EditEdizm(EdizmId))
+                            using (EditEdizm editEdizm = new EditEdizm(EdizmId))
                             {
-                                if (EE.ShowDialog() == DialogResult.OK)
+                                if (editEdizm.ShowDialog() == DialogResult.OK)
                                 {
                                     eDIZMTableAdapter.Fill(materialDataSet.EDIZM);
                                     eDIZMBindingSource.Position = eDIZMBindingSource.Find("EDIZM_ID", EdizmId);
@@ -280,9 +278,9 @@ namespace AccountingMaterial
                         {
                             object ColorId = ((DataRowView)cOLORBindingSource.Current)["COLOR_ID"];
 
-                            using (EditColor EC = new EditColor(ColorId))
+                            using (EditColor editColor = new EditColor(ColorId))
                             {
-                                if (EC.ShowDialog() == DialogResult.OK)
+                                if (editColor.ShowDialog() == DialogResult.OK)
                                 {
                                     cOLORTableAdapter.Fill(materialDataSet.COLOR);
                                     cOLORBindingSource.Position = cOLORBindingSource.Find("COLOR_ID", ColorId);
@@ -292,14 +290,14 @@ namespace AccountingMaterial
 
                         if (butMaterial.BackColor == Color.Gold && mATERIALBindingSource.Current != null)
                         {
-                            object MaterOd = ((DataRowView)mATERIALBindingSource.Current)["MATERIAL_ID"];
+                            object MaterialId = ((DataRowView)mATERIALBindingSource.Current)["MATERIAL_ID"];
 
-                            using (EditMaterial WP = new EditMaterial(MaterOd))
+                            using (EditMaterial editMaterial = new EditMaterial(MaterialId))
                             {
-                                if (WP.ShowDialog() == DialogResult.OK)
+                                if (editMaterial.ShowDialog() == DialogResult.OK)
                                 {
                                     mATERIALTableAdapter.Fill(materialDataSet.MATERIAL);
-                                    mATERIALBindingSource.Position = mATERIALBindingSource.Find("MATERIAL_ID", MaterOd);
+                                    mATERIALBindingSource.Position = mATERIALBindingSource.Find("MATERIAL_ID", MaterialId);
                                 }
                             }
                         }
@@ -308,9 +306,9 @@ namespace AccountingMaterial
                         {
                             object ProductId = ((DataRowView)pRODUCTBindingSource.Current)["PRODUCT_ID"];
 
-                            using (EditProduct EP = new EditProduct(ProductId))
+                            using (EditProduct editProduct = new EditProduct(ProductId))
                             {
-                                if (EP.ShowDialog() == DialogResult.OK)
+                                if (editProduct.ShowDialog() == DialogResult.OK)
                                 {
                                     pRODUCTTableAdapter.Fill(materialDataSet.PRODUCT);
                                     pRODUCTBindingSource.Position = pRODUCTBindingSource.Find("PRODUCT_ID", ProductId);

@@ -512,8 +512,8 @@ namespace AccountingMaterial {
                             if (butOrder.BackColor == System.Drawing.Color.Gold) {
                                 // The editor receives the current period, the chosen date without
                                 // its time, null for a new record, and the current user ID.
-                                using (WorkOrder WorkOrderOrder = new WorkOrder(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, null, CurrentUserId)) {
-                                    if (WorkOrderOrder.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
+                                using (WorkOrder workOrder = new WorkOrder(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, null, CurrentUserId)) {
+                                    if (workOrder.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
                                         // The tables are reloaded only when the editor returns OK.
                                         // Cancel leaves the loaded data as it was.
                                         RefreshDictionary();
@@ -524,8 +524,8 @@ namespace AccountingMaterial {
                             #endregion
                             #region Редактирование заявки
                             if (butPrihod.BackColor == System.Drawing.Color.Gold) {
-                                using (WorkPrihod WorkPrihodEdit = new WorkPrihod(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, null, CurrentUserId)) {
-                                    if (WorkPrihodEdit.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
+                                using (WorkPrihod workPrihod = new WorkPrihod(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, null, CurrentUserId)) {
+                                    if (workPrihod.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
                                         RefreshDictionary();
                                         // Receipts are cleared and refetched after contracts are
                                         // refilled, in the same order as Date_ValueChanged. Product
@@ -541,8 +541,8 @@ namespace AccountingMaterial {
                             #endregion
                             #region Редактирование заказов
                             if (butKontract.BackColor == System.Drawing.Color.Gold) {
-                                using (WorkKontract WorkKontractEdit = new WorkKontract(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, null, CurrentUserId)) {
-                                    if (WorkKontractEdit.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
+                                using (WorkKontract workKontract = new WorkKontract(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, null, CurrentUserId)) {
+                                    if (workKontract.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
                                         RefreshDictionary();
                                         // Saving a contract reloads contracts and receipts in the same
                                         // order as a receipt save, but not product properties.
@@ -555,8 +555,8 @@ namespace AccountingMaterial {
                             #endregion
                             #region Редактирование инвентаризации
                             if (butInv.BackColor == System.Drawing.Color.Gold) {
-                                using (WorkInventory WorkInvEdit = new WorkInventory(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, null, CurrentUserId)) {
-                                    if (WorkInvEdit.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
+                                using (WorkInventory workInventory = new WorkInventory(dtBeg.Value, dtEnd.Value, dtThis.Value.Date, null, CurrentUserId)) {
+                                    if (workInventory.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
                                         RefreshDictionary();
                                         // Only inventories for the current dtBeg..dtEnd period are
                                         // reloaded.

@@ -212,7 +212,7 @@ namespace AccountingMaterial
         private MaterialDataSetTableAdapters.COLORTableAdapter cOLORTableAdapter;
         private BindingSource mATERIALBindingSource;
         private MaterialDataSetTableAdapters.MATERIALTableAdapter mATERIALTableAdapter;
-        private object template;
+        private object copiedTemplateId;
 
         /// <summary>
         /// Освободить все используемые ресурсы.

@@ -147,7 +147,7 @@ namespace AccountingMaterial
             {
                 // The field is reset so it stays null unless the insert handler runs during this
                 // save. A non-null value below means a new template row was written.
-                template = null;
+                copiedTemplateId = null;
                 if (tEMPLATEBindingSource.Current != null)
                 {
                     // The handler replaces the key of each inserted template row with the id the
@@ -207,16 +207,16 @@ namespace AccountingMaterial
                     tEMPLATETableAdapter.Fill(materialDataSet.TEMPLATE);
                     // The editor opens only when an insert went through and the handler stored the
                     // new id.
-                    if (template != null)//Если скопиривали шаблон то открываем окно редактирования нового шаблона
+                    if (copiedTemplateId != null)//Если скопиривали шаблон то открываем окно редактирования нового шаблона
                     {
-                        EditTemplate temp = new EditTemplate(template);
-                        if (temp.ShowDialog() == DialogResult.OK)
+                        EditTemplate editTemplate = new EditTemplate(copiedTemplateId);
+                        if (editTemplate.ShowDialog() == DialogResult.OK)
                         {
                             RefreshDictionary();
                             tEMPLATETableAdapter.Fill(materialDataSet.TEMPLATE);
                             // After the editor closes with OK, the list is reloaded and the cursor
                             // is moved back to the copied template.
-                            tEMPLATEBindingSource.Position = tEMPLATEBindingSource.Find("TEMPLATE_ID", template);
+                            tEMPLATEBindingSource.Position = tEMPLATEBindingSource.Find("TEMPLATE_ID", copiedTemplateId);
                         }
                     }
                 }
@@ -239,7 +239,7 @@ namespace AccountingMaterial
             if (e.StatementType == StatementType.Insert)
             {
                 e.Row["TEMPLATE_ID"] = tEMPLATETableAdapter.GetIDTemplate();
-                template = e.Row["TEMPLATE_ID"];
+                copiedTemplateId = e.Row["TEMPLATE_ID"];
             }
         }
         /// <summary>

@@ -104,7 +104,7 @@ namespace AccountingMaterial
                         // there is none, the All query is used instead, which takes the
                         // organization id rather than an inventory id.
                         object idSaldo = sALDOTableAdapter.GetLastInventory(Convert.ToInt32(rv["ORG_ID"]), 
-                            Convert.ToDateTime(dtEnd.Value));
+                            dtEnd.Value);
                         if (idSaldo != null)
                         {
                             // The first organization's rows are filled straight into SALDO; every
@@ -113,19 +113,19 @@ namespace AccountingMaterial
                             // summed row instead of duplicates.
                             if (materialDataSet.SALDO.Rows.Count == 0)
                                 sALDOTableAdapter.FillOborot(materialDataSet.SALDO, Convert.ToInt32(idSaldo),
-                                    Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
+                                    dtBeg.Value, dtEnd.Value);
                             else
                                 sALDOTableAdapter.FillOborot(dt, Convert.ToInt32(idSaldo),
-                                    Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
+                                    dtBeg.Value, dtEnd.Value);
                         }
                         else
                         {
                             if (materialDataSet.SALDO.Rows.Count == 0)
                                 sALDOTableAdapter.FillOborotAll(materialDataSet.SALDO, Convert.ToInt32(rv["ORG_ID"]), 
-                                    Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
+                                    dtBeg.Value, dtEnd.Value);
                             else
                                 sALDOTableAdapter.FillOborotAll(dt, Convert.ToInt32(rv["ORG_ID"]), 
-                                    Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
+                                    dtBeg.Value, dtEnd.Value);
                         }
 
                         // dt is only filled for the second and later organizations, so on the
@@ -208,26 +208,26 @@ namespace AccountingMaterial
                         // The balances at dtThis start from the last inventory on or before
                         // dtThis; a later one, up to the end of the period, does not count yet.
                         object idSaldo = sALDOTableAdapter.GetLastInventory(Convert.ToInt32(rv["ORG_ID"]), 
-                            Convert.ToDateTime(dtThis.Value));
+                            dtThis.Value);
                         if (idSaldo != null)
                         {
                             // As in the turnover report, the first organization fills SALDO
                             // directly and the rest go through dt to be merged by product.
                             if (materialDataSet.SALDO.Rows.Count == 0)
                                 sALDOTableAdapter.FillSaldo(materialDataSet.SALDO, Convert.ToInt32(idSaldo), 
-                                    Convert.ToDateTime(dtThis.Value));
+                                    dtThis.Value);
                             else
                                 sALDOTableAdapter.FillSaldo(dt, Convert.ToInt32(idSaldo),
-                                    Convert.ToDateTime(dtThis.Value));
+                                    dtThis.Value);
                         }
                         else
                         {
                             if (materialDataSet.SALDO.Rows.Count == 0)
                                 sALDOTableAdapter.FillSaldoAll(materialDataSet.SALDO, Convert.ToInt32(rv["ORG_ID"]), 
-                                    Convert.ToDateTime(dtThis.Value));
+                                    dtThis.Value);
                             else
                                 sALDOTableAdapter.FillSaldoAll(dt, Convert.ToInt32(rv["ORG_ID"]), 
-                                    Convert.ToDateTime(dtThis.Value));
+                                    dtThis.Value);
                         }
 
                         // On the first organization dt stays empty, so nothing is merged until the
@@ -293,24 +293,24 @@ namespace AccountingMaterial
                         oRGBindingSource.Position = i;
                         DataRowView rv = (DataRowView)oRGBindingSource.Current;
                         object idSaldo = sALDOTableAdapter.GetLastInventory(Convert.ToInt32(rv["ORG_ID"]), 
-                            Convert.ToDateTime(dtEnd.Value));
+                            dtEnd.Value);
                         if (idSaldo != null)
                         {
                             if (materialDataSet.SALDO.Rows.Count == 0)
                                 sALDOTableAdapter.FillJurnal(materialDataSet.SALDO, Convert.ToInt32(idSaldo),
-                                    Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
+                                    dtBeg.Value, dtEnd.Value);
                             else
                                 sALDOTableAdapter.FillJurnal(dt, Convert.ToInt32(idSaldo),
-                                    Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
+                                    dtBeg.Value, dtEnd.Value);
                         }
                         else
                         {
                             if (materialDataSet.SALDO.Rows.Count == 0)
                                 sALDOTableAdapter.FillJurnalAll(materialDataSet.SALDO, Convert.ToInt32(rv["ORG_ID"]), 
-                                    Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
+                                    dtBeg.Value, dtEnd.Value);
                             else
                                 sALDOTableAdapter.FillJurnalAll(dt, Convert.ToInt32(rv["ORG_ID"]), 
-                                    Convert.ToDateTime(dtBeg.Value), Convert.ToDateTime(dtEnd.Value));
+                                    dtBeg.Value, dtEnd.Value);
                         }
 
                         if (dt.Rows.Count != 0)//Вносим записи в таблицу caldo

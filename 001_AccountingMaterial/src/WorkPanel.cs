@@ -158,8 +158,7 @@ namespace AccountingMaterial
                 // Any failure while loading lands here, and every step after the failing one is
                 // skipped. OK sends the exception message and stack trace through SendSupport;
                 // Cancel only closes the box.
-                DialogResult dr = MessageBox.Show("Ошибка в программе, сообщить разрабочикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel);
-                if (dr == DialogResult.OK)
+                if (MessageBox.Show("Ошибка в программе, сообщить разрабочикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
                     TaskHelper.SendSupport(ex.Message, ex.StackTrace);
                 }
@@ -341,8 +340,7 @@ namespace AccountingMaterial
             }
             catch (System.Exception ex)
             {
-                DialogResult dr = MessageBox.Show("Ошибка в программе, сообщить разрабочикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel);
-                if (dr == DialogResult.OK)
+                if (MessageBox.Show("Ошибка в программе, сообщить разрабочикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
                     TaskHelper.SendSupport(ex.Message, ex.StackTrace);
                 }

@@ -584,7 +584,7 @@ namespace AccountingMaterial
         /// both ORDER and ORG. The cell shows the DisplayMember text. A key with no match in the
         /// source raises the grid's DataError event.
         /// </summary>
-        private void AddColumnComboBox(DataGridView data, string id, string value, string head, object sourse, DataGridViewContentAlignment align, bool fill)
+        private void AddColumnComboBox(DataGridView data, string id, string value, string head, object source, DataGridViewContentAlignment align, bool fill)
         {
             using (DataGridViewComboBoxColumn cbx = new DataGridViewComboBoxColumn())
             {
@@ -600,7 +600,7 @@ namespace AccountingMaterial
                 }
                 cbx.DataPropertyName = id;
 
-                cbx.DataSource = sourse;
+                cbx.DataSource = source;
                 cbx.DisplayMember = value;
                 cbx.ValueMember = id;
 
@@ -614,22 +614,22 @@ namespace AccountingMaterial
         /// </summary>
         private void AddColumnTextBox(DataGridView data, string value, string head, DataGridViewContentAlignment align, object format, bool fill)
         {
-            using (DataGridViewTextBoxColumn cbx = new DataGridViewTextBoxColumn())
+            using (DataGridViewTextBoxColumn column = new DataGridViewTextBoxColumn())
             {
-                cbx.Name = value;
-                cbx.HeaderText = head;
-                cbx.DefaultCellStyle.Alignment = align;
+                column.Name = value;
+                column.HeaderText = head;
+                column.DefaultCellStyle.Alignment = align;
                 if (format != null)
                 {
-                    cbx.DefaultCellStyle.Format = format.ToString();
+                    column.DefaultCellStyle.Format = format.ToString();
                 }
                 if (fill)
                 {
-                    cbx.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                    column.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
                 }
-                cbx.DataPropertyName = value;
+                column.DataPropertyName = value;
 
-                data.Columns.Add(cbx);
+                data.Columns.Add(column);
             }
         }
 

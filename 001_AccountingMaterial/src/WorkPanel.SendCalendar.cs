@@ -16,17 +16,17 @@ namespace AccountingMaterial {
 			try {
 				// Если выбран ставим на календарь
 				if (oRDERBindingSource.Current != null) {
-					var r = (DataRowView)oRDERBindingSource.Current;
+					var order = (DataRowView)oRDERBindingSource.Current;
 					// The order's organisation, client and department rows are found by key; an ID
 					// with no match (e.g. no client) finds none and leaves that title empty.
-					var org = this.materialDataSet.ORG.Rows.Find(r["ORG_ID"]);
-					var client = this.materialDataSet.CLIENT.Rows.Find(r["CLIENT_ID"]);
-					var podrazd = this.materialDataSet.PODRAZD.Rows.Find(r["PODRAZD_ID"]);
+					var org = this.materialDataSet.ORG.Rows.Find(order["ORG_ID"]);
+					var client = this.materialDataSet.CLIENT.Rows.Find(order["CLIENT_ID"]);
+					var podrazd = this.materialDataSet.PODRAZD.Rows.Find(order["PODRAZD_ID"]);
 					// The entry starts at the order's closing date and always lasts one hour.
 					CalendarItem item = new CalendarItem(this.dgTasks,
-						Convert.ToDateTime(r["DT_CLOSE"]),
-						Convert.ToDateTime(r["DT_CLOSE"]).AddHours(1),
-						String.Format("Заказ на сумму: {0}\r\nОрганизация: {1}\r\nЗаказчик: {2}\r\nПодразделение: {3}\r\nКомментарий: {4}", r["SUMMA"], org == null ? null : org["TITLE"], client == null ? null : client["TITLE"], podrazd == null ? null : podrazd["TITLE"], r["COMMENT"]));
+						Convert.ToDateTime(order["DT_CLOSE"]),
+						Convert.ToDateTime(order["DT_CLOSE"]).AddHours(1),
+						String.Format("Заказ на сумму: {0}\r\nОрганизация: {1}\r\nЗаказчик: {2}\r\nПодразделение: {3}\r\nКомментарий: {4}", order["SUMMA"], org == null ? null : org["TITLE"], client == null ? null : client["TITLE"], podrazd == null ? null : podrazd["TITLE"], order["COMMENT"]));
 					this.TaskHelper.InsertItem(item, this.tASKSBindingSource, this.CurrentUserId);
 					this.tASKSTableAdapter.Update(this.materialDataSet.TASKS);
 					// Tag is set only after the adapter has written the task, so it gets the ID

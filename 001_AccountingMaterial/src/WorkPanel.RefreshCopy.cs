@@ -250,9 +250,9 @@ namespace AccountingMaterial
         {
             try
             {
-                using (CopyForm c = new CopyForm(2))
+                using (CopyForm copyForm = new CopyForm(2))
                 {
-                    if (c.ShowDialog() == DialogResult.OK)
+                    if (copyForm.ShowDialog() == DialogResult.OK)
                     {
                         // The full product and work tables are loaded, and each template's rows
                         // are then narrowed down by a filter.
@@ -261,7 +261,7 @@ namespace AccountingMaterial
                         tEMPLATETableAdapter.Adapter.RowUpdated -= new SqlCeRowUpdatedEventHandler(OnRowCopyTemplates);
                         tEMPLATETableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowCopyTemplates);
                         // Only templates of the source department are walked.
-                        tEMPLATEBindingSource.Filter = "PODRAZD_ID = " + c.cbxPodrazdS.SelectedValue;
+                        tEMPLATEBindingSource.Filter = "PODRAZD_ID = " + copyForm.cbxPodrazdS.SelectedValue;
                         ProgressBarMain.Maximum = tEMPLATEBindingSource.Count;
                         ProgressBarMain.Value = 0;
                         // The progress bar value doubles as the loop index, so the bar moves one
@@ -274,7 +274,7 @@ namespace AccountingMaterial
                             tr.TITLE = Convert.ToString(drv["TITLE"]);
                             // The copy always goes to the target department, whatever department
                             // the source template had.
-                            tr.PODRAZD_ID =  Convert.ToInt32(c.cbxPodrazdNa.SelectedValue);
+                            tr.PODRAZD_ID =  Convert.ToInt32(copyForm.cbxPodrazdNa.SelectedValue);
                             tr.NUM = Convert.ToString(drv["NUM"]);
                             tr.TEHKARTA = Convert.ToString(drv["TEHKARTA"]);
                             materialDataSet.TEMPLATE.AddTEMPLATERow(tr);
@@ -366,14 +366,14 @@ namespace AccountingMaterial
                 // Collects the sets and products that had no matching template in the target
                 // department. These are reported to the user after the save.
                 string s = "";
-                using (CopyForm c = new CopyForm(2))
+                using (CopyForm copyForm = new CopyForm(2))
                 {
-                    if (c.ShowDialog() == DialogResult.OK)
+                    if (copyForm.ShowDialog() == DialogResult.OK)
                     {
                         tEMPLATEPERTableAdapter.Fill(materialDataSet.TEMPLATEPER);
                         oRDERPERTableAdapter.Adapter.RowUpdated -= new SqlCeRowUpdatedEventHandler(OnRowCopyOrderper);
                         oRDERPERTableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(OnRowCopyOrderper);
-                        oRDERPERBindingSource.Filter = "PODRAZD_ID = " + c.cbxPodrazdS.SelectedValue;
+                        oRDERPERBindingSource.Filter = "PODRAZD_ID = " + copyForm.cbxPodrazdS.SelectedValue;
                         ProgressBarMain.Maximum = oRDERPERBindingSource.Count;
                         ProgressBarMain.Value = 0;
                         while (ProgressBarMain.Value < oRDERPERBindingSource.Count)
@@ -382,7 +382,7 @@ namespace AccountingMaterial
                             DataRowView drv = (DataRowView)oRDERPERBindingSource.Current;
                             MaterialDataSet.ORDERPERRow tr = materialDataSet.ORDERPER.NewORDERPERRow();
                             if (!Convert.IsDBNull(drv["ORG_ID"])) { tr.ORG_ID = Convert.ToInt32(drv["ORG_ID"]); }
-                            tr.PODRAZD_ID =  Convert.ToInt32(c.cbxPodrazdNa.SelectedValue);
+                            tr.PODRAZD_ID =  Convert.ToInt32(copyForm.cbxPodrazdNa.SelectedValue);
                             tr.TITLE = Convert.ToString(drv["TITLE"]);
                             materialDataSet.ORDERPER.AddORDERPERRow(tr);
                             for (int i = 0; i < tEMPLATEPERBindingSource.Count; i++)
@@ -394,7 +394,7 @@ namespace AccountingMaterial
                                 DataRow drt = materialDataSet.TEMPLATE.Rows.Find(drv_c["TEMPLATE_ID"]);
                                 // A match requires the same department, title and number. Quotes
                                 // are doubled for the filter expression.
-                                DataRow[] dr = materialDataSet.TEMPLATE.Select("PODRAZD_ID = " + c.cbxPodrazdNa.SelectedValue + " AND TITLE = '" + Convert.ToString(drt["TITLE"]).Replace("'", "''") + "' AND NUM = '" + Convert.ToString(drt["NUM"]).Replace("'", "''") + "'");
+                                DataRow[] dr = materialDataSet.TEMPLATE.Select("PODRAZD_ID = " + copyForm.cbxPodrazdNa.SelectedValue + " AND TITLE = '" + Convert.ToString(drt["TITLE"]).Replace("'", "''") + "' AND NUM = '" + Convert.ToString(drt["NUM"]).Replace("'", "''") + "'");
                                 // When no match is found, the row is not copied and is listed in
                                 // the report instead.
                                 if (dr.Length != 0)
@@ -472,9 +472,9 @@ namespace AccountingMaterial
             {
                 if (oRDERBindingSource.Current != null)
                 {
-                    using (CopyForm c = new CopyForm(1))
+                    using (CopyForm copyForm = new CopyForm(1))
                     {
-                        if (c.ShowDialog() == DialogResult.OK)
+                        if (copyForm.ShowDialog() == DialogResult.OK)
                         {
                             //заказы с услугами и продукцией которых копируем
                             rASHODTableAdapter.FillByDate(materialDataSet.RASHOD, dtBeg.Value, dtEnd.Value);
@@ -491,7 +491,7 @@ namespace AccountingMaterial
                             MaterialDataSet.ORDERRow mo = materialDataSet.ORDER.NewORDERRow();
                             // Only the date part of the chosen value is kept, so the copied order
                             // carries no time of day.
-                            mo.DT = c.dtCopy.Value.Date;
+                            mo.DT = copyForm.dtCopy.Value.Date;
                             if (!Convert.IsDBNull(drv["ORG_ID"])) { mo.ORG_ID = Convert.ToInt32(drv["ORG_ID"]); }
                             if (!Convert.IsDBNull(drv["CLIENT_ID"])) { mo.CLIENT_ID = Convert.ToInt32(drv["CLIENT_ID"]); }
                             if (!Convert.IsDBNull(drv["PODRAZD_ID"])) { mo.PODRAZD_ID = Convert.ToInt32(drv["PODRAZD_ID"]); }

@@ -52,13 +52,13 @@ namespace AccountingMaterial
                 tEMPLATEWORKTableAdapter.Fill(materialDataSet.TEMPLATEWORK);
                 // Orders and lines are loaded only within dtBeg..dtEnd, so the order to open must
                 // fall in that range to be found.
-                oRDERTableAdapter.FillByDate(materialDataSet.ORDER, new DateTime?(dtBeg), new DateTime?(dtEnd));
+                oRDERTableAdapter.FillByDate(materialDataSet.ORDER, dtBeg, dtEnd);
                 // Mono's bindings write the values they show back into the first order as it is
                 // loaded; it is loaded unchanged, so SetChanges does not stamp it.
                 materialDataSet.ORDER.AcceptChanges();
-                rASHODTableAdapter.FillByDate(materialDataSet.RASHOD, new DateTime?(dtBeg), new DateTime?(dtEnd));
-                rASHODPRODUCTTableAdapter.FillByDate(materialDataSet.RASHODPRODUCT, new DateTime?(dtBeg), new DateTime?(dtEnd));
-                rASHODWORKTableAdapter.FillByDate(materialDataSet.RASHODWORK, new DateTime?(dtBeg), new DateTime?(dtEnd));
+                rASHODTableAdapter.FillByDate(materialDataSet.RASHOD, dtBeg, dtEnd);
+                rASHODPRODUCTTableAdapter.FillByDate(materialDataSet.RASHODPRODUCT, dtBeg, dtEnd);
+                rASHODWORKTableAdapter.FillByDate(materialDataSet.RASHODWORK, dtBeg, dtEnd);
                 if (order != null)
                 {
                     oRDERBindingSource.Position = oRDERBindingSource.Find("ORDER_ID", order);
@@ -179,9 +179,9 @@ namespace AccountingMaterial
                 for (int i = 0; i < orderdataTable.Rows.Count; i++)
                 {
                     oRDERBindingSource.Position = oRDERBindingSource.Find("ORDER_ID", orderdataTable.Rows[i]["ORDER_ID"]);
-                    DataRowView dataRowView = (DataRowView)oRDERBindingSource.Current;
-                    dataRowView["USER_ID"] = user;
-                    dataRowView["DT_CHANGE"] = DateTime.Now;
+                    DataRowView orderRow = (DataRowView)oRDERBindingSource.Current;
+                    orderRow["USER_ID"] = user;
+                    orderRow["DT_CHANGE"] = DateTime.Now;
                 }
             }
 
@@ -191,9 +191,9 @@ namespace AccountingMaterial
                 for (int j = 0; j < rashoddataTable.Rows.Count; j++)
                 {
                     oRDERBindingSource.Position = oRDERBindingSource.Find("ORDER_ID", rashoddataTable.Rows[j]["ORDER_ID"]);
-                    DataRowView dataRowView2 = (DataRowView)oRDERBindingSource.Current;
-                    dataRowView2["USER_ID"] = user;
-                    dataRowView2["DT_CHANGE"] = DateTime.Now;
+                    DataRowView orderRow = (DataRowView)oRDERBindingSource.Current;
+                    orderRow["USER_ID"] = user;
+                    orderRow["DT_CHANGE"] = DateTime.Now;
                 }
             }
 
@@ -204,11 +204,11 @@ namespace AccountingMaterial
                 {
                     // The line is looked up in the whole table: rASHODBindingSource lists only the
                     // lines of the current order.
-                    DataRow dataRowView3 = materialDataSet.RASHOD.Rows.Find(rashodproductdataTable.Rows[k]["RASHOD_ID"]);
-                    oRDERBindingSource.Position = oRDERBindingSource.Find("ORDER_ID", dataRowView3["ORDER_ID"]);
-                    DataRowView dataRowView4 = (DataRowView)oRDERBindingSource.Current;
-                    dataRowView4["USER_ID"] = user;
-                    dataRowView4["DT_CHANGE"] = DateTime.Now;
+                    DataRow line = materialDataSet.RASHOD.Rows.Find(rashodproductdataTable.Rows[k]["RASHOD_ID"]);
+                    oRDERBindingSource.Position = oRDERBindingSource.Find("ORDER_ID", line["ORDER_ID"]);
+                    DataRowView orderRow = (DataRowView)oRDERBindingSource.Current;
+                    orderRow["USER_ID"] = user;
+                    orderRow["DT_CHANGE"] = DateTime.Now;
                 }
             }
         }
@@ -287,15 +287,9 @@ namespace AccountingMaterial
                     {
                         cbxOrderper.Enabled = true;
                         butAddTemplateper.Enabled = true;
-                        BindingSource bindingSource = oRDERPERBindingSource;
-                        object[] array = new object[4];
-                        array[0] = "ORG_ID = ";
-                        array[1] = cbxOrg.SelectedValue;
-                        array[2] = " AND PODRAZD_ID = ";
-                        array[3] = cbxPodrazd.SelectedValue;
                         // Example: ORG_ID 3 and PODRAZD_ID 7 give "ORG_ID = 3 AND PODRAZD_ID = 7",
                         // limiting the sets to that organisation and department.
-                        bindingSource.Filter = string.Concat(array);
+                        oRDERPERBindingSource.Filter = "ORG_ID = " + cbxOrg.SelectedValue + " AND PODRAZD_ID = " + cbxPodrazd.SelectedValue;
                         cbxOrderper.SelectedIndex = -1;
                         return;
                     }
@@ -328,19 +322,18 @@ namespace AccountingMaterial
         {
             if (rASHODBindingSource.Current != null && rASHODBindingSource.Position != rASHODBindingSource.Count - 1)
             {
-                object obj = null;
                 // Stepping forward and back reads the neighbour and leaves the original line
                 // current.
                 rASHODBindingSource.MoveNext();
-                DataRowView dataRowView = (DataRowView)rASHODBindingSource.Current;
+                DataRowView nextLine = (DataRowView)rASHODBindingSource.Current;
                 rASHODBindingSource.MovePrevious();
-                DataRowView dataRowView2 = (DataRowView)rASHODBindingSource.Current;
+                DataRowView line = (DataRowView)rASHODBindingSource.Current;
                 // ToString makes two null TYPE_ID values compare equal.
-                if (dataRowView2["TYPE_ID"].ToString() == dataRowView["TYPE_ID"].ToString())
+                if (line["TYPE_ID"].ToString() == nextLine["TYPE_ID"].ToString())
                 {
-                    obj = dataRowView2["NOMER"];
-                    dataRowView2["NOMER"] = dataRowView["NOMER"];
-                    dataRowView["NOMER"] = obj;
+                    object nomer = line["NOMER"];
+                    line["NOMER"] = nextLine["NOMER"];
+                    nextLine["NOMER"] = nomer;
                     rASHODBindingSource.EndEdit();
                 }
             }
@@ -353,16 +346,15 @@ namespace AccountingMaterial
         {
             if (rASHODBindingSource.Current != null && rASHODBindingSource.Position != 0)
             {
-                object obj = null;
                 rASHODBindingSource.MovePrevious();
-                DataRowView dataRowView = (DataRowView)rASHODBindingSource.Current;
+                DataRowView previousLine = (DataRowView)rASHODBindingSource.Current;
                 rASHODBindingSource.MoveNext();
-                DataRowView dataRowView2 = (DataRowView)rASHODBindingSource.Current;
-                if (dataRowView2["TYPE_ID"].ToString() == dataRowView["TYPE_ID"].ToString())
+                DataRowView line = (DataRowView)rASHODBindingSource.Current;
+                if (line["TYPE_ID"].ToString() == previousLine["TYPE_ID"].ToString())
                 {
-                    obj = dataRowView2["NOMER"];
-                    dataRowView2["NOMER"] = dataRowView["NOMER"];
-                    dataRowView["NOMER"] = obj;
+                    object nomer = line["NOMER"];
+                    line["NOMER"] = previousLine["NOMER"];
+                    previousLine["NOMER"] = nomer;
                     rASHODBindingSource.EndEdit();
                 }
             }

@@ -432,53 +432,51 @@ namespace AccountingMaterial
                 for (int i = 0; i < tEMPLATEPERBindingSource.Count; i++)
                 {
                     tEMPLATEPERBindingSource.Position = i;
-                    DataRowView dataRowView = (DataRowView)tEMPLATEPERBindingSource.Current;
+                    DataRowView setLine = (DataRowView)tEMPLATEPERBindingSource.Current;
                     // AddNew on a binding source bound through a relation fills ORDER_ID from the
                     // current order.
-                    DataRowView dataRowView2 = (DataRowView)rASHODBindingSource.AddNew();
-                    dataRowView2["TYPE_ID"] = dataRowView["TYPE_ID"];
-                    dataRowView2["TEMPLATE_ID"] = dataRowView["TEMPLATE_ID"];
-                    dataRowView2["COUNT"] = dataRowView["COUNT"];
-                    dataRowView2["NUM"] = dataRowView["NUM"];
-                    dataRowView2["NOMER"] = dataRowView["NOMER"];
+                    DataRowView newLine = (DataRowView)rASHODBindingSource.AddNew();
+                    newLine["TYPE_ID"] = setLine["TYPE_ID"];
+                    newLine["TEMPLATE_ID"] = setLine["TEMPLATE_ID"];
+                    newLine["COUNT"] = setLine["COUNT"];
+                    newLine["NUM"] = setLine["NUM"];
+                    newLine["NOMER"] = setLine["NOMER"];
                     // The new line is committed before its RASHOD_ID is copied into the child rows
                     // below.
                     rASHODBindingSource.EndEdit();
                     // Positioning the template makes tEMPLATEPRODUCTBindingSource and
                     // tEMPLATEWORKBindingSource list only this template's rows.
-                    tEMPLATEBindingSource.Position = tEMPLATEBindingSource.Find("TEMPLATE_ID", dataRowView["TEMPLATE_ID"]);
-                    DataRowView dataRowView3 = (DataRowView)tEMPLATEBindingSource.Current;
+                    tEMPLATEBindingSource.Position = tEMPLATEBindingSource.Find("TEMPLATE_ID", setLine["TEMPLATE_ID"]);
                     // Work rows are copied whether or not the template has material rows.
                     if (tEMPLATEPRODUCTBindingSource.Current != null)
                     {
                         for (int j = 0; j < tEMPLATEPRODUCTBindingSource.Count; j++)
                         {
                             tEMPLATEPRODUCTBindingSource.Position = j;
-                            DataRowView dataRowView4 = (DataRowView)tEMPLATEPRODUCTBindingSource.Current;
-                            sVOISTVAPRODUCTBindingSource.Position = sVOISTVAPRODUCTBindingSource.Find("SVOISTVAPRODUCT_ID", dataRowView4["SVOISTVAPRODUCT_ID"]);
-                            DataRowView dataRowView5 = (DataRowView)sVOISTVAPRODUCTBindingSource.Current;
-                            eDIZMBindingSource.Position = eDIZMBindingSource.Find("EDIZM_ID", dataRowView5["EDIZM_ID"]);
-                            DataRowView dataRowView6 = (DataRowView)eDIZMBindingSource.Current;
-                            DataRowView dataRowView7 = (DataRowView)rASHODPRODUCTBindingSource.AddNew();
+                            DataRowView templateProduct = (DataRowView)tEMPLATEPRODUCTBindingSource.Current;
+                            sVOISTVAPRODUCTBindingSource.Position = sVOISTVAPRODUCTBindingSource.Find("SVOISTVAPRODUCT_ID", templateProduct["SVOISTVAPRODUCT_ID"]);
+                            DataRowView material = (DataRowView)sVOISTVAPRODUCTBindingSource.Current;
+                            eDIZMBindingSource.Position = eDIZMBindingSource.Find("EDIZM_ID", material["EDIZM_ID"]);
+                            DataRowView newProduct = (DataRowView)rASHODPRODUCTBindingSource.AddNew();
                             // Setting RASHOD_ID explicitly ties the copy to the new line,
                             // whichever RASHOD row is current.
-                            dataRowView7["RASHOD_ID"] = dataRowView2["RASHOD_ID"];
-                            dataRowView7["SVOISTVAPRODUCT_ID"] = dataRowView4["SVOISTVAPRODUCT_ID"];
-                            dataRowView7["KOL"] = dataRowView4["KOL"];
-                            dataRowView7["KOLF"] = dataRowView4["KOLF"];
+                            newProduct["RASHOD_ID"] = newLine["RASHOD_ID"];
+                            newProduct["SVOISTVAPRODUCT_ID"] = templateProduct["SVOISTVAPRODUCT_ID"];
+                            newProduct["KOL"] = templateProduct["KOL"];
+                            newProduct["KOLF"] = templateProduct["KOLF"];
                             rASHODPRODUCTBindingSource.EndEdit();
                         }
                     }
                         for (int k = 0; k < tEMPLATEWORKBindingSource.Count; k++)
                         {
                             tEMPLATEWORKBindingSource.Position = k;
-                            DataRowView dataRowView8 = (DataRowView)tEMPLATEWORKBindingSource.Current;
-                            DataRowView dataRowView9 = (DataRowView)rASHODWORKBindingSource.AddNew();
-                            dataRowView9["RASHOD_ID"] = dataRowView2["RASHOD_ID"];
-                            dataRowView9["WORK_ID"] = dataRowView8["WORK_ID"];
-                            dataRowView9["KOL"] = dataRowView8["KOL"];
-                            dataRowView9["CEN"] = dataRowView8["CEN"];
-                            dataRowView9["SUMMA"] = dataRowView8["SUMMA"];
+                            DataRowView templateWork = (DataRowView)tEMPLATEWORKBindingSource.Current;
+                            DataRowView newWork = (DataRowView)rASHODWORKBindingSource.AddNew();
+                            newWork["RASHOD_ID"] = newLine["RASHOD_ID"];
+                            newWork["WORK_ID"] = templateWork["WORK_ID"];
+                            newWork["KOL"] = templateWork["KOL"];
+                            newWork["CEN"] = templateWork["CEN"];
+                            newWork["SUMMA"] = templateWork["SUMMA"];
                             rASHODWORKBindingSource.EndEdit();
                         }
                 }

@@ -97,7 +97,7 @@ namespace AccountingMaterial
                         {
                             // Ratio is the new value over the stored one; old 4, new 6 gives 1.5,
                             // so a row with KOL 2 becomes 3.00. Results are rounded to 2 decimals.
-                            decimal Ratio = Convert.ToDecimal(e.FormattedValue) / Convert.ToDecimal(rowProduct["KOL"]);
+                            decimal ratio = Convert.ToDecimal(e.FormattedValue) / Convert.ToDecimal(rowProduct["KOL"]);
                             for (int i = 0; i < rASHODPRODUCTBindingSource.Count; i++)
                             {
                                 // Each row is taken without making it current: Mono's grid would follow
@@ -106,8 +106,8 @@ namespace AccountingMaterial
                                 if (!Convert.IsDBNull(rowProduct["KOL"]) && !Convert.IsDBNull(rowProduct["SVOISTVAPRODUCT_ID"]))
                                 {
                                     //Перерасчет количества
-                                    rowProduct["KOL"] = decimal.Round( Convert.ToDecimal(rowProduct["KOL"]) * Ratio, 2);
-                                    rowProduct["KOLF"] = decimal.Round(Convert.ToDecimal(rowProduct["KOLF"]) * Ratio, 2);
+                                    rowProduct["KOL"] = decimal.Round( Convert.ToDecimal(rowProduct["KOL"]) * ratio, 2);
+                                    rowProduct["KOLF"] = decimal.Round(Convert.ToDecimal(rowProduct["KOLF"]) * ratio, 2);
                                     
                                     rowProduct.EndEdit();
                                 }
@@ -132,11 +132,11 @@ namespace AccountingMaterial
                     {
                         //ищется цена по справочнику
                         wORKBindingSource.Position = wORKBindingSource.Find("WORK_ID", rowWork["WORK_ID"]);
-                        DataRowView rowWORK = (DataRowView)wORKBindingSource.Current;
-                        rowWork["CEN"] = rowWORK["CEN"];
+                        DataRowView rowWorkCatalog = (DataRowView)wORKBindingSource.Current;
+                        rowWork["CEN"] = rowWorkCatalog["CEN"];
                         // Without a quantity yet, the sum is left for the quantity's own validation.
                         if (!Convert.IsDBNull(rowWork["KOL"]))
-                            rowWork["SUMMA"] = Convert.ToDecimal(rowWork["KOL"]) * Convert.ToDecimal(rowWORK["CEN"]);
+                            rowWork["SUMMA"] = Convert.ToDecimal(rowWork["KOL"]) * Convert.ToDecimal(rowWorkCatalog["CEN"]);
                         rASHODWORKBindingSource.EndEdit();
                     }
                     else

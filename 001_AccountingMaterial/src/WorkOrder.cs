@@ -604,8 +604,8 @@ namespace AccountingMaterial
                 // Positions the template source to read the title, card and number of the line's
                 // template.
                 tEMPLATEBindingSource.Position = tEMPLATEBindingSource.Find("TEMPLATE_ID", dataRowView["TEMPLATE_ID"]);
-                DataRowView dataRowView2 = (DataRowView)tEMPLATEBindingSource.Current;
-                call.TehKartaTemplate(dataRowView["TEMPLATE_ID"], cbxPodrazd.Text, dataRowView2["TITLE"], dataRowView2["TEHKARTA"], dataRowView2["NUM"]);
+                DataRowView template = (DataRowView)tEMPLATEBindingSource.Current;
+                call.TehKartaTemplate(dataRowView["TEMPLATE_ID"], cbxPodrazd.Text, template["TITLE"], template["TEHKARTA"], template["NUM"]);
             }
         }
 
@@ -615,8 +615,8 @@ namespace AccountingMaterial
             {
                 DataRowView dataRowView = (DataRowView)rASHODBindingSource.Current;
                 tEMPLATEBindingSource.Position = tEMPLATEBindingSource.Find("TEMPLATE_ID", dataRowView["TEMPLATE_ID"]);
-                DataRowView dataRowView2 = (DataRowView)tEMPLATEBindingSource.Current;
-                call.TehKartaOrder(dataRowView["RASHOD_ID"], cbxPodrazd.Text, dataRowView2["TITLE"], dataRowView2["TEHKARTA"], dataRowView2["NUM"]);
+                DataRowView template = (DataRowView)tEMPLATEBindingSource.Current;
+                call.TehKartaOrder(dataRowView["RASHOD_ID"], cbxPodrazd.Text, template["TITLE"], template["TEHKARTA"], template["NUM"]);
             }
         }
 
@@ -647,10 +647,10 @@ namespace AccountingMaterial
                     oRGBindingSource.Position = oRGBindingSource.Find("ORG_ID", dataRowView["ORG_ID"]);
                     cLIENTBindingSource.Position = cLIENTBindingSource.Find("CLIENT_ID", dataRowView["CLIENT_ID"]);
                     pODRAZDBindingSource.Position = pODRAZDBindingSource.Find("PODRAZD_ID", dataRowView["PODRAZD_ID"]);
-                    DataRowView dataRowView2 = (DataRowView)oRGBindingSource.Current;
-                    DataRowView dataRowView3 = (DataRowView)cLIENTBindingSource.Current;
-                    DataRowView dataRowView4 = (DataRowView)pODRAZDBindingSource.Current;
-                    call.NaklGifOrder(dataRowView["ORDER_ID"], null, dataRowView["DT"], dataRowView2["TITLE"], dataRowView3["TITLE"], dataRowView4["TITLE"], dataRowView["SUMMA"], dataRowView["DT_CLOSE"], dataRowView["COMMENT"]);
+                    DataRowView org = (DataRowView)oRGBindingSource.Current;
+                    DataRowView client = (DataRowView)cLIENTBindingSource.Current;
+                    DataRowView podrazd = (DataRowView)pODRAZDBindingSource.Current;
+                    call.NaklGifOrder(dataRowView["ORDER_ID"], null, dataRowView["DT"], org["TITLE"], client["TITLE"], podrazd["TITLE"], dataRowView["SUMMA"], dataRowView["DT_CLOSE"], dataRowView["COMMENT"]);
                 }
             }
             catch (Exception ex)

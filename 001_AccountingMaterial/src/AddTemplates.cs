@@ -56,40 +56,40 @@ namespace AccountingMaterial
                 {
                     if (!gridRow.Selected) continue;
                     DataRowView rowTemplate = (DataRowView)gridRow.DataBoundItem;
-                    MaterialDataSet.RASHODRow mr = materialDataSet.RASHOD.NewRASHODRow();
-                    mr.ORDER_ID = Convert.ToInt32(order);
-                    mr.TYPE_ID = Convert.ToInt32(cbxType.SelectedValue);
-                    mr.TEMPLATE_ID = Convert.ToInt32(rowTemplate["TEMPLATE_ID"]);
-                    mr.COUNT = Convert.ToInt32(numCount.Value);
-                    mr.NUM = txtNum.Text;
-                    mr.NOMER = ++nomer;
-                    materialDataSet.RASHOD.AddRASHODRow(mr);
+                    MaterialDataSet.RASHODRow newLine = materialDataSet.RASHOD.NewRASHODRow();
+                    newLine.ORDER_ID = Convert.ToInt32(order);
+                    newLine.TYPE_ID = Convert.ToInt32(cbxType.SelectedValue);
+                    newLine.TEMPLATE_ID = Convert.ToInt32(rowTemplate["TEMPLATE_ID"]);
+                    newLine.COUNT = Convert.ToInt32(numCount.Value);
+                    newLine.NUM = txtNum.Text;
+                    newLine.NOMER = ++nomer;
+                    materialDataSet.RASHOD.AddRASHODRow(newLine);
 
                     foreach (DataRow rowProduct in materialDataSet.TEMPLATEPRODUCT.Select("TEMPLATE_ID = " + rowTemplate["TEMPLATE_ID"]))
                     {
-                        MaterialDataSet.RASHODPRODUCTRow mrp = materialDataSet.RASHODPRODUCT.NewRASHODPRODUCTRow();
-                        mrp.RASHOD_ID = mr.RASHOD_ID;
-                        mrp["SVOISTVAPRODUCT_ID"] = rowProduct["SVOISTVAPRODUCT_ID"];
-                        mrp["KOL"] = rowProduct["KOL"];
+                        MaterialDataSet.RASHODPRODUCTRow newProduct = materialDataSet.RASHODPRODUCT.NewRASHODPRODUCTRow();
+                        newProduct.RASHOD_ID = newLine.RASHOD_ID;
+                        newProduct["SVOISTVAPRODUCT_ID"] = rowProduct["SVOISTVAPRODUCT_ID"];
+                        newProduct["KOL"] = rowProduct["KOL"];
                         // The actual quantity adds the material's waste percentage, as the line
                         // editor computes it: KOL 10 with OTHOD 5 gives 10.5.
                         if (!Convert.IsDBNull(rowProduct["KOL"]) && !Convert.IsDBNull(rowProduct["SVOISTVAPRODUCT_ID"]))
                         {
                             DataRow rowSvoistvaproduct = materialDataSet.SVOISTVAPRODUCT.Select("SVOISTVAPRODUCT_ID = " + rowProduct["SVOISTVAPRODUCT_ID"])[0];
-                            mrp.KOLF = Convert.ToDecimal(rowProduct["KOL"]) + Convert.ToDecimal(rowProduct["KOL"]) * Convert.ToDecimal(rowSvoistvaproduct["OTHOD"]) / 100;
+                            newProduct.KOLF = Convert.ToDecimal(rowProduct["KOL"]) + Convert.ToDecimal(rowProduct["KOL"]) * Convert.ToDecimal(rowSvoistvaproduct["OTHOD"]) / 100;
                         }
-                        materialDataSet.RASHODPRODUCT.AddRASHODPRODUCTRow(mrp);
+                        materialDataSet.RASHODPRODUCT.AddRASHODPRODUCTRow(newProduct);
                     }
 
                     foreach (DataRow rowWork in materialDataSet.TEMPLATEWORK.Select("TEMPLATE_ID = " + rowTemplate["TEMPLATE_ID"]))
                     {
-                        MaterialDataSet.RASHODWORKRow mrw = materialDataSet.RASHODWORK.NewRASHODWORKRow();
-                        mrw.RASHOD_ID = mr.RASHOD_ID;
-                        mrw["WORK_ID"] = rowWork["WORK_ID"];
-                        mrw["KOL"] = rowWork["KOL"];
-                        mrw["CEN"] = rowWork["CEN"];
-                        mrw["SUMMA"] = rowWork["SUMMA"];
-                        materialDataSet.RASHODWORK.AddRASHODWORKRow(mrw);
+                        MaterialDataSet.RASHODWORKRow newWork = materialDataSet.RASHODWORK.NewRASHODWORKRow();
+                        newWork.RASHOD_ID = newLine.RASHOD_ID;
+                        newWork["WORK_ID"] = rowWork["WORK_ID"];
+                        newWork["KOL"] = rowWork["KOL"];
+                        newWork["CEN"] = rowWork["CEN"];
+                        newWork["SUMMA"] = rowWork["SUMMA"];
+                        materialDataSet.RASHODWORK.AddRASHODWORKRow(newWork);
                     }
                 }
                 // OK is set here, once the lines are added, not on the button: Mono closes the

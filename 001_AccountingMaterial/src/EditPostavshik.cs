@@ -51,12 +51,12 @@ namespace AccountingMaterial
 
         private bool Check(bool show)
         {
-            bool flag = tITLETextBox.Text.Trim() != "";
-            tITLETextBox.BackColor = flag ? Color.White : Color.Yellow;
-            if (!flag && show) {
+            bool valid = tITLETextBox.Text.Trim() != "";
+            tITLETextBox.BackColor = valid ? Color.White : Color.Yellow;
+            if (!valid && show) {
                 MessageBox.Show("Поле 'Наименование' не может быть пустым!", "Возникли следующие ошибки!");
             }
-            return flag;
+            return valid;
         }
 
         private void EditPostavshik_FormClosing(object sender, FormClosingEventArgs e)

@@ -73,12 +73,12 @@ namespace AccountingMaterial
 
         private bool Check(bool show)
         {
-            bool flag = dtEnd.Value >= dtBeg.Value;
-            if (!flag && show)
+            bool valid = dtEnd.Value >= dtBeg.Value;
+            if (!valid && show)
             {
                 MessageBox.Show("Окончание задачи не может быть раньше ее начала!", "Возникли следующие ошибки!");
             }
-            return flag;
+            return valid;
         }
 
         private void EditTask_FormClosing(object sender, FormClosingEventArgs e)

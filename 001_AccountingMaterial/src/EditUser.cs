@@ -82,12 +82,12 @@ namespace AccountingMaterial
 
         private bool CheckUser(bool show)
         {
-            bool flag = true;
+            bool valid = true;
             string message = "";
             if (tITLETextBox.Text == "" || lOGINTextBox.Text == "") {
                 tITLETextBox.BackColor = Color.Yellow;
                 lOGINTextBox.BackColor = Color.Yellow;
-                flag = false;
+                valid = false;
                 message += "Поля \'Пользователь\' и \'Логин\' не могут быть пустыми!\r\n";
             } else {
                 tITLETextBox.BackColor = Color.White;
@@ -96,7 +96,7 @@ namespace AccountingMaterial
             if (pASSWORDTextBox.Text != txtConfirmPassword.Text || pASSWORDTextBox.Text == "") {
                 pASSWORDTextBox.BackColor = Color.Yellow;
                 txtConfirmPassword.BackColor = Color.Yellow;
-                flag = false;
+                valid = false;
                 message += "Поля \'Пароль\' и \'Повтор пароля\' должны совпадать и не могут быть пустыми!\r\n";
             } else {
                 pASSWORDTextBox.BackColor = Color.White;
@@ -105,19 +105,19 @@ namespace AccountingMaterial
             if (Properties.Settings.Default.check) {
                 if (!temp.isValidEmail(eMAILTextBox.Text)) {
                     eMAILTextBox.BackColor = Color.Yellow;
-                    flag = false;
+                    valid = false;
                     message += "Заполните 'E-Mail' корректно!\r\n";
                 } else {
                     eMAILTextBox.BackColor = Color.White;
                 }
             }
-            if (!flag) {
+            if (!valid) {
                 if (show) {
                     MessageBox.Show(message, "Возникли следующие ошибки!");
                 }
 
             }
-            return flag;
+            return valid;
         }
         /// <summary>
         /// обработчик событий закрытия диалога с проверкой введенных данных на диалоге

@@ -111,9 +111,9 @@ namespace AccountingMaterial
 
         private void butAddOrg_Click(object sender, EventArgs e)
         {
-            using (EditOrg addTxD = new EditOrg(null))
+            using (EditOrg editOrg = new EditOrg(null))
             {
-                if (addTxD.ShowDialog() == DialogResult.OK)
+                if (editOrg.ShowDialog() == DialogResult.OK)
                 {
                     oRGTableAdapter.Fill(materialDataSet.ORG);
                     cbxOrg.SelectedIndex = -1;
@@ -123,9 +123,9 @@ namespace AccountingMaterial
 
         private void butAddPodrazd_Click(object sender, EventArgs e)
         {
-            using (EditPodrazd addTxD = new EditPodrazd(null))
+            using (EditPodrazd editPodrazd = new EditPodrazd(null))
             {
-                if (addTxD.ShowDialog() == DialogResult.OK)
+                if (editPodrazd.ShowDialog() == DialogResult.OK)
                 {
                     pODRAZDTableAdapter.Fill(materialDataSet.PODRAZD);
                     cbxPodrazd.SelectedIndex = -1;

@@ -103,9 +103,9 @@ namespace AccountingMaterial
 
         private void butAddProd_Click(object sender, EventArgs e)
         {
-            using (EditProduct addTxD = new EditProduct(null))
+            using (EditProduct editProduct = new EditProduct(null))
             {
-                if (addTxD.ShowDialog() == DialogResult.OK)
+                if (editProduct.ShowDialog() == DialogResult.OK)
                 {
                     pRODUCTTableAdapter.Fill(materialDataSet.PRODUCT);
                     cbxProduct.SelectedIndex = -1;
@@ -115,9 +115,9 @@ namespace AccountingMaterial
 
         private void butAddMaterial_Click(object sender, EventArgs e)
         {
-            using (EditMaterial addTxD = new EditMaterial(null))
+            using (EditMaterial editMaterial = new EditMaterial(null))
             {
-                if (addTxD.ShowDialog() == DialogResult.OK)
+                if (editMaterial.ShowDialog() == DialogResult.OK)
                 {
                     mATERIALTableAdapter.Fill(materialDataSet.MATERIAL);
                    cbxMaterial.SelectedIndex = -1;
@@ -127,9 +127,9 @@ namespace AccountingMaterial
 
         private void butAddColor_Click(object sender, EventArgs e)
         {
-            using (EditColor addTxD = new EditColor(null))
+            using (EditColor editColor = new EditColor(null))
             {
-                if (addTxD.ShowDialog() == DialogResult.OK)
+                if (editColor.ShowDialog() == DialogResult.OK)
                 {
                     cOLORTableAdapter.Fill(materialDataSet.COLOR);
                     cbxColor.SelectedIndex = -1;
@@ -139,9 +139,9 @@ namespace AccountingMaterial
 
         private void butAddEdizm_Click(object sender, EventArgs e)
         {
-            using (EditEdizm addTxD = new EditEdizm(null))
+            using (EditEdizm editEdizm = new EditEdizm(null))
             {
-                if (addTxD.ShowDialog() == DialogResult.OK)
+                if (editEdizm.ShowDialog() == DialogResult.OK)
                 {
                     eDIZMTableAdapter.Fill(materialDataSet.EDIZM);
                     UnitComboBox.SelectedIndex = -1;

@@ -121,9 +121,9 @@ namespace AccountingMaterial
 
         private void butAddPodrazd_Click(object sender, EventArgs e)
         {
-            using (EditPodrazd addTxD = new EditPodrazd(null))
+            using (EditPodrazd editPodrazd = new EditPodrazd(null))
             {
-                if (addTxD.ShowDialog() == DialogResult.OK)
+                if (editPodrazd.ShowDialog() == DialogResult.OK)
                 {
                     pODRAZDTableAdapter.Fill(materialDataSet.PODRAZD);
                     cbxPodrazd.SelectedIndex = -1;

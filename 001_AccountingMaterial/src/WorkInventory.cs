@@ -264,9 +264,9 @@ namespace AccountingMaterial
         //добавить орган
         private void butAddOrg_Click(object sender, EventArgs e)
         {
-            using (EditOrg rDoc = new EditOrg(null))
+            using (EditOrg editOrg = new EditOrg(null))
             {
-                if (rDoc.ShowDialog() == DialogResult.OK)
+                if (editOrg.ShowDialog() == DialogResult.OK)
                 {
                     oRGTableAdapter.Fill(materialDataSet.ORG);
                     // Clearing the selection after the reload leaves the organization choice open

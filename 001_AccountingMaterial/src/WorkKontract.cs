@@ -301,9 +301,9 @@ namespace AccountingMaterial
 
         private void butAddOrg_Click(object sender, EventArgs e)
         {
-            using (EditOrg og = new EditOrg(null))
+            using (EditOrg editOrg = new EditOrg(null))
             {
-                if (og.ShowDialog() == DialogResult.OK)
+                if (editOrg.ShowDialog() == DialogResult.OK)
                 {
                     // ClearBeforeFill is off for this adapter, so the table is not emptied under
                     // the bound contract. The selection is reset so the user picks again.
@@ -315,9 +315,9 @@ namespace AccountingMaterial
 
         private void butAddPost_Click(object sender, EventArgs e)
         {
-            using (EditPostavshik post = new EditPostavshik(null))
+            using (EditPostavshik editPostavshik = new EditPostavshik(null))
             {
-                if (post.ShowDialog() == DialogResult.OK)
+                if (editPostavshik.ShowDialog() == DialogResult.OK)
                 {
                     pOSTAVSHIKTableAdapter.Fill(materialDataSet.POSTAVSHIK);
                     // Same as for organisations: the table is not cleared and the selection is

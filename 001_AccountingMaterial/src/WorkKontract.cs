@@ -109,12 +109,12 @@ namespace AccountingMaterial
 
         private void CheckChanges()
         {
-            DataRow[] dr = materialDataSet.KONTRACTPRODUCT.Select("SVOISTVAPRODUCT_ID IS NULL");
-            if (dr.Length > 0)
+            DataRow[] emptyRows = materialDataSet.KONTRACTPRODUCT.Select("SVOISTVAPRODUCT_ID IS NULL");
+            if (emptyRows.Length > 0)
             {
-                for (int i = 0; i < dr.Length; i++)
+                for (int i = 0; i < emptyRows.Length; i++)
                 {
-                    dr[i].Delete();
+                    emptyRows[i].Delete();
                 }
             }
         }
@@ -124,12 +124,12 @@ namespace AccountingMaterial
             // GetChanges returns a copy, or null when nothing is modified. Stamps written to the
             // copy would be lost, so each contract is found again through the binding source and
             // stamped there.
-            MaterialDataSet.KONTRACTDataTable dt = (MaterialDataSet.KONTRACTDataTable)materialDataSet.KONTRACT.GetChanges(DataRowState.Modified);
-            if (dt != null)
+            MaterialDataSet.KONTRACTDataTable kontractChanges = (MaterialDataSet.KONTRACTDataTable)materialDataSet.KONTRACT.GetChanges(DataRowState.Modified);
+            if (kontractChanges != null)
             {
-                for (int i = 0; i < dt.Rows.Count; i++)
+                for (int i = 0; i < kontractChanges.Rows.Count; i++)
                 {
-                    kONTRACTBindingSource.Position = kONTRACTBindingSource.Find("KONTRACT_ID", dt.Rows[i]["KONTRACT_ID"]);
+                    kONTRACTBindingSource.Position = kONTRACTBindingSource.Find("KONTRACT_ID", kontractChanges.Rows[i]["KONTRACT_ID"]);
                     DataRowView currentRow = (DataRowView)kONTRACTBindingSource.Current;
                     currentRow["USER_ID"] = user;
                     currentRow["DT_CHANGE"] = DateTime.Now;
@@ -137,12 +137,12 @@ namespace AccountingMaterial
             }
             
             // A changed product row stamps its parent contract, not itself.
-            MaterialDataSet.KONTRACTPRODUCTDataTable dt2 = (MaterialDataSet.KONTRACTPRODUCTDataTable)materialDataSet.KONTRACTPRODUCT.GetChanges(DataRowState.Modified);
-            if (dt2 != null)
+            MaterialDataSet.KONTRACTPRODUCTDataTable productChanges = (MaterialDataSet.KONTRACTPRODUCTDataTable)materialDataSet.KONTRACTPRODUCT.GetChanges(DataRowState.Modified);
+            if (productChanges != null)
             {
-                for (int i = 0; i < dt2.Rows.Count; i++)
+                for (int i = 0; i < productChanges.Rows.Count; i++)
                 {
-                    kONTRACTBindingSource.Position = kONTRACTBindingSource.Find("KONTRACT_ID", dt2.Rows[i]["KONTRACT_ID"]);
+                    kONTRACTBindingSource.Position = kONTRACTBindingSource.Find("KONTRACT_ID", productChanges.Rows[i]["KONTRACT_ID"]);
                     DataRowView currentRow = (DataRowView)kONTRACTBindingSource.Current;
                     currentRow["USER_ID"] = user;
                     currentRow["DT_CHANGE"] = DateTime.Now;
@@ -173,31 +173,31 @@ namespace AccountingMaterial
             if ((this.ContainsFocus) && (kONTRACTPRODUCTBindingSource.Current != null))
             {
 
-                DataRowView dr = (DataRowView)kONTRACTPRODUCTBindingSource.Current;
-                if ((!Convert.IsDBNull(dr["KOL"])) && (!Convert.IsDBNull(dr["SVOISTVAPRODUCT_ID"])))
+                DataRowView line = (DataRowView)kONTRACTPRODUCTBindingSource.Current;
+                if ((!Convert.IsDBNull(line["KOL"])) && (!Convert.IsDBNull(line["SVOISTVAPRODUCT_ID"])))
                 {
                     // When both price and sum are zero, the price is taken from the material list.
                     // Otherwise the missing value is derived from the row: KOL 2.5 and CEN 40 give
                     // SUMMA 100; CEN 0, SUMMA 100 and KOL 4 give CEN 25.
-                    if ((Convert.ToDecimal(dr["CEN"]) == 0) && (Convert.ToDecimal(dr["SUMMA"]) == 0))
+                    if ((Convert.ToDecimal(line["CEN"]) == 0) && (Convert.ToDecimal(line["SUMMA"]) == 0))
                     {
-                        sVOISTVAPRODUCTBindingSource.Position = sVOISTVAPRODUCTBindingSource.Find("SVOISTVAPRODUCT_ID", dr["SVOISTVAPRODUCT_ID"]);
-                        DataRowView dr1 = (DataRowView)sVOISTVAPRODUCTBindingSource.Current;
-                        if (!Convert.IsDBNull(dr1["CEN"]))
+                        sVOISTVAPRODUCTBindingSource.Position = sVOISTVAPRODUCTBindingSource.Find("SVOISTVAPRODUCT_ID", line["SVOISTVAPRODUCT_ID"]);
+                        DataRowView product = (DataRowView)sVOISTVAPRODUCTBindingSource.Current;
+                        if (!Convert.IsDBNull(product["CEN"]))
                         {
-                            dr["CEN"] = dr1["CEN"];
-                            dr["SUMMA"] = Convert.ToDecimal(dr["KOL"]) * Convert.ToDecimal(dr1["CEN"]);
+                            line["CEN"] = product["CEN"];
+                            line["SUMMA"] = Convert.ToDecimal(line["KOL"]) * Convert.ToDecimal(product["CEN"]);
                         }
                     }
                     else
                     {
-                        if (Convert.ToDecimal(dr["CEN"]) != 0)
+                        if (Convert.ToDecimal(line["CEN"]) != 0)
                         {
-                            dr["SUMMA"] = Convert.ToDecimal(dr["KOL"]) * Convert.ToDecimal(dr["CEN"]);
+                            line["SUMMA"] = Convert.ToDecimal(line["KOL"]) * Convert.ToDecimal(line["CEN"]);
                         }
-                        else if (Convert.ToDecimal(dr["SUMMA"]) != 0 && Convert.ToDecimal(dr["KOL"]) != 0)
+                        else if (Convert.ToDecimal(line["SUMMA"]) != 0 && Convert.ToDecimal(line["KOL"]) != 0)
                         {
-                            dr["CEN"] = Convert.ToDecimal(dr["SUMMA"]) / Convert.ToDecimal(dr["KOL"]);
+                            line["CEN"] = Convert.ToDecimal(line["SUMMA"]) / Convert.ToDecimal(line["KOL"]);
                         }
                     }
                     GetAllSumma();
@@ -213,8 +213,7 @@ namespace AccountingMaterial
             {
                 // The control is bound to the contract's SUMMA, so this total is what gets saved.
                 sUMMANumericUpDown.Value = 0;
-                int pos = 0;
-                pos = kONTRACTPRODUCTBindingSource.Position;
+                int position = kONTRACTPRODUCTBindingSource.Position;
                 // Moving Position visits every row. A row whose addition throws, for example by
                 // passing the control's Maximum, is skipped.
                 for (int i = 0; i < kONTRACTPRODUCTBindingSource.Count; i++)
@@ -222,17 +221,17 @@ namespace AccountingMaterial
                     try
                     {
                         kONTRACTPRODUCTBindingSource.Position = i;
-                        DataRowView dr = (DataRowView)kONTRACTPRODUCTBindingSource.Current;
-                        if (!Convert.IsDBNull(dr["SUMMA"]))
+                        DataRowView line = (DataRowView)kONTRACTPRODUCTBindingSource.Current;
+                        if (!Convert.IsDBNull(line["SUMMA"]))
                         {
-                            sUMMANumericUpDown.Value += Convert.ToDecimal(dr["SUMMA"]);
+                            sUMMANumericUpDown.Value += Convert.ToDecimal(line["SUMMA"]);
                         }
                     }
                     catch
                     { }
                 }
                 // Restores the row the user was on.
-                kONTRACTPRODUCTBindingSource.Position = pos;
+                kONTRACTPRODUCTBindingSource.Position = position;
                 // Mono writes a binding only when its field is left, not on EndEdit.
                 sUMMANumericUpDown.DataBindings[0].WriteValue();
             }

@@ -93,10 +93,10 @@ namespace AccountingMaterial
         {
             // Null when the organization has no earlier stock-take before the picker date;
             // balances are then taken from all records.
-            object o = sALDOTableAdapter.GetLastInventory(Convert.ToInt32(cbxOrg.SelectedValue), Convert.ToDateTime(dTDateTimePicker.Value));
-            if (o != null)
+            object lastInventory = sALDOTableAdapter.GetLastInventory(Convert.ToInt32(cbxOrg.SelectedValue), dTDateTimePicker.Value);
+            if (lastInventory != null)
             {
-                sALDOTableAdapter.FillInventory(materialDataSet.SALDO, Convert.ToInt32(o), Convert.ToDateTime(date));
+                sALDOTableAdapter.FillInventory(materialDataSet.SALDO, Convert.ToInt32(lastInventory), Convert.ToDateTime(date));
             }
             else
             {
@@ -153,34 +153,34 @@ namespace AccountingMaterial
         private void SetChanges()
         {
             //инвентаризация
-            MaterialDataSet.INVENTORYDataTable p = (MaterialDataSet.INVENTORYDataTable)materialDataSet.INVENTORY.GetChanges(DataRowState.Modified);
-            if (p != null)
+            MaterialDataSet.INVENTORYDataTable inventoryChanges = (MaterialDataSet.INVENTORYDataTable)materialDataSet.INVENTORY.GetChanges(DataRowState.Modified);
+            if (inventoryChanges != null)
             {
                 // Only Modified rows are stamped; a new inventory (Added) gets its stamp in
                 // iNVENTORYBindingSource_CurrentChanged. Each pass moves the form's current
                 // inventory.
-                for (int i = 0; i < p.Rows.Count; i++)
+                for (int i = 0; i < inventoryChanges.Rows.Count; i++)
                 {
-                    iNVENTORYBindingSource.Position = iNVENTORYBindingSource.Find("INVENTORY_ID", p.Rows[i]["INVENTORY_ID"]);
-                    DataRowView newRowView = (DataRowView)iNVENTORYBindingSource.Current;
-                    newRowView["USER_ID"] = user;
-                    newRowView["DT_CHANGE"] = DateTime.Now;
+                    iNVENTORYBindingSource.Position = iNVENTORYBindingSource.Find("INVENTORY_ID", inventoryChanges.Rows[i]["INVENTORY_ID"]);
+                    DataRowView row = (DataRowView)iNVENTORYBindingSource.Current;
+                    row["USER_ID"] = user;
+                    row["DT_CHANGE"] = DateTime.Now;
                 }
             }
 
             //позиции инвентаризации
-            MaterialDataSet.INVENTORYPRODUCTDataTable p1 = (MaterialDataSet.INVENTORYPRODUCTDataTable)materialDataSet.INVENTORYPRODUCT.GetChanges(DataRowState.Modified);
-            if (p1 != null)
+            MaterialDataSet.INVENTORYPRODUCTDataTable productChanges = (MaterialDataSet.INVENTORYPRODUCTDataTable)materialDataSet.INVENTORYPRODUCT.GetChanges(DataRowState.Modified);
+            if (productChanges != null)
             {
                 // A changed product line stamps its parent inventory, not the line itself, so the
                 // inventory shows who last edited any of its lines.
-                for (int i = 0; i < p1.Rows.Count; i++)
+                for (int i = 0; i < productChanges.Rows.Count; i++)
                 {
                     //обновление инвентаризации
-                    iNVENTORYBindingSource.Position = iNVENTORYBindingSource.Find("INVENTORY_ID", p1.Rows[i]["INVENTORY_ID"]);
-                    DataRowView newRowView = (DataRowView)iNVENTORYBindingSource.Current;
-                    newRowView["USER_ID"] = user;
-                    newRowView["DT_CHANGE"] = DateTime.Now;
+                    iNVENTORYBindingSource.Position = iNVENTORYBindingSource.Find("INVENTORY_ID", productChanges.Rows[i]["INVENTORY_ID"]);
+                    DataRowView row = (DataRowView)iNVENTORYBindingSource.Current;
+                    row["USER_ID"] = user;
+                    row["DT_CHANGE"] = DateTime.Now;
 
                 }
             }

@@ -70,7 +70,7 @@ namespace AccountingMaterial
                         new System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(OnRowUpdated);
                     // Only the unit, material and property tables are saved here, with inserts
                     // first, then updates, then deletes.
-                    _ = this.tableAdapterManager.UpdateAll(this.materialDataSet);
+                    this.tableAdapterManager.UpdateAll(this.materialDataSet);
                     // OK is set here, once saved, not on the button: Mono closes the dialog as
                     // soon as the button sets it, before this handler runs.
                     this.DialogResult = DialogResult.OK;

@@ -240,11 +240,11 @@ namespace AccountingMaterial
         } 
         #endregion
         #region Подсветить выбранную кнопку
-        public void RefreshButt(Button[] butArray, object id)
+        public void RefreshButt(Button[] butArray, object selectedIndex)
         {
             for (int i = 0; i < butArray.Length; i++)
             {
-                if (i == Convert.ToInt32(id))
+                if (i == Convert.ToInt32(selectedIndex))
                 {
                     butArray[i].BackColor = Color.Gold;
                 }
@@ -320,13 +320,13 @@ namespace AccountingMaterial
 
         public void InsertItem(CalendarItem item, BindingSource tasks, object user)
         {
-            DataRowView currow = (DataRowView)tasks.AddNew();
-            if (currow != null)
+            DataRowView curRow = (DataRowView)tasks.AddNew();
+            if (curRow != null)
             {
-                currow["DATE_BEG"] = item.StartDate;
-                currow["DATE_END"] = item.EndDate;
-                currow["COMMENT"] = item.Text;
-                currow["USER_ID"] = user;
+                curRow["DATE_BEG"] = item.StartDate;
+                curRow["DATE_END"] = item.EndDate;
+                curRow["COMMENT"] = item.Text;
+                curRow["USER_ID"] = user;
                 tasks.EndEdit();
             }
         }
@@ -389,20 +389,20 @@ namespace AccountingMaterial
             try
             {
                 Services.ProgramWSClient client = new Services.ProgramWSClient();
-                Services.taskInfo info = new Services.taskInfo();
+                Services.taskInfo request = new Services.taskInfo();
 
-                info.app = Properties.Settings.Default.application;
-                info.date_send = Convert.ToDateTime(rowtask["DATE_BEG"]);
-                info.fio = Convert.ToString(rowuser["TITLE"]);
-                info.email = Convert.ToString(rowuser["EMAIL"]);
-                info.message = Convert.ToString(rowtask["COMMENT"]);
-                info.alarm = Convert.ToInt32(rowtask["ALARM"]);
-                info.ismail = Convert.ToBoolean(rowtask["IS_MAIL"]);
-                info.issms = false;
+                request.app = Properties.Settings.Default.application;
+                request.date_send = Convert.ToDateTime(rowtask["DATE_BEG"]);
+                request.fio = Convert.ToString(rowuser["TITLE"]);
+                request.email = Convert.ToString(rowuser["EMAIL"]);
+                request.message = Convert.ToString(rowtask["COMMENT"]);
+                request.alarm = Convert.ToInt32(rowtask["ALARM"]);
+                request.ismail = Convert.ToBoolean(rowtask["IS_MAIL"]);
+                request.issms = false;
 
                 import_id = Convert.ToString(rowtask["IMPORT_ID"]);
 
-                if (client.import(info, ref import_id) == 0)
+                if (client.import(request, ref import_id) == 0)
                 {
                     ret = true;
                 }

@@ -150,8 +150,7 @@ namespace AccountingMaterial
         {
             bool isvalid = true;
             string exp = @"^[A-Za-z0-9]+([_\.\-][a-zA-Z0-9]+)*@([A-Za-z0-9]+)([\.\-][a-zA-Z0-9]+)*\.([A-Za-z]{2,})$";
-            Match match = Regex.Match(email, exp, RegexOptions.IgnoreCase);
-            if (!match.Success)
+            if (!Regex.Match(email, exp, RegexOptions.IgnoreCase).Success)
                 isvalid = false;
 
             return isvalid;

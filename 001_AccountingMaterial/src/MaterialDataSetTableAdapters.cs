@@ -786,7 +786,7 @@ namespace AccountingMaterial.MaterialDataSetTableAdapters
             {
                 connection.Open();
             }
-            SqlCeTransaction transaction = (SqlCeTransaction)connection.BeginTransaction();
+            SqlCeTransaction transaction = connection.BeginTransaction();
             DataSet backup = null;
             if (BackupDataSetBeforeUpdate)
             {

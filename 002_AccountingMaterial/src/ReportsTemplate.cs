@@ -300,7 +300,7 @@ namespace AccountingMaterial
             // totals for the POSTAVSHIK band of the template. It joins no product tables, so
             // delivery lines whose product data is missing from the lookup tables are still
             // counted here, though not in the first query.
-            SqlCeDataAdapter da1 = new SqlCeDataAdapter
+            SqlCeDataAdapter daPost = new SqlCeDataAdapter
                 (@"SELECT p.DT, (pos.TITLE) AS POSTNM, SUM(pp.SUMMA) AS SUMMA
                                                             FROM PRIHOD p
 	                                                            INNER JOIN PRIHODPRODUCT pp 
@@ -310,26 +310,26 @@ namespace AccountingMaterial
 
             // The bounds are recomputed with the same expressions as the first query, so both data
             // sets cover exactly the same period.
-            da1.SelectCommand.Parameters.AddWithValue("@dtBeg", new DateTime(dtThis.Year, dtThis.Month, 1));
-            da1.SelectCommand.Parameters.AddWithValue("@dtEnd", new DateTime(dtThis.AddMonths(1).Year, dtThis.AddMonths(1).Month, 1));
+            daPost.SelectCommand.Parameters.AddWithValue("@dtBeg", new DateTime(dtThis.Year, dtThis.Month, 1));
+            daPost.SelectCommand.Parameters.AddWithValue("@dtEnd", new DateTime(dtThis.AddMonths(1).Year, dtThis.AddMonths(1).Month, 1));
 
             if (org != null)
             {
-                da1.SelectCommand.Parameters.AddWithValue("@ORG_ID", org);
-                da1.SelectCommand.CommandText += " AND p.ORG_ID = @ORG_ID";
+                daPost.SelectCommand.Parameters.AddWithValue("@ORG_ID", org);
+                daPost.SelectCommand.CommandText += " AND p.ORG_ID = @ORG_ID";
             }
 
             if (postavshik != null)
             {
-                da1.SelectCommand.Parameters.AddWithValue("@POSTAVSHIK_ID", postavshik);
-                da1.SelectCommand.CommandText += " AND p.POSTAVSHIK_ID = @POSTAVSHIK_ID";
+                daPost.SelectCommand.Parameters.AddWithValue("@POSTAVSHIK_ID", postavshik);
+                daPost.SelectCommand.CommandText += " AND p.POSTAVSHIK_ID = @POSTAVSHIK_ID";
             }
 
-            da1.SelectCommand.CommandText += " GROUP BY p.DT, pos.TITLE ";
+            daPost.SelectCommand.CommandText += " GROUP BY p.DT, pos.TITLE ";
 
-            da1.SelectCommand.CommandText += " ORDER BY pos.TITLE";
+            daPost.SelectCommand.CommandText += " ORDER BY pos.TITLE";
 
-            da1.Fill(this.post);
+            daPost.Fill(this.post);
 
             // Only the detail table decides whether a report is shown. The supplier table is
             // filled either way.
@@ -362,9 +362,9 @@ namespace AccountingMaterial
         {
             this.table.Clear();
 
-            using (var product = new ChooseProduct(DBConString, true))
+            using (var choose = new ChooseProduct(DBConString, true))
             {
-                if (product.ShowDialog() == DialogResult.OK)
+                if (choose.ShowDialog() == DialogResult.OK)
                 {
                     // Issued quantity is KOLF per item times r.COUNT. It is rounded per issue line
                     // to e.OKR decimals, then summed and rounded to 3 decimals. SUMMA multiplies
@@ -387,7 +387,7 @@ namespace AccountingMaterial
 
                     da.SelectCommand.Parameters.AddWithValue("@dtBeg", dtBeg);
                     da.SelectCommand.Parameters.AddWithValue("@dtEnd", dtEnd);
-                    da.SelectCommand.Parameters.AddWithValue("@svoistvaproduct_id", product.cbxProduct.SelectedValue);
+                    da.SelectCommand.Parameters.AddWithValue("@svoistvaproduct_id", choose.cbxProduct.SelectedValue);
 
                     if (org != null)
                     {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace AccountingMaterial
 {
     /// <summary>
-    /// форма для настройки доступа к базе данных
+    /// карточка пользователя: логин, пароль, e-mail
     /// </summary>
     public partial class EditUser : Form
     {
@@ -56,7 +56,7 @@ namespace AccountingMaterial
             }
         }
         /// <summary>
-        /// обработчик нажатия кнопки для сохранения настроек доступа к БД
+        /// обработчик нажатия кнопки для сохранения пользователя
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>

@@ -27,16 +27,16 @@ namespace AccountingMaterial
         /// <summary>
         /// id инвентаризации
         /// </summary>
-        private object invetory;
+        private object inventory;
          /// <summary>
          /// id редактирующего пользователя
          /// </summary>
         private object user;
-        public WorkInventory(DateTime dtBeg, DateTime dtEnd, object date, object invetory, object user)
+        public WorkInventory(DateTime dtBeg, DateTime dtEnd, object date, object inventory, object user)
         {
             InitializeComponent();
             this.date = date;
-            this.invetory = invetory;
+            this.inventory = inventory;
             this.user = user;
             this.dtBeg = dtBeg;
             this.dtEnd = dtEnd;
@@ -61,9 +61,9 @@ namespace AccountingMaterial
                 iNVENTORYTableAdapter.FillByDate(materialDataSet.INVENTORY, dtBeg, dtEnd);
                 // A null id means a new stock-take. Otherwise the id must fall in the dtBeg..dtEnd
                 // range loaded above for Find to locate it.
-                if (invetory != null)
+                if (inventory != null)
                 {
-                    iNVENTORYBindingSource.Position = iNVENTORYBindingSource.Find("INVENTORY_ID", invetory);
+                    iNVENTORYBindingSource.Position = iNVENTORYBindingSource.Find("INVENTORY_ID", inventory);
                 }
                 else
                 {
@@ -223,7 +223,7 @@ namespace AccountingMaterial
             {
                 cbxOrg.Enabled = true;
                 butAddOrg.Enabled = true;
-                dgInventory.BackgroundColor = Color.LightGray; ;
+                dgInventory.BackgroundColor = Color.LightGray;
                 dgInventory.Enabled = false;
             }
         }

@@ -6,7 +6,7 @@ namespace AccountingMaterial
 {
     public partial class WorkPanel : Form
     {
-        #region томирование отчетов
+        #region формирование отчетов
 
         private void tvGeneral_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
         {
